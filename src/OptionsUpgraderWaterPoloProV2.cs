@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using GALRARIX.Options;
-using GALRARIX.NetworkScoreboard;
+using MD.Options;
+using MD.NetworkScoreboard;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -109,7 +109,7 @@ namespace Water_Polo_Scoreboard_Pro
 		const string cSBuzzer = "Buzzer";
 		private const string cSEndOfPeriod = "EndOfPeriod";
 		private const string cSShotClockExpiration = "ShotClockExpiration";
-		private GALRARIX.Common.PlaySound psEndOfTimeOutHorn = new GALRARIX.Common.PlaySound();
+		private MD.Common.PlaySound psEndOfTimeOutHorn = new MD.Common.PlaySound();
 		private const string cSEndOfTimeOut = "EndOfTimeOut";
 
 		#endregion
@@ -334,7 +334,7 @@ namespace Water_Polo_Scoreboard_Pro
 
 
 			// Load scoreboard picture from registry
-			((GALRARIX.OptionsModular.FileOption)V3.PictureScoreboardLogo).Value = V2Options.get_Picture(cPScoreboard);
+			((MD.OptionsModular.FileOption)V3.PictureScoreboardLogo).Value = V2Options.get_Picture(cPScoreboard);
 
 			// Performance Tweaks On/Off - not supported in v3
 
@@ -342,7 +342,7 @@ namespace Water_Polo_Scoreboard_Pro
 			V3.PeriodClockDirection.Value = V2Options.get_ClockDirection(cDClockDirection);
 
 			// Load the digit type setting
-			foreach (GALRARIX.LED.LEDTypeEnum e in UIHelper.AllowedDigitTypes)
+			foreach (MD.LED.LEDTypeEnum e in UIHelper.AllowedDigitTypes)
 			{
 				// Only digit types found in UIHelper.AllowedDigitTypes are copied; any other
 				// stored value leaves V3.DigitType unchanged.
@@ -355,13 +355,13 @@ namespace Water_Polo_Scoreboard_Pro
 
 			// Load scoreboard text settings from the registry
 			V3.TopDisplayContent.Message.Value = V2Options.get_Text(cTTitle);
-			V3.TopDisplayContent.ShowContentItem.Value = GALRARIX.OptionsModular.ContentDisplayOption.ContentItemEnum.Message;
+			V3.TopDisplayContent.ShowContentItem.Value = MD.OptionsModular.ContentDisplayOption.ContentItemEnum.Message;
 
 			// Load team related options
 			V3.Team1.Name.Value = V2Options.get_Text(cTTeamNameHome);
-			((GALRARIX.OptionsModular.FileOption)V3.Team1.Logo).Value = V2Options.get_Picture(cPTeamLogoHome);
+			((MD.OptionsModular.FileOption)V3.Team1.Logo).Value = V2Options.get_Picture(cPTeamLogoHome);
 			V3.Team2.Name.Value = V2Options.get_Text(cTTeamNameVisitor);
-			((GALRARIX.OptionsModular.FileOption)V3.Team2.Logo).Value = V2Options.get_Picture(cPTeamLogoVisitor);
+			((MD.OptionsModular.FileOption)V3.Team2.Logo).Value = V2Options.get_Picture(cPTeamLogoVisitor);
 
 			// Set confirmation options to defaults since we don't upgrade these
 			V3.ConfirmNewGame.Value = true;
@@ -438,8 +438,8 @@ namespace Water_Polo_Scoreboard_Pro
 			V2OptionStore.TextAdd(cTStopPeriodClockUponShotClockExpire, 0.ToString(), "");
 			V2OptionStore.TextAdd(cTShowHelpAfterSplash, 1.ToString(), "");
 			V2OptionStore.TextAdd(cTSaveWindowState, 1.ToString(), "");
-			V2OptionStore.DigitTypeAdd(cDDigitType, GALRARIX.LED.LEDTypeEnum.Segments, "");
-			V2OptionStore.ClockDirectionAdd(cDClockDirection, GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Down, "");
+			V2OptionStore.DigitTypeAdd(cDDigitType, MD.LED.LEDTypeEnum.Segments, "");
+			V2OptionStore.ClockDirectionAdd(cDClockDirection, MD.Timing.TimeKeeper.CountDirectionEnum.Down, "");
 
 			// Load options from the registry
 			V2OptionStore.LoadFromRegistry(cProgramName);
@@ -509,14 +509,14 @@ namespace Water_Polo_Scoreboard_Pro
 		/// not used for another option and the specified key is not disallowed.</para>
 		/// </summary>
 		//===========================================================================
-		private void InsertKey(GALRARIX.OptionsModular.KeyOption TheKeyOption, Keys NewKey)
+		private void InsertKey(MD.OptionsModular.KeyOption TheKeyOption, Keys NewKey)
 		{
 			// A key on the disallowed list is migrated as Keys.None rather than being carried
 			// over.
 			if (TheKeyOption.IsKeyDisallowed(NewKey)) NewKey = Keys.None;
 			// Whichever other option already holds NewKey loses it, so a migrated binding wins
 			// over a V3 default and no key ends up bound to two actions.
-			GALRARIX.OptionsModular.KeyOption AlreadyUsed = TheKeyOption.GetKeyOptionUsingKeyExcludingSelf(NewKey);
+			MD.OptionsModular.KeyOption AlreadyUsed = TheKeyOption.GetKeyOptionUsingKeyExcludingSelf(NewKey);
 			if (AlreadyUsed != null) AlreadyUsed.Value = Keys.None;
 			TheKeyOption.Value = NewKey;
 		}
@@ -545,7 +545,7 @@ namespace Water_Polo_Scoreboard_Pro
 			// Doing the check below may block the user from showing the control screen on a fresh install where there were no upgrade options
 			if (ControlScreenEnabled == true && 
 				V3Scoreboard.IsControlScreenEnabled() == false && 
-				V3Scoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.ControlScreen, owner) != GALRARIX.Registration.RegMain.FeatureStateReturn.Enable)
+				V3Scoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.ControlScreen, owner) != MD.Registration.RegMain.FeatureStateReturn.Enable)
 				ControlScreenEnabled = false;
 
 			// The creation order display, control, shot clock is the order in which the screens
@@ -569,7 +569,7 @@ namespace Water_Polo_Scoreboard_Pro
 		//===========================================================================
 		private ReplaceProfileScreen InsertV2ScoreboardNormalScreen(string WindowName, string ScreenTypeId, bool ScreenEnabled, bool SaveSizeAndPosition, ReplaceProfileScreenList ReplaceProfileScreens, ref bool HaveScreenEnabled)
 		{
-			GALRARIX.Common.WindowStateOption WindowState = null;
+			MD.Common.WindowStateOption WindowState = null;
 			ReplaceProfileScreen NewScreen = new ReplaceProfileScreen();
 
 			if (SaveSizeAndPosition == true)
@@ -577,14 +577,14 @@ namespace Water_Polo_Scoreboard_Pro
 				// The window state is read from the V2 registry entries kept under the program
 				// name and WindowName, so WindowName has to match the V2 window name:
 				// "Scoreboard", "Control" or "Shot Clock".
-				WindowState = GALRARIX.Common.WindowState.GetWindowStateNormalForm(cProgramName, WindowName);
+				WindowState = MD.Common.WindowState.GetWindowStateNormalForm(cProgramName, WindowName);
 			}
 
 			// Set override values
 			ReplaceProfileScreen NS = NewScreen;
 			NS.Enabled = ScreenEnabled;
 			NS.ScreenTypeId = ScreenTypeId; // name should be the same in v2, just the type that should have changed - since there was no real connection between the screen and the config name
-			NS.FormStateMode = GALRARIX.Scoreboard.FormState.FormStateModeEnum.Interactive; // should always be "Interactive" since resizing wasn't supported in the V2.x series
+			NS.FormStateMode = MD.Scoreboard.FormState.FormStateModeEnum.Interactive; // should always be "Interactive" since resizing wasn't supported in the V2.x series
 			// When no window state was read, the maximized, full-screen and bounds values are left
 			// at the ReplaceProfileScreen defaults.
 			if (WindowState != null)

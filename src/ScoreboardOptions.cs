@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using GALRARIX.LED;
-using GALRARIX.OptionsModular;
-using GALRARIX.OptionsModularUI;
-using GALRARIX.PenaltyComponents;
-using GALRARIX.ScoreBanner;
-using GALRARIX.Timing;
+using MD.LED;
+using MD.OptionsModular;
+using MD.OptionsModularUI;
+using MD.PenaltyComponents;
+using MD.ScoreBanner;
+using MD.Timing;
 using Water_Polo_Scoreboard_Pro.My;
 
 namespace Water_Polo_Scoreboard_Pro

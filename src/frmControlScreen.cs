@@ -9,16 +9,16 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using GALRARIX.Common;
-using GALRARIX.LED;
-using GALRARIX.NumberComponents;
-using GALRARIX.OptionsModularUI;
-using GALRARIX.PenaltyComponents;
-using GALRARIX.Scoreboard;
-using GALRARIX.ScoreboardComponentsGeneric;
-using GALRARIX.ScoreboardComponentsPenalties;
-using GALRARIX.Stretch;
-using GALRARIX.TimeComponents;
+using MD.Common;
+using MD.LED;
+using MD.NumberComponents;
+using MD.OptionsModularUI;
+using MD.PenaltyComponents;
+using MD.Scoreboard;
+using MD.ScoreboardComponentsGeneric;
+using MD.ScoreboardComponentsPenalties;
+using MD.Stretch;
+using MD.TimeComponents;
 
 namespace Water_Polo_Scoreboard_Pro {
 	
@@ -46,7 +46,7 @@ namespace Water_Polo_Scoreboard_Pro {
 		private void InitializeComponent() {
 			this.picTeamLogoLeft = new System.Windows.Forms.PictureBox();
 			this.lblLeftScore = new System.Windows.Forms.Label();
-			this.lednLeftScore = new GALRARIX.LED.LEDNumber();
+			this.lednLeftScore = new MD.LED.LEDNumber();
 			this.btnLeftScorePlus1 = new System.Windows.Forms.Button();
 			this.btnLeftScoreMinus1 = new System.Windows.Forms.Button();
 			this.lblTeamNameLeft = new System.Windows.Forms.Label();
@@ -54,13 +54,13 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.lblPeriod = new System.Windows.Forms.Label();
 			this.lblShotClock = new System.Windows.Forms.Label();
 			this.lblMainClockSource = new System.Windows.Forms.Label();
-			this.lednRightScore = new GALRARIX.LED.LEDNumber();
+			this.lednRightScore = new MD.LED.LEDNumber();
 			this.lblShotClockRunningState = new System.Windows.Forms.Label();
 			this.lblMainClockRunningState = new System.Windows.Forms.Label();
-			this.ledtMainClock = new GALRARIX.LED.LEDTime();
-			this.ledtShotClock = new GALRARIX.LED.LEDTime();
+			this.ledtMainClock = new MD.LED.LEDTime();
+			this.ledtShotClock = new MD.LED.LEDTime();
 			this.btnRightScorePlus1 = new System.Windows.Forms.Button();
-			this.lednPeriod = new GALRARIX.LED.LEDNumber();
+			this.lednPeriod = new MD.LED.LEDNumber();
 			this.btnRightScoreMinus1 = new System.Windows.Forms.Button();
 			this.btnPeriodMinus1 = new System.Windows.Forms.Button();
 			this.btnPeriodPlus1 = new System.Windows.Forms.Button();
@@ -80,30 +80,30 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.btnMainClockToggleTimeOfDay = new System.Windows.Forms.Button();
 			this.lblTeamNameRight = new System.Windows.Forms.Label();
 			this.picTeamLogoRight = new System.Windows.Forms.PictureBox();
-			this.vpcVideoPlayerControl = new GALRARIX.Common.VideoPlayerControl();
+			this.vpcVideoPlayerControl = new MD.Common.VideoPlayerControl();
 			this.btnShowScoreboard = new System.Windows.Forms.Button();
-			this.cdTopDisplayContent = new GALRARIX.Common.ContentDisplay();
+			this.cdTopDisplayContent = new MD.Common.ContentDisplay();
 			this.picScoreboardLogoNoShotClock = new System.Windows.Forms.PictureBox();
 			this.btnMainClockStart = new System.Windows.Forms.Button();
 			this.btnMainClockStop = new System.Windows.Forms.Button();
 			this.btnShotClockStop = new System.Windows.Forms.Button();
 			this.btnShotClockStart = new System.Windows.Forms.Button();
-			this.ctlHighlight = new GALRARIX.Common.Highlight();
+			this.ctlHighlight = new MD.Common.Highlight();
 			this.btnAllClocksStop = new System.Windows.Forms.Button();
 			this.btnAllClocksStart = new System.Windows.Forms.Button();
 			this.btnAllPenaltiesStop = new System.Windows.Forms.Button();
 			this.btnAllPenaltiesStart = new System.Windows.Forms.Button();
 			this.btnSoundHorn = new System.Windows.Forms.Button();
-			this.ctlLeftPenaltyList = new GALRARIX.PenaltyComponents.PenaltyListControl();
-			this.ctlRightPenaltyList = new GALRARIX.PenaltyComponents.PenaltyListControl();
+			this.ctlLeftPenaltyList = new MD.PenaltyComponents.PenaltyListControl();
+			this.ctlRightPenaltyList = new MD.PenaltyComponents.PenaltyListControl();
 			this.Label1 = new System.Windows.Forms.Label();
 			this.Label2 = new System.Windows.Forms.Label();
 			this.lblExclusions = new System.Windows.Forms.Label();
-			this.lednLeftTol = new GALRARIX.LED.LEDNumber();
+			this.lednLeftTol = new MD.LED.LEDNumber();
 			this.lblLeftTimeoutsLeft = new System.Windows.Forms.Label();
 			this.btnLeftTolMinus1 = new System.Windows.Forms.Button();
 			this.btnLeftTolPlus1 = new System.Windows.Forms.Button();
-			this.lednRightTol = new GALRARIX.LED.LEDNumber();
+			this.lednRightTol = new MD.LED.LEDNumber();
 			this.lblRightTimeoutsLeft = new System.Windows.Forms.Label();
 			this.btnRightTolMinus1 = new System.Windows.Forms.Button();
 			this.btnRightTolPlus1 = new System.Windows.Forms.Button();
@@ -139,7 +139,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			// lednLeftScore
 			// 
 			this.lednLeftScore.BackColor = System.Drawing.Color.Black;
-			this.lednLeftScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.lednLeftScore.DigitType = MD.LED.LEDTypeEnum.Segments;
 			this.lednLeftScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednLeftScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednLeftScore.FontSize = 29;
@@ -244,7 +244,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			// lednRightScore
 			// 
 			this.lednRightScore.BackColor = System.Drawing.Color.Black;
-			this.lednRightScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.lednRightScore.DigitType = MD.LED.LEDTypeEnum.Segments;
 			this.lednRightScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednRightScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednRightScore.FontSize = 29;
@@ -289,7 +289,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			// ledtMainClock
 			// 
 			this.ledtMainClock.BackColor = System.Drawing.Color.Black;
-			this.ledtMainClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.ledtMainClock.DigitType = MD.LED.LEDTypeEnum.Segments;
 			this.ledtMainClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.ledtMainClock.FontSize = 29;
 			this.ledtMainClock.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
@@ -307,12 +307,12 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.ledtMainClock.Spacing = 5;
 			this.ledtMainClock.TabIndex = 8;
 			this.ledtMainClock.Text = "23:45";
-			this.ledtMainClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Interpreted;
+			this.ledtMainClock.TextMode = MD.LED.LEDTime.TextModeEnum.Interpreted;
 			// 
 			// ledtShotClock
 			// 
 			this.ledtShotClock.BackColor = System.Drawing.Color.Black;
-			this.ledtShotClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.ledtShotClock.DigitType = MD.LED.LEDTypeEnum.Segments;
 			this.ledtShotClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.ledtShotClock.FontSize = 29;
 			this.ledtShotClock.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
@@ -330,7 +330,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.ledtShotClock.Spacing = 5;
 			this.ledtShotClock.TabIndex = 42;
 			this.ledtShotClock.Text = "3 5";
-			this.ledtShotClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Raw;
+			this.ledtShotClock.TextMode = MD.LED.LEDTime.TextModeEnum.Raw;
 			// 
 			// btnRightScorePlus1
 			// 
@@ -348,7 +348,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			// lednPeriod
 			// 
 			this.lednPeriod.BackColor = System.Drawing.Color.Black;
-			this.lednPeriod.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.lednPeriod.DigitType = MD.LED.LEDTypeEnum.Segments;
 			this.lednPeriod.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednPeriod.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednPeriod.FontSize = 29;
@@ -754,7 +754,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			// 
 			// ctlLeftPenaltyList
 			// 
-			this.ctlLeftPenaltyList.AddPenaltyLocation = GALRARIX.PenaltyComponents.PenaltyListControl.AddPenaltyLocationEnum.Right;
+			this.ctlLeftPenaltyList.AddPenaltyLocation = MD.PenaltyComponents.PenaltyListControl.AddPenaltyLocationEnum.Right;
 			this.ctlLeftPenaltyList.ButtonSize = new System.Drawing.Size(32, 32);
 			this.ctlLeftPenaltyList.ButtonSpacing = 3;
 			this.ctlLeftPenaltyList.ClearKey = System.Windows.Forms.Keys.None;
@@ -771,13 +771,13 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.ctlLeftPenaltyList.IndicatorForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
 			this.ctlLeftPenaltyList.IndicatorMargin = new System.Windows.Forms.Padding(2);
 			this.ctlLeftPenaltyList.IndicatorPadding = new System.Windows.Forms.Padding(3);
-			this.ctlLeftPenaltyList.IndicatorShape = GALRARIX.Common.ShapeList.ShapeEnum.Oval;
+			this.ctlLeftPenaltyList.IndicatorShape = MD.Common.ShapeList.ShapeEnum.Oval;
 			this.ctlLeftPenaltyList.IndicatorShapeSize = new System.Drawing.Size(16, 16);
 			this.ctlLeftPenaltyList.IndicatorShapeSpacingPercent = ((long)(50));
 			this.ctlLeftPenaltyList.IndicatorUnlitColor = System.Drawing.Color.Gray;
 			this.ctlLeftPenaltyList.IndicatorVisible = false;
 			this.ctlLeftPenaltyList.LedBackColor = System.Drawing.Color.Black;
-			this.ctlLeftPenaltyList.LedDigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.ctlLeftPenaltyList.LedDigitType = MD.LED.LEDTypeEnum.Segments;
 			this.ctlLeftPenaltyList.LedFontSize = 29;
 			this.ctlLeftPenaltyList.LedMargin = 4;
 			this.ctlLeftPenaltyList.LedPaddingHoriz = 5;
@@ -809,7 +809,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.ctlLeftPenaltyList.StopPenaltyVisible = true;
 			this.ctlLeftPenaltyList.StopRunningKey = System.Windows.Forms.Keys.None;
 			this.ctlLeftPenaltyList.TabIndex = 39;
-			this.ctlLeftPenaltyList.TimeMode = GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals;
+			this.ctlLeftPenaltyList.TimeMode = MD.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals;
 			this.ctlLeftPenaltyList.TimeSelectMaxMinutes = ((long)(0));
 			this.ctlLeftPenaltyList.TimeSelectMaxSeconds = new decimal(new int[] {
 									99,
@@ -818,11 +818,11 @@ namespace Water_Polo_Scoreboard_Pro {
 									0});
 			this.ctlLeftPenaltyList.TimeSelectSecondsDecimals = 0;
 			this.ctlLeftPenaltyList.ToggleRunningKey = System.Windows.Forms.Keys.None;
-			this.ctlLeftPenaltyList.UpDownKeysIncrementDecrementUnit = GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds;
+			this.ctlLeftPenaltyList.UpDownKeysIncrementDecrementUnit = MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds;
 			// 
 			// ctlRightPenaltyList
 			// 
-			this.ctlRightPenaltyList.AddPenaltyLocation = GALRARIX.PenaltyComponents.PenaltyListControl.AddPenaltyLocationEnum.Left;
+			this.ctlRightPenaltyList.AddPenaltyLocation = MD.PenaltyComponents.PenaltyListControl.AddPenaltyLocationEnum.Left;
 			this.ctlRightPenaltyList.ButtonSize = new System.Drawing.Size(32, 32);
 			this.ctlRightPenaltyList.ButtonSpacing = 3;
 			this.ctlRightPenaltyList.ClearKey = System.Windows.Forms.Keys.None;
@@ -839,13 +839,13 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.ctlRightPenaltyList.IndicatorForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
 			this.ctlRightPenaltyList.IndicatorMargin = new System.Windows.Forms.Padding(2);
 			this.ctlRightPenaltyList.IndicatorPadding = new System.Windows.Forms.Padding(3);
-			this.ctlRightPenaltyList.IndicatorShape = GALRARIX.Common.ShapeList.ShapeEnum.Oval;
+			this.ctlRightPenaltyList.IndicatorShape = MD.Common.ShapeList.ShapeEnum.Oval;
 			this.ctlRightPenaltyList.IndicatorShapeSize = new System.Drawing.Size(16, 16);
 			this.ctlRightPenaltyList.IndicatorShapeSpacingPercent = ((long)(50));
 			this.ctlRightPenaltyList.IndicatorUnlitColor = System.Drawing.Color.Gray;
 			this.ctlRightPenaltyList.IndicatorVisible = false;
 			this.ctlRightPenaltyList.LedBackColor = System.Drawing.Color.Black;
-			this.ctlRightPenaltyList.LedDigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.ctlRightPenaltyList.LedDigitType = MD.LED.LEDTypeEnum.Segments;
 			this.ctlRightPenaltyList.LedFontSize = 29;
 			this.ctlRightPenaltyList.LedMargin = 4;
 			this.ctlRightPenaltyList.LedPaddingHoriz = 5;
@@ -877,7 +877,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			this.ctlRightPenaltyList.StopPenaltyVisible = true;
 			this.ctlRightPenaltyList.StopRunningKey = System.Windows.Forms.Keys.None;
 			this.ctlRightPenaltyList.TabIndex = 40;
-			this.ctlRightPenaltyList.TimeMode = GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals;
+			this.ctlRightPenaltyList.TimeMode = MD.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals;
 			this.ctlRightPenaltyList.TimeSelectMaxMinutes = ((long)(0));
 			this.ctlRightPenaltyList.TimeSelectMaxSeconds = new decimal(new int[] {
 									99,
@@ -886,7 +886,7 @@ namespace Water_Polo_Scoreboard_Pro {
 									0});
 			this.ctlRightPenaltyList.TimeSelectSecondsDecimals = 0;
 			this.ctlRightPenaltyList.ToggleRunningKey = System.Windows.Forms.Keys.None;
-			this.ctlRightPenaltyList.UpDownKeysIncrementDecrementUnit = GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds;
+			this.ctlRightPenaltyList.UpDownKeysIncrementDecrementUnit = MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds;
 			// 
 			// Label1
 			// 
@@ -927,7 +927,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			// lednLeftTol
 			// 
 			this.lednLeftTol.BackColor = System.Drawing.Color.Black;
-			this.lednLeftTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.lednLeftTol.DigitType = MD.LED.LEDTypeEnum.Segments;
 			this.lednLeftTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednLeftTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednLeftTol.FontSize = 29;
@@ -981,7 +981,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			// lednRightTol
 			// 
 			this.lednRightTol.BackColor = System.Drawing.Color.Black;
-			this.lednRightTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
+			this.lednRightTol.DigitType = MD.LED.LEDTypeEnum.Segments;
 			this.lednRightTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednRightTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednRightTol.FontSize = 29;

@@ -1,7 +1,6 @@
 using System;
 using System.Management;
 using System.Windows.Forms;
-using MD = Water_Polo_Scoreboard_Pro.MainDeclarations;
 
 namespace Water_Polo_Scoreboard_Pro
 {

@@ -4,7 +4,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static GALRARIX.HttpRemote2.HttpRemoteServerSelectManager;
+using static MD.HttpRemote2.HttpRemoteServerSelectManager;
 
 namespace Water_Polo_Scoreboard_Pro
 {
@@ -42,14 +42,14 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        internal virtual GALRARIX.Options.TextSelect tsTextTimeoutsTaken
+        internal virtual MD.Options.TextSelect tsTextTimeoutsTaken
         {
             get { return _tsTextTimeoutsTaken; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _tsTextTimeoutsTaken = value; }
         }
 
-        internal virtual GALRARIX.Options.TextSelect tsTextTimeoutsLeft
+        internal virtual MD.Options.TextSelect tsTextTimeoutsLeft
         {
             get { return _tsTextTimeoutsLeft; }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -84,28 +84,28 @@ namespace Water_Polo_Scoreboard_Pro
             set { _lblTimeoutsDisplayMode = value; }
         }
 
-        internal virtual GALRARIX.Options.ColorSelect csColorTimeouts
+        internal virtual MD.Options.ColorSelect csColorTimeouts
         {
             get { return _csColorTimeouts; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _csColorTimeouts = value; }
         }
 
-        internal virtual GALRARIX.Options.KeySelect ksTeam1ClearExclusions
+        internal virtual MD.Options.KeySelect ksTeam1ClearExclusions
         {
             get { return _ksTeam1ClearExclusions; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _ksTeam1ClearExclusions = value; }
         }
 
-        internal virtual GALRARIX.Options.KeySelect ksTeam2ClearExclusions
+        internal virtual MD.Options.KeySelect ksTeam2ClearExclusions
         {
             get { return _ksTeam2ClearExclusions; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _ksTeam2ClearExclusions = value; }
         }
 
-        internal virtual GALRARIX.Options.NumberSelect nsTimeoutsPerGame
+        internal virtual MD.Options.NumberSelect nsTimeoutsPerGame
         {
             get { return _nsTimeoutsPerGame; }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -168,7 +168,7 @@ namespace Water_Polo_Scoreboard_Pro
             set { _m_oScoreboard = value; }
         }
 
-        private GALRARIX.HttpRemote2.HttpRemoteServerSelectManager m_oWebRemoteSelectManager
+        private MD.HttpRemote2.HttpRemoteServerSelectManager m_oWebRemoteSelectManager
         {
             get { return _m_oWebRemoteSelectManager; }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -189,7 +189,7 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.BooleanOption m_oTimeout1WarningSoundEnabled
+        private MD.OptionsModular.BooleanOption m_oTimeout1WarningSoundEnabled
         {
             get { return _m_oTimeout1WarningSoundEnabled; }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -198,7 +198,7 @@ namespace Water_Polo_Scoreboard_Pro
                 // Option objects are rewired the same way. Assigning a new option object moves the
                 // ValueChanged handler and does not raise it, so the matching UpdateFor method has
                 // to be called separately to sync the controls.
-                GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oTimeout1WarningSoundEnabled_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oTimeout1WarningSoundEnabled_ValueChanged);
                 if (_m_oTimeout1WarningSoundEnabled != null)
                 {
                     _m_oTimeout1WarningSoundEnabled.ValueChanged -= __ValueChangedEventHandler;
@@ -211,13 +211,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.BooleanOption m_oTimeout2WarningSoundEnabled
+        private MD.OptionsModular.BooleanOption m_oTimeout2WarningSoundEnabled
         {
             get { return _m_oTimeout2WarningSoundEnabled; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oTimeout2WarningSoundEnabled_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oTimeout2WarningSoundEnabled_ValueChanged);
                 if (_m_oTimeout2WarningSoundEnabled != null)
                 {
                     _m_oTimeout2WarningSoundEnabled.ValueChanged -= __ValueChangedEventHandler;
@@ -230,13 +230,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.BooleanOption m_oUseShotClock
+        private MD.OptionsModular.BooleanOption m_oUseShotClock
         {
             get { return _m_oUseShotClock; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oUseShotClock_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oUseShotClock_ValueChanged);
                 if (_m_oUseShotClock != null)
                 {
                     _m_oUseShotClock.ValueChanged -= __ValueChangedEventHandler;
@@ -249,13 +249,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.BooleanOption m_oSelectedElementDisplayScreenEnabled
+        private MD.OptionsModular.BooleanOption m_oSelectedElementDisplayScreenEnabled
         {
             get { return _m_oSelectedElementDisplayScreenEnabled; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oSelectedElementDisplayScreenEnabled_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oSelectedElementDisplayScreenEnabled_ValueChanged);
                 if (_m_oSelectedElementDisplayScreenEnabled != null)
                 {
                     _m_oSelectedElementDisplayScreenEnabled.ValueChanged -= __ValueChangedEventHandler;
@@ -268,13 +268,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> m_oScoreboardLayout
+        private MD.OptionsModular.EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> m_oScoreboardLayout
         {
             get { return _m_oScoreboardLayout; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<ScoreboardOptions.ScoreboardLayoutEnum>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<ScoreboardOptions.ScoreboardLayoutEnum>.ValueChangedEventHandler(m_oScoreboardLayout_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<ScoreboardOptions.ScoreboardLayoutEnum>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<ScoreboardOptions.ScoreboardLayoutEnum>.ValueChangedEventHandler(m_oScoreboardLayout_ValueChanged);
                 if (_m_oScoreboardLayout != null)
                 {
                     _m_oScoreboardLayout.ValueChanged -= __ValueChangedEventHandler;
@@ -287,13 +287,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.BooleanOption m_oDataOutputEnabled
+        private MD.OptionsModular.BooleanOption m_oDataOutputEnabled
         {
             get { return _m_oDataOutputEnabled; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oDataOutputEnabled_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oDataOutputEnabled_ValueChanged);
                 if (_m_oDataOutputEnabled != null)
                 {
                     _m_oDataOutputEnabled.ValueChanged -= __ValueChangedEventHandler;
@@ -306,13 +306,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.BooleanOption m_oShowScoreBanner
+        private MD.OptionsModular.BooleanOption m_oShowScoreBanner
         {
             get { return _m_oShowScoreBanner; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oShowScoreBanner_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oShowScoreBanner_ValueChanged);
                 if (_m_oShowScoreBanner != null)
                 {
                     _m_oShowScoreBanner.ValueChanged -= __ValueChangedEventHandler;
@@ -325,13 +325,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.BooleanOption m_oVideosEnabled
+        private MD.OptionsModular.BooleanOption m_oVideosEnabled
         {
             get { return _m_oVideosEnabled; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oVideosEnabled_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oVideosEnabled_ValueChanged);
                 if (_m_oVideosEnabled != null)
                 {
                     _m_oVideosEnabled.ValueChanged -= __ValueChangedEventHandler;
@@ -344,13 +344,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.PictureOption m_oPictureTopLeftPicture
+        private MD.OptionsModular.PictureOption m_oPictureTopLeftPicture
         {
             get { return _m_oPictureTopLeftPicture; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler(m_oPictureTopLeftPicture_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler(m_oPictureTopLeftPicture_ValueChanged);
                 if (_m_oPictureTopLeftPicture != null)
                 {
                     _m_oPictureTopLeftPicture.ValueChanged -= __ValueChangedEventHandler;
@@ -363,13 +363,13 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        private GALRARIX.OptionsModular.PictureOption m_oPictureTopRightPicture
+        private MD.OptionsModular.PictureOption m_oPictureTopRightPicture
         {
             get { return _m_oPictureTopRightPicture; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler __ValueChangedEventHandler = new GALRARIX.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler(m_oPictureTopRightPicture_ValueChanged);
+                MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler(m_oPictureTopRightPicture_ValueChanged);
                 if (_m_oPictureTopRightPicture != null)
                 {
                     _m_oPictureTopRightPicture.ValueChanged -= __ValueChangedEventHandler;
@@ -385,7 +385,7 @@ namespace Water_Polo_Scoreboard_Pro
         /// <summary>
         /// Shows the form and calls the appropriate delegates when the settings change
         /// </summary>
-        public void ShowAndExecute(GALRARIX.Common.FormWrapper owner, ExecuteDelegate ApplyCallback, ExecuteDelegate CloseCallback)
+        public void ShowAndExecute(MD.Common.FormWrapper owner, ExecuteDelegate ApplyCallback, ExecuteDelegate CloseCallback)
         {
             // The apply callback runs on every successful Apply, and the close callback on every
             // close.
@@ -404,18 +404,18 @@ namespace Water_Polo_Scoreboard_Pro
             ShowMessages(TheShowOptionsInfo);
         }
 
-        public void CenterInOwner(GALRARIX.Common.FormWrapper owner)
+        public void CenterInOwner(MD.Common.FormWrapper owner)
         {
             // With no owner, the form is centred on the primary screen's working area. If there is
             // no primary screen, the form is left where it is.
             if (owner is null)
             {
                 if (Screen.PrimaryScreen != null)
-                    GALRARIX.Common.CommonFunctions.CenterFormInParentBounds(this, Screen.PrimaryScreen.WorkingArea);
+                    MD.Common.CommonFunctions.CenterFormInParentBounds(this, Screen.PrimaryScreen.WorkingArea);
             }
             else
             {
-                GALRARIX.Common.CommonFunctions.CenterFormInParentBounds(this, owner.Bounds);
+                MD.Common.CommonFunctions.CenterFormInParentBounds(this, owner.Bounds);
             }
         }
 
@@ -498,7 +498,7 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
-        public GALRARIX.ScoreBanner.ScoreBannerConfig ScoreBannerConfig
+        public MD.ScoreBanner.ScoreBannerConfig ScoreBannerConfig
         {
             get
             {
@@ -586,7 +586,7 @@ namespace Water_Polo_Scoreboard_Pro
             base.OnFormClosed(e);
         }
 
-        private void pssScreens_PositionUsingCoordinatesSelecting(GALRARIX.NetworkScoreboard.ProfileScreenSelector sender, GALRARIX.NetworkScoreboard.ProfileScreenSelector.PositionUsingCoordinatesSelectingEventArgs e)
+        private void pssScreens_PositionUsingCoordinatesSelecting(MD.NetworkScoreboard.ProfileScreenSelector sender, MD.NetworkScoreboard.ProfileScreenSelector.PositionUsingCoordinatesSelectingEventArgs e)
         {
             //  Don't do anything until loading is complete
             if (m_Loading)
@@ -594,20 +594,20 @@ namespace Water_Polo_Scoreboard_Pro
 
             // Only a Disable result cancels. Any other feature state lets coordinate positioning
             // go ahead.
-            if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.PositionScreensUsingCoordinates, this) == GALRARIX.Registration.RegMain.FeatureStateReturn.Disable)
+            if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.PositionScreensUsingCoordinates, this) == MD.Registration.RegMain.FeatureStateReturn.Disable)
                 e.Cancel = true;
         }
 
-        private void pssScreens_ProfileScreenChanged(GALRARIX.NetworkScoreboard.ProfileScreenSelector sender, GALRARIX.NetworkScoreboard.ProfileScreenSelector.ProfileScreenChangedEventArgs e)
+        private void pssScreens_ProfileScreenChanged(MD.NetworkScoreboard.ProfileScreenSelector sender, MD.NetworkScoreboard.ProfileScreenSelector.ProfileScreenChangedEventArgs e)
         {
             // Only adding or editing a screen brings this form back to the front. Other change
             // types are ignored.
             switch (e.ChangeType)
             {
-                case GALRARIX.NetworkScoreboard.ProfileScreenSelector.ProfileScreenChangeTypeEnum.Add:
+                case MD.NetworkScoreboard.ProfileScreenSelector.ProfileScreenChangeTypeEnum.Add:
                     BringToFrontIfVisible();
                     break;
-                case GALRARIX.NetworkScoreboard.ProfileScreenSelector.ProfileScreenChangeTypeEnum.Edit:
+                case MD.NetworkScoreboard.ProfileScreenSelector.ProfileScreenChangeTypeEnum.Edit:
                     BringToFrontIfVisible();
                     break;
             }
@@ -630,7 +630,7 @@ namespace Water_Polo_Scoreboard_Pro
             Activate();
         }
 
-        private void pssScreens_ProfileScreenTypeGroupEnabledChanging(GALRARIX.NetworkScoreboard.ProfileScreenSelector sender, GALRARIX.NetworkScoreboard.ProfileScreenTypeGroup ProfileScreenTypeGroup, bool NewEnabled, ref bool Cancel)
+        private void pssScreens_ProfileScreenTypeGroupEnabledChanging(MD.NetworkScoreboard.ProfileScreenSelector sender, MD.NetworkScoreboard.ProfileScreenTypeGroup ProfileScreenTypeGroup, bool NewEnabled, ref bool Cancel)
         {
             //  Don't do anything until loading is complete
             if (m_Loading)
@@ -639,12 +639,12 @@ namespace Water_Polo_Scoreboard_Pro
             //  If we're trying to enable a control screen group
             if (NewEnabled && m_oScoreboard.ProfileScreenTypeGroupIsControlScreen(ProfileScreenTypeGroup))
             {
-                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.ControlScreen, this) == GALRARIX.Registration.RegMain.FeatureStateReturn.Disable)
+                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.ControlScreen, this) == MD.Registration.RegMain.FeatureStateReturn.Disable)
                     Cancel = true;
             }
         }
 
-        private void pssScreens_SizePositionWizardVisibleChanged(GALRARIX.NetworkScoreboard.ProfileScreenSelector sender, bool IsVisible)
+        private void pssScreens_SizePositionWizardVisibleChanged(MD.NetworkScoreboard.ProfileScreenSelector sender, bool IsVisible)
         {
             // The options form is hidden while the size and position wizard is shown, and shown
             // again when the wizard closes.
@@ -700,7 +700,7 @@ namespace Water_Polo_Scoreboard_Pro
             return sPath;
         }
 
-        private void m_oTimeout1WarningSoundEnabled_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
+        private void m_oTimeout1WarningSoundEnabled_ValueChanged(MD.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
         {
             UpdateForTimeout1WarningSoundEnabled();
         }
@@ -715,7 +715,7 @@ namespace Water_Polo_Scoreboard_Pro
             tsTimeout1WarningSoundTimeRemaining.Enabled = m_oTimeout1WarningSoundEnabled.Value;
         }
 
-        private void m_oTimeout2WarningSoundEnabled_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
+        private void m_oTimeout2WarningSoundEnabled_ValueChanged(MD.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
         {
             UpdateForTimeout2WarningSoundEnabled();
         }
@@ -728,7 +728,7 @@ namespace Water_Polo_Scoreboard_Pro
             tsTimeout2WarningSoundTimeRemaining.Enabled = m_oTimeout2WarningSoundEnabled.Value;
         }
 
-        private void m_oUseShotClock_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
+        private void m_oUseShotClock_ValueChanged(MD.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
         {
             UpdateForUseShotClock();
         }
@@ -781,7 +781,7 @@ namespace Water_Polo_Scoreboard_Pro
         private void btnKeysPrint_Click(object sender, EventArgs e)
         {
             // Prints the keys tab so the key assignments can be kept on paper.
-            GALRARIX.Common.CommonFunctions.PrintControl(this, tabKeys, true);
+            MD.Common.CommonFunctions.PrintControl(this, tabKeys, true);
         }
 
         private void frmOptions_Resize(object sender, EventArgs e)
@@ -790,7 +790,7 @@ namespace Water_Polo_Scoreboard_Pro
             Refresh();
         }
 
-        private void m_oSelectedElementDisplayScreenEnabled_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
+        private void m_oSelectedElementDisplayScreenEnabled_ValueChanged(MD.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
         {
             UpdateForSelectedElementDisplayScreenEnabled();
         }
@@ -807,7 +807,7 @@ namespace Water_Polo_Scoreboard_Pro
             nsSelectedElementDisplayScreenThickness.Enabled = m_oSelectedElementDisplayScreenEnabled.Value;
         }
 
-        private void m_oDataOutputEnabled_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
+        private void m_oDataOutputEnabled_ValueChanged(MD.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
         {
             // While loading, stored values are taken as they are, with no licence prompt.
             if (m_Loading)
@@ -817,12 +817,12 @@ namespace Water_Polo_Scoreboard_Pro
             // the value back to false re-enters this handler with false, which does nothing.
             if (NewValue)
             {
-                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.DataOutput, this) == GALRARIX.Registration.RegMain.FeatureStateReturn.Disable)
+                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.DataOutput, this) == MD.Registration.RegMain.FeatureStateReturn.Disable)
                     m_oDataOutputEnabled.Value = false;
             }
         }
 
-        private void m_oShowScoreBanner_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
+        private void m_oShowScoreBanner_ValueChanged(MD.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
         {
             if (m_Loading)
                 return;
@@ -831,12 +831,12 @@ namespace Water_Polo_Scoreboard_Pro
             // checking the licence.
             if (NewValue)
             {
-                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.ScoreBanner, this) == GALRARIX.Registration.RegMain.FeatureStateReturn.Disable)
+                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.ScoreBanner, this) == MD.Registration.RegMain.FeatureStateReturn.Disable)
                     m_oShowScoreBanner.Value = false;
             }
         }
 
-        private void m_oWebRemoteSelectManager_RunningChanging(GALRARIX.HttpRemote2.HttpRemoteServerSelectManager sender, bool NewRunning, ref bool Cancel)
+        private void m_oWebRemoteSelectManager_RunningChanging(MD.HttpRemote2.HttpRemoteServerSelectManager sender, bool NewRunning, ref bool Cancel)
         {
             if (m_Loading)
                 return;
@@ -845,12 +845,12 @@ namespace Water_Polo_Scoreboard_Pro
             // stopping is never blocked.
             if (NewRunning)
             {
-                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.WebRemote, this) == GALRARIX.Registration.RegMain.FeatureStateReturn.Disable)
+                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.WebRemote, this) == MD.Registration.RegMain.FeatureStateReturn.Disable)
                     Cancel = true;
             }
         }
 
-        private void m_oVideosEnabled_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
+        private void m_oVideosEnabled_ValueChanged(MD.OptionsModular.BaseOptionValue<bool> sender, bool NewValue)
         {
             // If they're trying to enable this setting and we don't have that feature available
             if (NewValue && !m_Loading)
@@ -858,7 +858,7 @@ namespace Water_Polo_Scoreboard_Pro
                 // Setting the value back to false raises ValueChanged again. That nested call
                 // finds NewValue false and updates the player itself, so this call returns without
                 // updating a second time.
-                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.Videos, this) == GALRARIX.Registration.RegMain.FeatureStateReturn.Disable)
+                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.Videos, this) == MD.Registration.RegMain.FeatureStateReturn.Disable)
                 {
                     m_oVideosEnabled.Value = false;
                     return;
@@ -873,12 +873,12 @@ namespace Water_Polo_Scoreboard_Pro
             vpsVideoPlayer.Enabled = m_oVideosEnabled.Value;
         }
 
-        private void m_oPictureTopLeftPicture_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<string> sender, string NewValue)
+        private void m_oPictureTopLeftPicture_ValueChanged(MD.OptionsModular.BaseOptionValue<string> sender, string NewValue)
         {
             TopLeftRightPicturesChanged();
         }
 
-        private void m_oPictureTopRightPicture_ValueChanged(GALRARIX.OptionsModular.BaseOptionValue<string> sender, string NewValue)
+        private void m_oPictureTopRightPicture_ValueChanged(MD.OptionsModular.BaseOptionValue<string> sender, string NewValue)
         {
             TopLeftRightPicturesChanged();
         }
@@ -913,7 +913,7 @@ namespace Water_Polo_Scoreboard_Pro
             // If they're trying to enable this setting and we don't have that feature available
             if (!m_Loading && bNewPicturesEnabled)
             {
-                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.TopLeftRightPictures, this) == GALRARIX.Registration.RegMain.FeatureStateReturn.Disable)
+                if (m_oScoreboard.RegistrationFeatureEnable(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.TopLeftRightPictures, this) == MD.Registration.RegMain.FeatureStateReturn.Disable)
                 {
                     m_oPictureTopLeftPicture.Value = "";
                     m_oPictureTopRightPicture.Value = "";
@@ -936,7 +936,7 @@ namespace Water_Polo_Scoreboard_Pro
         {
             ShowOptionsInfo oShowOptionsInfo = new ShowOptionsInfo();
 
-            IOptionsUpgrader oOptionsUpgrader = m_oScoreboard.PromptToUpgradeOptions(GALRARIX.Common.OptionsUpgradePrompt.UpgradeModeEnum.UserChoseToUpgrade, this);
+            IOptionsUpgrader oOptionsUpgrader = m_oScoreboard.PromptToUpgradeOptions(MD.Common.OptionsUpgradePrompt.UpgradeModeEnum.UserChoseToUpgrade, this);
             // A null upgrader ends the method before anything is changed or shown.
             if (oOptionsUpgrader is null)
                 return;

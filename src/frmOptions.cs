@@ -19,17 +19,17 @@ namespace Water_Polo_Scoreboard_Pro
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmOptions_FormClosing);
             Load += new System.EventHandler(frmOptions_Load);
             this.Resize += new System.EventHandler(frmOptions_Resize);
-            m_oKeyBindings = new GALRARIX.OptionsModularUI.KeyBindingList();
-            m_oPictureBindings = new GALRARIX.OptionsModularUI.PictureBindingList();
-            m_oCheckboxBindings = new GALRARIX.OptionsModularUI.CheckboxBindingList();
-            m_oSoundBindings = new GALRARIX.OptionsModularUI.SoundBindingList();
-            m_oStringBindings = new GALRARIX.OptionsModularUI.StringBindingList();
-            m_oOtherBindings = new GALRARIX.OptionsModularUI.GenericBindingList<object>();
+            m_oKeyBindings = new MD.OptionsModularUI.KeyBindingList();
+            m_oPictureBindings = new MD.OptionsModularUI.PictureBindingList();
+            m_oCheckboxBindings = new MD.OptionsModularUI.CheckboxBindingList();
+            m_oSoundBindings = new MD.OptionsModularUI.SoundBindingList();
+            m_oStringBindings = new MD.OptionsModularUI.StringBindingList();
+            m_oOtherBindings = new MD.OptionsModularUI.GenericBindingList<object>();
             m_TopLeftRightPicturesPrevEnabled = false;
             // Stays true until loading finishes, so handlers can tell setup changes from user
             // edits.
             m_Loading = true;
-            m_oOptionsSyncingFromMainScoreboard = new GALRARIX.Common.DisposableList();
+            m_oOptionsSyncingFromMainScoreboard = new MD.Common.DisposableList();
             InitializeComponent();
         }
 
