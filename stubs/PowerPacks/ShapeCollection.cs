@@ -1,0 +1,50 @@
+// Stand-in for Microsoft.VisualBasic.PowerPacks (the Visual Basic Power Packs shapes), which is not available here.
+using System.Collections.ObjectModel;
+
+namespace Microsoft.VisualBasic.PowerPacks
+{
+    /// <summary>
+    /// The shapes of a ShapeContainer; adding a shape makes the container its parent.
+    /// </summary>
+    public class ShapeCollection : Collection<Shape>
+    {
+        private readonly ShapeContainer m_oOwner;
+
+        public ShapeCollection(ShapeContainer Owner)
+        {
+            m_oOwner = Owner;
+        }
+
+        public void AddRange(Shape[] TheShapes)
+        {
+            foreach (var TheShape in TheShapes)
+                Add(TheShape);
+        }
+
+        protected override void InsertItem(int index, Shape item)
+        {
+            item.Parent = null;
+            base.InsertItem(index, item);
+            item.SetParent(m_oOwner);
+        }
+
+        protected override void SetItem(int index, Shape item)
+        {
+            RemoveItem(index);
+            InsertItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            var TheShape = this[index];
+            base.RemoveItem(index);
+            TheShape.SetParent(null);
+        }
+
+        protected override void ClearItems()
+        {
+            while (Count > 0)
+                RemoveItem(Count - 1);
+        }
+    }
+}
