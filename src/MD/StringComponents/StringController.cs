@@ -1,0 +1,25 @@
+namespace MD.StringComponents
+{
+    /// <summary>Changes a string source for a string display.</summary>
+    public class StringController
+    {
+        private readonly StringSource m_oSource;
+
+        public StringController(StringSource TheSource)
+        {
+            m_oSource = TheSource;
+        }
+
+        public StringSource Source => m_oSource;
+
+        public virtual void SetValue(string NewValue)
+        {
+            m_oSource.Data = NewValue;
+        }
+
+        public virtual void Clear()
+        {
+            SetValue("");
+        }
+    }
+}
