@@ -1,0 +1,540 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using MD.Common;
+using MD.NumberComponents;
+using MD.PenaltyComponents;
+using MD.Registration;
+using MD.ScoreboardComponentsGeneric;
+using MD.TimeComponents;
+using MD.Timing;
+
+namespace Water_Polo_Scoreboard_Pro
+{
+    /// <summary>
+    /// The one scoreboard that every screen reads and drives: the options, the period, shot clock
+    /// and timeout clocks with the rules of the options, the teams' scores, timeouts and
+    /// exclusions, the period, the sounds and the licence check.
+    /// </summary>
+    internal class WaterPoloScoreboardPro
+    {
+        public enum MainClockSourceEnum
+        {
+            PeriodTime,
+            Timeout,
+            TimeOfDay
+        }
+
+        public enum TimeoutTypeEnum
+        {
+            None,
+            Timeout1,
+            Timeout2
+        }
+
+        public enum LicensedFeatureTypeEnum
+        {
+            ControlScreen,
+            DataOutput,
+            PositionScreensUsingCoordinates,
+            ScoreBanner,
+            TopLeftRightPictures,
+            Videos,
+            WebRemote
+        }
+
+        private const int MAXIMUM_SCORE = 199;
+        private const int MAXIMUM_PERIOD = 9;
+
+        #region Construction and options
+        private readonly ScoreboardOptions m_oOptions = new ScoreboardOptions();
+        public delegate void OptionsChangedEventHandler(WaterPoloScoreboardPro sender);
+        /// <summary>Raised after ApplyOptions has taken in a new options set.</summary>
+        public event OptionsChangedEventHandler OptionsChanged;
+
+        private readonly Clock m_oPeriodClock = new Clock(TimeKeeper.CountDirectionEnum.Down);
+        private readonly Clock m_oShotClock = new Clock(TimeKeeper.CountDirectionEnum.Down);
+        private readonly Clock m_oTimeoutClock = new Clock(TimeKeeper.CountDirectionEnum.Down);
+        private readonly PenaltyList m_oTeam1Penalties = new PenaltyList();
+        private readonly PenaltyList m_oTeam2Penalties = new PenaltyList();
+        private readonly PlaySound m_oEventSound = new PlaySound();
+        private readonly PlaySound m_oBuzzerSound = new PlaySound();
+        private readonly PlaySound m_oHornSound = new PlaySound();
+        private readonly List<WeakReference> m_oWeakReferences = new List<WeakReference>();
+        /// <summary>The timeout time at which the warning sounds; null once played or when off.</summary>
+        private TimeSpan? m_TimeoutWarningTime;
+        // The timeout rules last applied, to carry the timeouts taken over to new rules.
+        private int m_TimeoutsPerGame;
+        private ScoreboardOptions.TimeoutsDisplayModeEnum m_lTimeoutsDisplayMode = ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsTaken;
+
+        public WaterPoloScoreboardPro()
+        {
+            m_oOptions.LoadFromFile(OptionsFilePath);
+
+            PeriodTime = new ClockReadOnly(m_oPeriodClock);
+            PeriodTimeFormatted = new ClockReadOnly(m_oPeriodClock);
+            PeriodTimeController = new RuledTimeController(m_oPeriodClock, () => TimeoutType.Data == TimeoutTypeEnum.None);
+            ShotClockTime = new ClockReadOnly(m_oShotClock);
+            ShotClockTimeFormatted = new ClockReadOnly(m_oShotClock);
+            ShotClockTimeController = new RuledTimeController(m_oShotClock, () => m_oOptions.UseShotClock.Value && TimeoutType.Data == TimeoutTypeEnum.None);
+            TimeoutTime = new ClockReadOnly(m_oTimeoutClock);
+            TimeoutTimeFormatted = new ClockReadOnly(m_oTimeoutClock);
+            Team1ScoreController = new NumberController(Team1ScoreFormatted, 0, MAXIMUM_SCORE);
+            Team2ScoreController = new NumberController(Team2ScoreFormatted, 0, MAXIMUM_SCORE);
+            Team1TolController = new NumberController(Team1TolFormatted, 0, 0);
+            Team2TolController = new NumberController(Team2TolFormatted, 0, 0);
+            PeriodController = new NumberController(PeriodFormatted, 1, MAXIMUM_PERIOD);
+
+            m_oPeriodClock.RunningChanged += PeriodClock_RunningChanged;
+            m_oPeriodClock.DataChanged += (sender, NewData) => UpdateCanFlags();
+            m_oPeriodClock.Expired += PeriodClock_Expired;
+            m_oShotClock.RunningChanged += (sender, NewRunning) => UpdateCanFlags();
+            m_oShotClock.DataChanged += (sender, NewData) => UpdateShotClockTenths();
+            m_oShotClock.Expired += ShotClock_Expired;
+            m_oTimeoutClock.DataChanged += TimeoutClock_DataChanged;
+            m_oTimeoutClock.Expired += TimeoutClock_Expired;
+            PeriodFormatted.DataChanged += (sender, NewData) => UpdatePeriodDisplayText();
+            MainClockSource.DataChanged += (sender, NewData) => UpdateCanFlags();
+            foreach (PenaltyList ThePenalties in new[] { m_oTeam1Penalties, m_oTeam2Penalties })
+            {
+                ThePenalties.RunningChanged += sender => UpdateCanFlags();
+                ThePenalties.PenaltyAdded += Penalties_PenaltyAdded;
+            }
+
+            ApplyRules();
+            NewGame();
+        }
+
+        public ScoreboardOptions Options => m_oOptions;
+
+        /// <summary>
+        /// The options file: the environment variable WPSP_OPTIONS_FILE when set, else Options.xml
+        /// in the user's application data folder.
+        /// </summary>
+        public static string OptionsFilePath
+        {
+            get
+            {
+                string ThePath = Environment.GetEnvironmentVariable("WPSP_OPTIONS_FILE");
+                if (!string.IsNullOrEmpty(ThePath))
+                    return ThePath;
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Water Polo Scoreboard Pro", "Options.xml");
+            }
+        }
+
+        public void SaveOptions()
+        {
+            m_oOptions.SaveToFile(OptionsFilePath);
+        }
+
+        /// <summary>
+        /// Takes over every value of NewOptions (the options dialog's copy), applies their rules to
+        /// the game and raises OptionsChanged.
+        /// </summary>
+        public void ApplyOptions(ScoreboardOptions NewOptions)
+        {
+            m_oOptions.Copy(NewOptions);
+            ApplyRules();
+            OptionsChanged?.Invoke(this);
+        }
+
+        /// <summary>Applies lengths, limits and display rules of the options to the running game.</summary>
+        private void ApplyRules()
+        {
+            TimeSpan Length = m_oOptions.TimePeriodLength.Value;
+            TimeKeeper.CountDirectionEnum Direction = m_oOptions.PeriodClockDirection.Value;
+            bool PeriodRulesChanged = Length != m_oPeriodClock.TimeKeeper.Maximum || Direction != m_oPeriodClock.TimeKeeper.CountDirection;
+            m_oPeriodClock.TimeKeeper.CountDirection = Direction;
+            m_oPeriodClock.TimeKeeper.Maximum = Length;
+            PeriodTimeController.Maximum = Length;
+            if (PeriodRulesChanged && !m_oPeriodClock.Running)
+                PeriodTimeReset();
+
+            TimeSpan ShotClockLength1 = m_oOptions.TimeShotClockLength1.Value;
+            TimeSpan ShotClockLength2 = m_oOptions.TimeShotClockLength2.Value;
+            ShotClockTimeController.Maximum = ShotClockLength1 > ShotClockLength2 ? ShotClockLength1 : ShotClockLength2;
+            if (!m_oOptions.UseShotClock.Value)
+                m_oShotClock.Stop();
+            UpdateShotClockTenths();
+
+            ApplyTimeoutRules(Team1TolController);
+            ApplyTimeoutRules(Team2TolController);
+            m_TimeoutsPerGame = m_oOptions.TimeoutsPerGame.Value;
+            m_lTimeoutsDisplayMode = m_oOptions.TimeoutsDisplayMode.Value;
+
+            UpdatePeriodDisplayText();
+            m_oTeam1Penalties.RunLimit = m_oOptions.ShowPenaltyCount.Value;
+            m_oTeam2Penalties.RunLimit = m_oOptions.ShowPenaltyCount.Value;
+            if (m_oOptions.SyncPenaltiesToPeriodTime.Value)
+                SyncPenaltiesToPeriodClock();
+            UpdateCanFlags();
+        }
+
+        /// <summary>Keeps the timeouts taken while the count per game or the display mode changes.</summary>
+        private void ApplyTimeoutRules(NumberController TheController)
+        {
+            int Taken = m_lTimeoutsDisplayMode == ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft ? m_TimeoutsPerGame - TheController.Source.Data : TheController.Source.Data;
+            TheController.Maximum = m_oOptions.TimeoutsPerGame.Value;
+            TheController.SetValue(TimeoutsValue(Taken));
+        }
+
+        private int TimeoutsValue(int Taken)
+        {
+            return m_oOptions.TimeoutsDisplayMode.Value == ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft ? m_oOptions.TimeoutsPerGame.Value - Taken : Taken;
+        }
+
+        #endregion
+
+        #region Times
+        /// <summary>The period clock's time and running state.</summary>
+        public ClockReadOnly PeriodTime { get; }
+        public ClockReadOnly PeriodTimeFormatted { get; }
+        /// <summary>Starts only while no timeout runs.</summary>
+        public TimeController PeriodTimeController { get; }
+        public ClockReadOnly ShotClockTime { get; }
+        /// <summary>Shows tenths below ShowTenthsOfSecondOnShotClockBelowTime when ShowTenthsOfSecondOnShotClock is on.</summary>
+        public ClockReadOnly ShotClockTimeFormatted { get; }
+        /// <summary>Starts only with UseShotClock on and no timeout running.</summary>
+        public TimeController ShotClockTimeController { get; }
+        public ClockReadOnly TimeoutTime { get; }
+        public ClockReadOnly TimeoutTimeFormatted { get; }
+        /// <summary>The timeout running, None when none runs.</summary>
+        public SourceGeneric<TimeoutTypeEnum> TimeoutType { get; } = new SourceGeneric<TimeoutTypeEnum>(TimeoutTypeEnum.None);
+        public TimeOfDaySource TimeOfDay { get; } = new TimeOfDaySource();
+        /// <summary>What the main clock shows: the timeout while one runs, else the period time or the time of day.</summary>
+        public SourceGeneric<MainClockSourceEnum> MainClockSource { get; } = new SourceGeneric<MainClockSourceEnum>(MainClockSourceEnum.PeriodTime);
+
+        /// <summary>Stops the period clock and sets it to its start: the period length counting down, zero counting up.</summary>
+        public void PeriodTimeReset()
+        {
+            m_oPeriodClock.Stop();
+            m_oPeriodClock.Data = m_oPeriodClock.TimeKeeper.CountDirection == TimeKeeper.CountDirectionEnum.Down ? m_oOptions.TimePeriodLength.Value : TimeSpan.Zero;
+        }
+
+        public void ShotClockTimeReset1()
+        {
+            m_oShotClock.Data = m_oOptions.TimeShotClockLength1.Value;
+        }
+
+        public void ShotClockTimeReset2()
+        {
+            m_oShotClock.Data = m_oOptions.TimeShotClockLength2.Value;
+        }
+
+        /// <summary>Starts the period clock and the shot clock (and so the exclusions when synced).</summary>
+        public void AllClocksStart()
+        {
+            PeriodTimeController.StartRunning();
+            ShotClockTimeController.StartRunning();
+        }
+
+        public void AllClocksStop()
+        {
+            PeriodTimeController.StopRunning();
+            ShotClockTimeController.StopRunning();
+        }
+
+        /// <summary>Starts timeout 1, or cancels it when it runs.</summary>
+        public void Timeout1Toggle()
+        {
+            TimeoutToggle(TimeoutTypeEnum.Timeout1);
+        }
+
+        /// <summary>Starts timeout 2, or cancels it when it runs.</summary>
+        public void Timeout2Toggle()
+        {
+            TimeoutToggle(TimeoutTypeEnum.Timeout2);
+        }
+
+        /// <summary>
+        /// Shows the time of day on the main clock, or the period time again; not while a timeout runs.
+        /// </summary>
+        public void ToggleTimeOfDay()
+        {
+            if (TimeoutType.Data != TimeoutTypeEnum.None)
+                return;
+            MainClockSource.Data = MainClockSource.Data == MainClockSourceEnum.TimeOfDay ? MainClockSourceEnum.PeriodTime : MainClockSourceEnum.TimeOfDay;
+        }
+
+        /// <summary>
+        /// A timeout stops the period clock and the shot clock, counts down its length and takes
+        /// the main clock until it ends; the running one toggled again is cancelled.
+        /// </summary>
+        private void TimeoutToggle(TimeoutTypeEnum TheType)
+        {
+            if (TimeoutType.Data == TheType)
+            {
+                TimeoutEnd();
+                return;
+            }
+            bool IsTimeout1 = TheType == TimeoutTypeEnum.Timeout1;
+            TimeSpan Length = IsTimeout1 ? m_oOptions.TimeTimeout1.Value : m_oOptions.TimeTimeout2.Value;
+            bool WarningEnabled = IsTimeout1 ? m_oOptions.Timeout1WarningSoundEnabled.Value : m_oOptions.Timeout2WarningSoundEnabled.Value;
+            TimeSpan WarningTime = IsTimeout1 ? m_oOptions.TimeTimeout1WarningSoundTimeRemaining.Value : m_oOptions.TimeTimeout2WarningSoundTimeRemaining.Value;
+
+            m_oPeriodClock.Stop();
+            m_oShotClock.Stop();
+            m_oTimeoutClock.Stop();
+            m_TimeoutWarningTime = WarningEnabled && WarningTime < Length ? WarningTime : (TimeSpan?)null;
+            m_oTimeoutClock.Data = Length;
+            TimeoutType.Data = TheType;
+            MainClockSource.Data = MainClockSourceEnum.Timeout;
+            m_oTimeoutClock.Start();
+            if (IsTimeout1 ? m_oOptions.Timeout1StartSoundEnabled.Value : m_oOptions.Timeout2StartSoundEnabled.Value)
+                m_oEventSound.Play(m_oOptions.SoundStartOfTimeout.Value);
+            UpdateCanFlags();
+        }
+
+        private void TimeoutEnd()
+        {
+            m_oTimeoutClock.Stop();
+            m_TimeoutWarningTime = null;
+            TimeoutType.Data = TimeoutTypeEnum.None;
+            if (MainClockSource.Data == MainClockSourceEnum.Timeout)
+                MainClockSource.Data = MainClockSourceEnum.PeriodTime;
+            UpdateCanFlags();
+        }
+
+        private void TimeoutClock_DataChanged(SourceGeneric<TimeSpan> sender, TimeSpan NewData)
+        {
+            if (m_TimeoutWarningTime.HasValue && NewData <= m_TimeoutWarningTime.Value)
+            {
+                m_TimeoutWarningTime = null;
+                m_oEventSound.Play(m_oOptions.SoundTimeoutWarning.Value);
+            }
+        }
+
+        private void TimeoutClock_Expired(Clock sender)
+        {
+            m_oEventSound.Play(m_oOptions.SoundEndOfTimeout.Value);
+            TimeoutEnd();
+        }
+
+        /// <summary>The shot clock may follow the period clock's start; synced exclusions follow its start and stop.</summary>
+        private void PeriodClock_RunningChanged(IClockSource sender, bool NewRunning)
+        {
+            if (NewRunning && m_oOptions.StartShotClockWhenPeriodClockStarts.Value)
+                ShotClockTimeController.StartRunning();
+            if (m_oOptions.SyncPenaltiesToPeriodTime.Value)
+                SyncPenaltiesToPeriodClock();
+            UpdateCanFlags();
+        }
+
+        /// <summary>The end of the period sounds and stops the shot clock with it.</summary>
+        private void PeriodClock_Expired(Clock sender)
+        {
+            m_oShotClock.Stop();
+            m_oEventSound.Play(m_oOptions.SoundEndOfPeriod.Value);
+        }
+
+        private void ShotClock_Expired(Clock sender)
+        {
+            m_oEventSound.Play(m_oOptions.SoundShotClockExpiration.Value);
+            if (!m_oOptions.StopTimesWhenShotClockExpires.Value)
+                return;
+            m_oPeriodClock.Stop();
+            if (m_oOptions.TimesToStopWhenShotClockExpires.Value == ScoreboardOptions.TimesToStopWhenShotClockExpiresEnum.AllTimes)
+                AllPenaltiesStop();
+        }
+
+        private void UpdateShotClockTenths()
+        {
+            ShotClockTimeFormatted.ShowTenths = m_oOptions.ShowTenthsOfSecondOnShotClock.Value && m_oShotClock.Data < m_oOptions.ShowTenthsOfSecondOnShotClockBelowTime.Value;
+            UpdateCanFlags();
+        }
+
+        /// <summary>A controller whose clock starts only when CanStart allows it.</summary>
+        private class RuledTimeController : TimeController
+        {
+            private readonly Func<bool> m_oCanStart;
+
+            public RuledTimeController(Clock TheClock, Func<bool> CanStart) : base(TheClock)
+            {
+                m_oCanStart = CanStart;
+            }
+
+            public override void StartRunning()
+            {
+                if (m_oCanStart())
+                    base.StartRunning();
+            }
+        }
+        #endregion
+
+        #region Teams, period and exclusions
+        public NumberSource Team1ScoreFormatted { get; } = new NumberSource(0);
+        /// <summary>Keeps the score within 0..199.</summary>
+        public NumberController Team1ScoreController { get; }
+        public NumberSource Team2ScoreFormatted { get; } = new NumberSource(0);
+        public NumberController Team2ScoreController { get; }
+        /// <summary>Timeouts left or taken, as TimeoutsDisplayMode says.</summary>
+        public NumberSource Team1TolFormatted { get; } = new NumberSource(0);
+        /// <summary>Keeps the timeouts within 0..TimeoutsPerGame.</summary>
+        public NumberController Team1TolController { get; }
+        public NumberSource Team2TolFormatted { get; } = new NumberSource(0);
+        public NumberController Team2TolController { get; }
+        /// <summary>The period; its DisplayText is OvertimePeriodIndicator after the regular periods.</summary>
+        public NumberSource PeriodFormatted { get; } = new NumberSource(1);
+        /// <summary>Keeps the period within 1..9.</summary>
+        public NumberController PeriodController { get; }
+        public PenaltyList.ExternalController Team1PenaltiesController => m_oTeam1Penalties.Controller;
+        public PenaltyList.ExternalController Team2PenaltiesController => m_oTeam2Penalties.Controller;
+
+        public void AllPenaltiesStart()
+        {
+            m_oTeam1Penalties.Controller.StartAll();
+            m_oTeam2Penalties.Controller.StartAll();
+        }
+
+        public void AllPenaltiesStop()
+        {
+            m_oTeam1Penalties.Controller.StopAll();
+            m_oTeam2Penalties.Controller.StopAll();
+        }
+
+        private void SyncPenaltiesToPeriodClock()
+        {
+            if (m_oPeriodClock.Running)
+                AllPenaltiesStart();
+            else
+                AllPenaltiesStop();
+        }
+
+        /// <summary>A synced exclusion added while the period clock runs starts at once.</summary>
+        private void Penalties_PenaltyAdded(PenaltyList sender, PenaltyList.Penalty ThePenalty)
+        {
+            if (m_oOptions.SyncPenaltiesToPeriodTime.Value && m_oPeriodClock.Running)
+                ThePenalty.PenaltyTimeController.StartRunning();
+        }
+
+        private void UpdatePeriodDisplayText()
+        {
+            PeriodFormatted.DisplayText = PeriodFormatted.Data > m_oOptions.NumberOfRegularPeriodsInGame.Value ? m_oOptions.OvertimePeriodIndicator.Value : null;
+        }
+
+        /// <summary>
+        /// Scores, timeouts, period, times and exclusions back to the start of a game; a running
+        /// timeout ends and the main clock shows the period time.
+        /// </summary>
+        public void NewGame()
+        {
+            if (TimeoutType.Data != TimeoutTypeEnum.None)
+                TimeoutEnd();
+            m_oShotClock.Stop();
+            PeriodTimeReset();
+            ShotClockTimeReset1();
+            Team1ScoreController.SetValue(0);
+            Team2ScoreController.SetValue(0);
+            Team1TolController.SetValue(TimeoutsValue(0));
+            Team2TolController.SetValue(TimeoutsValue(0));
+            PeriodController.SetValue(1);
+            m_oTeam1Penalties.Controller.Clear();
+            m_oTeam2Penalties.Controller.Clear();
+            MainClockSource.Data = MainClockSourceEnum.PeriodTime;
+        }
+        #endregion
+
+        #region What the control screen may do
+        public SourceGeneric<bool> CanStartMainClock { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanStopMainClock { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanResetMainClock { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanStartShotClock { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanStopShotClock { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanResetShotClock { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanStartAllClocks { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanStopAllClocks { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanStartAllPenalties { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanStopAllPenalties { get; } = new SourceGeneric<bool>();
+        public SourceGeneric<bool> CanToggleTimeOfDay { get; } = new SourceGeneric<bool>();
+        /// <summary>Whether a scoreboard screen can be shown; the screens' part of the scoreboard keeps it.</summary>
+        public SourceGeneric<bool> CanShowScoreboard { get; } = new SourceGeneric<bool>(true);
+        /// <summary>The credit line the display screens show.</summary>
+        public SourceGeneric<string> CreatedBy { get; } = new SourceGeneric<string>("Water Polo Scoreboard Pro");
+
+        /// <summary>
+        /// The main clock's buttons act on the period time while it is shown; nothing starts while
+        /// a timeout runs.
+        /// </summary>
+        private void UpdateCanFlags()
+        {
+            bool TimeoutRunning = TimeoutType.Data != TimeoutTypeEnum.None;
+            bool PeriodShown = MainClockSource.Data == MainClockSourceEnum.PeriodTime;
+            bool PeriodAtEnd = m_oPeriodClock.TimeKeeper.CountDirection == TimeKeeper.CountDirectionEnum.Down ? m_oPeriodClock.Data <= TimeSpan.Zero : m_oPeriodClock.Data >= m_oPeriodClock.TimeKeeper.Maximum;
+            bool PeriodCanStart = !TimeoutRunning && !m_oPeriodClock.Running && !PeriodAtEnd;
+            bool ShotClockCanStart = m_oOptions.UseShotClock.Value && !TimeoutRunning && !m_oShotClock.Running && m_oShotClock.Data > TimeSpan.Zero;
+            CanStartMainClock.Data = PeriodShown && PeriodCanStart;
+            CanStopMainClock.Data = PeriodShown && m_oPeriodClock.Running;
+            CanResetMainClock.Data = PeriodShown && !m_oPeriodClock.Running;
+            CanStartShotClock.Data = ShotClockCanStart;
+            CanStopShotClock.Data = m_oShotClock.Running;
+            CanResetShotClock.Data = m_oOptions.UseShotClock.Value;
+            CanStartAllClocks.Data = PeriodCanStart || ShotClockCanStart;
+            CanStopAllClocks.Data = m_oPeriodClock.Running || m_oShotClock.Running;
+            bool AnyStarted = false;
+            bool AnyStopped = false;
+            foreach (PenaltyList ThePenalties in new[] { m_oTeam1Penalties, m_oTeam2Penalties })
+            {
+                for (int Index = 0; Index < ThePenalties.Count; Index++)
+                {
+                    AnyStarted |= ThePenalties[Index].Started;
+                    AnyStopped |= !ThePenalties[Index].Started;
+                }
+            }
+            CanStartAllPenalties.Data = AnyStopped;
+            CanStopAllPenalties.Data = AnyStarted;
+            CanToggleTimeOfDay.Data = !TimeoutRunning;
+        }
+        #endregion
+
+        #region Sounds
+        /// <summary>The buzzer sounds, looping, until SoundBuzzerStop.</summary>
+        public void SoundBuzzerStart()
+        {
+            m_oBuzzerSound.PlayLooping(m_oOptions.SoundBuzzer.Value);
+        }
+
+        public void SoundBuzzerStop()
+        {
+            m_oBuzzerSound.Stop();
+        }
+
+        /// <summary>The horn sounds, looping, until SoundHornStop.</summary>
+        public void SoundHornStart()
+        {
+            m_oHornSound.PlayLooping(m_oOptions.SoundHorn.Value);
+        }
+
+        public void SoundHornStop()
+        {
+            m_oHornSound.Stop();
+        }
+        #endregion
+
+        #region Screens and licence
+        /// <summary>Keeps a weak reference to a screen, so the scoreboard does not keep it alive.</summary>
+        public void RegisterWeakReference(object TheObject)
+        {
+            m_oWeakReferences.RemoveAll(TheReference => !TheReference.IsAlive);
+            m_oWeakReferences.Add(new WeakReference(TheObject));
+        }
+
+        public RegMain RegistrationMain { get; } = new RegMain();
+
+        /// <summary>Asks the licence check for the feature, named in words (for example "Data Output").</summary>
+        public RegMain.FeatureStateReturn RegistrationFeatureEnable(LicensedFeatureTypeEnum Feature, IWin32Window Owner)
+        {
+            return RegistrationMain.RegistrationFeatureEnable(Regex.Replace(Feature.ToString(), "\\B([A-Z])", " $1"), Owner);
+        }
+
+        public void ShowPurchaseInfo(IWin32Window Owner)
+        {
+            RegistrationMain.ShowPurchaseInfo(Owner);
+        }
+        #endregion
+
+        #region Screens, dialogs and start-up (the screens' issues)
+        #endregion
+    }
+}
