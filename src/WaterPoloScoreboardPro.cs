@@ -10,6 +10,7 @@ using MD.Registration;
 using MD.ScoreboardComponentsGeneric;
 using MD.TimeComponents;
 using MD.Timing;
+using NoticeLog;
 
 namespace Water_Polo_Scoreboard_Pro
 {
@@ -71,7 +72,11 @@ namespace Water_Polo_Scoreboard_Pro
 
         public WaterPoloScoreboardPro()
         {
-            m_oOptions.LoadFromFile(OptionsFilePath);
+            NoticeLogger = new NoticeLogger(m_oOptions.NoticeLogger);
+            if (!m_oOptions.LoadFromFile(OptionsFilePath) && File.Exists(OptionsFilePath))
+                NoticeLogger.Add("The options file could not be read: " + OptionsFilePath);
+            foreach (PlaySound TheSound in new[] { m_oEventSound, m_oBuzzerSound, m_oHornSound })
+                TheSound.PlayFailed += (sender, FileName, TheException) => NoticeLogger.Add("The sound could not be played: " + FileName + " (" + TheException.Message + ")");
 
             PeriodTime = new ClockReadOnly(m_oPeriodClock);
             PeriodTimeFormatted = new ClockReadOnly(m_oPeriodClock);
@@ -109,6 +114,9 @@ namespace Water_Polo_Scoreboard_Pro
 
         public ScoreboardOptions Options => m_oOptions;
 
+        /// <summary>What went wrong while running: sounds that cannot play, an options file that cannot be read or written.</summary>
+        public NoticeLogger NoticeLogger { get; }
+
         /// <summary>
         /// The options file: the environment variable WPSP_OPTIONS_FILE when set, else Options.xml
         /// in the user's application data folder.
@@ -126,7 +134,14 @@ namespace Water_Polo_Scoreboard_Pro
 
         public void SaveOptions()
         {
-            m_oOptions.SaveToFile(OptionsFilePath);
+            try
+            {
+                m_oOptions.SaveToFile(OptionsFilePath);
+            }
+            catch (Exception ex)
+            {
+                NoticeLogger.Add("The options file could not be written: " + OptionsFilePath + " (" + ex.Message + ")");
+            }
         }
 
         /// <summary>
