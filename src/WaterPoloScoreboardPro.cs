@@ -105,6 +105,7 @@ namespace Water_Polo_Scoreboard_Pro
 
             ApplyRules();
             NewGame();
+            DataOutputWriter = new DataOutputWriter(this);
         }
 
         public ScoreboardOptions Options => m_oOptions;
@@ -526,6 +527,15 @@ namespace Water_Polo_Scoreboard_Pro
         public RegMain.FeatureStateReturn RegistrationFeatureEnable(LicensedFeatureTypeEnum Feature, IWin32Window Owner)
         {
             return RegistrationMain.RegistrationFeatureEnable(Regex.Replace(Feature.ToString(), "\\B([A-Z])", " $1"), Owner);
+        }
+
+        /// <summary>Writes the scoreboard's values to the data output file while the options and the licence allow it.</summary>
+        public DataOutputWriter DataOutputWriter { get; }
+
+        /// <summary>Whether the licence allows the feature, asked without telling the user.</summary>
+        public bool RegistrationFeatureLicensed(LicensedFeatureTypeEnum Feature)
+        {
+            return RegistrationMain.IsFeatureLicensed(Regex.Replace(Feature.ToString(), "\\B([A-Z])", " $1"));
         }
 
         public void ShowPurchaseInfo(IWin32Window Owner)

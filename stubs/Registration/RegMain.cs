@@ -30,6 +30,14 @@ namespace MD.Registration
             return FeatureStateReturn.Disable;
         }
 
+        /// <summary>
+        /// Whether the feature is licensed, asked without telling the user: never.
+        /// </summary>
+        public bool IsFeatureLicensed(string FeatureName)
+        {
+            return false;
+        }
+
         public void ShowPurchaseInfo(IWin32Window Owner)
         {
             MessageBox.Show(Owner, NOT_LICENSED, "Licence", MessageBoxButtons.OK, MessageBoxIcon.Information);
