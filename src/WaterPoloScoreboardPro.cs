@@ -77,6 +77,7 @@ namespace Water_Polo_Scoreboard_Pro
                 NoticeLogger.Add("The options file could not be read: " + OptionsFilePath);
             foreach (PlaySound TheSound in new[] { m_oEventSound, m_oBuzzerSound, m_oHornSound })
                 TheSound.PlayFailed += (sender, FileName, TheException) => NoticeLogger.Add("The sound could not be played: " + FileName + " (" + TheException.Message + ")");
+            MD.OptionsModularUI.FileOptionApplier.LoadFailed += (FileName, TheException) => NoticeLogger.Add("The picture could not be loaded: " + FileName + " (" + TheException.Message + ")");
 
             PeriodTime = new ClockReadOnly(m_oPeriodClock);
             PeriodTimeFormatted = new ClockReadOnly(m_oPeriodClock);

@@ -22,7 +22,18 @@ namespace Water_Polo_Scoreboard_Pro.Tests
 
             oScoreboard.SoundBuzzerStart();
 
-            Assert.Contains("missing-buzzer.wav", Assert.Single(oScoreboard.NoticeLogger.Notices).Text);
+            Assert.Contains("missing-buzzer.wav", Assert.Single(oScoreboard.NoticeLogger.Notices, TheNotice => TheNotice.Text.StartsWith("The sound")).Text);
+        }
+
+        [Fact]
+        public void PictureThatCannotLoadIsLogged()
+        {
+            var oScoreboard = new WaterPoloScoreboardPro();
+            oScoreboard.Options.PictureScoreboardLogo.Value = Path.Combine(Path.GetTempPath(), "missing-logo.png");
+
+            new MD.OptionsModularUI.FileOptionApplier(oScoreboard.Options.PictureScoreboardLogo, new System.Windows.Forms.PictureBox(), MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
+
+            Assert.Contains(oScoreboard.NoticeLogger.Notices, TheNotice => TheNotice.Text.Contains("missing-logo.png"));
         }
 
         [Fact]
@@ -32,13 +43,13 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             try
             {
                 File.WriteAllText(ThePath, "not options");
-                Assert.Contains("could not be read", Assert.Single(new WaterPoloScoreboardPro().NoticeLogger.Notices).Text);
+                Assert.Single(new WaterPoloScoreboardPro().NoticeLogger.Notices, TheNotice => TheNotice.Text.Contains("could not be read"));
                 File.Delete(ThePath);
 
                 Directory.CreateDirectory(ThePath);
                 var oScoreboard = new WaterPoloScoreboardPro();
                 oScoreboard.SaveOptions();
-                Assert.Contains("could not be written", Assert.Single(oScoreboard.NoticeLogger.Notices).Text);
+                Assert.Single(oScoreboard.NoticeLogger.Notices, TheNotice => TheNotice.Text.Contains("could not be written"));
             }
             finally
             {

@@ -13,6 +13,11 @@ namespace MD.OptionsModularUI
     public class FileOptionApplier : IDisposable
     {
         public delegate void ApplyDelegate(FileOptionApplier sender, string TheUseFilePath);
+        public delegate void LoadFailedEventHandler(string FileName, Exception TheException);
+        /// <summary>
+        /// Raised, for the notice log, when an option names a file that is missing or no picture.
+        /// </summary>
+        public static event LoadFailedEventHandler LoadFailed;
 
         /// <summary>The PictureBox property that shows the picture.</summary>
         public enum PictureBoxPropertyEnum
@@ -47,8 +52,9 @@ namespace MD.OptionsModularUI
                         {
                         }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    LoadFailed?.Invoke(TheUseFilePath, ex);
                     TheUseFilePath = "";
                 }
                 ThePictureBox.Image = null;
@@ -59,7 +65,10 @@ namespace MD.OptionsModularUI
 
         private void Option_ValueChanged(BaseOptionValue<string> sender, string NewValue)
         {
-            m_oApply(this, !string.IsNullOrEmpty(NewValue) && File.Exists(NewValue) ? NewValue : "");
+            bool Exists = !string.IsNullOrEmpty(NewValue) && File.Exists(NewValue);
+            if (!Exists && !string.IsNullOrEmpty(NewValue))
+                LoadFailed?.Invoke(NewValue, new FileNotFoundException("The file does not exist.", NewValue));
+            m_oApply(this, Exists ? NewValue : "");
         }
 
         public void Dispose()
