@@ -284,6 +284,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         public NoticeLoggerOption NoticeLogger = new NoticeLoggerOption();
         public DataOutputOption DataOutput = new DataOutputOption();
+        public MD.HttpRemote2.HttpRemoteOption WebRemote = new MD.HttpRemote2.HttpRemoteOption();
 
         public ScoreBannerOption ScoreBanner = new ScoreBannerOption();
         public BooleanOption ShowScoreBanner = new BooleanOption(true);

@@ -534,6 +534,93 @@ namespace Water_Polo_Scoreboard_Pro
         }
         #endregion
 
+        #region Web remote
+        private MD.HttpRemote2.HttpRemoteServer m_oWebRemoteServer;
+
+        /// <summary>The web remote's server, its page running the same actions as the keys; made on first use.</summary>
+        public MD.HttpRemote2.HttpRemoteServer WebRemoteServer
+        {
+            get
+            {
+                if (m_oWebRemoteServer != null)
+                    return m_oWebRemoteServer;
+                m_oWebRemoteServer = new MD.HttpRemote2.HttpRemoteServer(CreatedBy.Data, GetWebRemoteState);
+                AddWebRemoteAction("PeriodClockStart", m_oOptions.KeyPeriodClockStart, PeriodTimeController.StartRunning);
+                AddWebRemoteAction("PeriodClockStop", m_oOptions.KeyPeriodClockStop, PeriodTimeController.StopRunning);
+                AddWebRemoteAction("PeriodClockReset", m_oOptions.KeyPeriodClockReset, PeriodTimeReset, true);
+                AddWebRemoteAction("StartShotClock", m_oOptions.KeyStartShotClock, ShotClockTimeController.StartRunning);
+                AddWebRemoteAction("StopShotClock", m_oOptions.KeyStopShotClock, ShotClockTimeController.StopRunning);
+                AddWebRemoteAction("ResetShotClock1", m_oOptions.KeyResetShotClock1, ShotClockTimeReset1);
+                AddWebRemoteAction("ResetShotClock2", m_oOptions.KeyResetShotClock2, ShotClockTimeReset2);
+                AddWebRemoteAction("AllClocksStart", m_oOptions.KeyAllClocksStart, AllClocksStart);
+                AddWebRemoteAction("AllClocksStop", m_oOptions.KeyAllClocksStop, AllClocksStop);
+                AddWebRemoteAction("AllPenaltiesStart", m_oOptions.KeyAllPenaltiesStart, AllPenaltiesStart);
+                AddWebRemoteAction("AllPenaltiesStop", m_oOptions.KeyAllPenaltiesStop, AllPenaltiesStop);
+                AddWebRemoteAction("Timeout1", m_oOptions.KeyTimeout1, Timeout1Toggle);
+                AddWebRemoteAction("Timeout2", m_oOptions.KeyTimeout2, Timeout2Toggle);
+                AddWebRemoteAction("ShowGameClockTimeOfDay", m_oOptions.KeyShowGameClockTimeOfDay, ToggleTimeOfDay);
+                AddWebRemoteAction("PeriodPlus1", m_oOptions.KeyPeriodPlus1, () => PeriodController.ChangeValue(1));
+                AddWebRemoteAction("PeriodMinus1", m_oOptions.KeyPeriodMinus1, () => PeriodController.ChangeValue(-1));
+                AddWebRemoteAction("Team1ScorePlus1", m_oOptions.KeyTeam1ScorePlus1, () => Team1ScoreController.ChangeValue(1));
+                AddWebRemoteAction("Team1ScoreMinus1", m_oOptions.KeyTeam1ScoreMinus1, () => Team1ScoreController.ChangeValue(-1));
+                AddWebRemoteAction("Team2ScorePlus1", m_oOptions.KeyTeam2ScorePlus1, () => Team2ScoreController.ChangeValue(1));
+                AddWebRemoteAction("Team2ScoreMinus1", m_oOptions.KeyTeam2ScoreMinus1, () => Team2ScoreController.ChangeValue(-1));
+                AddWebRemoteAction("Team1TimeoutsPlus1", m_oOptions.KeyTeam1TimeoutsPlus1, () => Team1TolController.ChangeValue(1));
+                AddWebRemoteAction("Team1TimeoutsMinus1", m_oOptions.KeyTeam1TimeoutsMinus1, () => Team1TolController.ChangeValue(-1));
+                AddWebRemoteAction("Team2TimeoutsPlus1", m_oOptions.KeyTeam2TimeoutsPlus1, () => Team2TolController.ChangeValue(1));
+                AddWebRemoteAction("Team2TimeoutsMinus1", m_oOptions.KeyTeam2TimeoutsMinus1, () => Team2TolController.ChangeValue(-1));
+                AddWebRemoteAction("Team1ClearExclusions", m_oOptions.KeyTeam1ClearExclusions, Team1PenaltiesController.Clear, true);
+                AddWebRemoteAction("Team2ClearExclusions", m_oOptions.KeyTeam2ClearExclusions, Team2PenaltiesController.Clear, true);
+                AddWebRemoteAction("NewGame", m_oOptions.KeyNewGame, NewGame, true);
+                return m_oWebRemoteServer;
+            }
+        }
+
+        /// <summary>The button is named after the key's command; Confirm asks on the phone first.</summary>
+        private void AddWebRemoteAction(string Name, MD.OptionsModular.KeyOption TheKey, Action TheAction, bool Confirm = false)
+        {
+            m_oWebRemoteServer.AddAction(Name, TheKey.Label, TheAction, Confirm);
+        }
+
+        private string GetWebRemoteState()
+        {
+            string State = m_oOptions.Team1.Name.Value + " " + Team1ScoreFormatted.Data + " : " + Team2ScoreFormatted.Data + " " + m_oOptions.Team2.Name.Value
+                + "\n" + m_oOptions.TextPeriod.Value + " " + (PeriodFormatted.DisplayText ?? PeriodFormatted.Data.ToString())
+                + "   " + UIHelper.FormatTimeAsMinutesAndSeconds(PeriodTime.Data) + (PeriodTime.Running ? " running" : " stopped")
+                + "\n" + UIHelper.GetTimeoutsText(m_oOptions) + " " + Team1TolFormatted.Data + " : " + Team2TolFormatted.Data;
+            if (m_oOptions.UseShotClock.Value)
+                State += "\n" + m_oOptions.TextShotClock.Value + " " + UIHelper.FormatTimeAsSeconds(ShotClockTime.Data) + (ShotClockTime.Running ? " running" : " stopped");
+            if (TimeoutType.Data != TimeoutTypeEnum.None)
+                State += "\nTimeout " + UIHelper.FormatTimeAsMinutesAndSeconds(TimeoutTime.Data);
+            return State;
+        }
+
+        /// <summary>
+        /// Starts the web remote when the saved options say it ran, behind the same licence check
+        /// as the options dialog's Start; a refusal turns the saved state off. Called once at
+        /// start-up on the UI thread, from inside the message loop (e.g. the first screen's Shown).
+        /// </summary>
+        public void StartWebRemoteFromOptions(IWin32Window Owner)
+        {
+            System.Net.IPEndPoint TheEndPoint = m_oOptions.WebRemote.GetEndPoint();
+            if (!m_oOptions.WebRemote.Running.Value || TheEndPoint == null)
+                return;
+            if (RegistrationFeatureEnable(LicensedFeatureTypeEnum.WebRemote, Owner) == RegMain.FeatureStateReturn.Disable)
+            {
+                m_oOptions.WebRemote.Running.Value = false;
+                return;
+            }
+            try
+            {
+                WebRemoteServer.Start(TheEndPoint);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(Owner, "The web remote could not start on " + TheEndPoint + ": " + ex.Message, "Web Remote", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+        #endregion
+
         #region Screens, dialogs and start-up (the screens' issues)
         #endregion
     }
