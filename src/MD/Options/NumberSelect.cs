@@ -1,0 +1,167 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace MD.Options
+{
+    /// <summary>
+    /// A number box with up/down buttons (BoxWidth plus ButtonWidth wide) and an optional clear
+    /// button; when CanClear, the number may be cleared (IsEmpty).
+    /// </summary>
+    public class NumberSelect : UserControl
+    {
+        public event EventHandler ValueChanged;
+
+        private NumericUpDown m_oBox = new NumericUpDown();
+        private Button m_oClear = new Button { Text = "X", TabStop = false, Visible = false };
+        private int m_BoxWidth = 40;
+        private int m_ButtonWidth = 20;
+        private bool m_ButtonWidthAutoSize;
+        private bool m_CanClear;
+        private bool m_IsEmpty;
+
+        public NumberSelect()
+        {
+            Controls.AddRange(new Control[] { m_oBox, m_oClear });
+            m_oBox.ValueChanged += (sender, e) => { m_IsEmpty = false; ValueChanged?.Invoke(this, EventArgs.Empty); };
+            m_oClear.Click += (sender, e) => IsEmpty = true;
+        }
+
+        public decimal Value
+        {
+            get { return m_oBox.Value; }
+            set
+            {
+                IsEmpty = false;
+                m_oBox.Value = Math.Max(m_oBox.Minimum, Math.Min(m_oBox.Maximum, value));
+            }
+        }
+
+        /// <summary>
+        /// The number as text; empty when IsEmpty. Text that is not a number is ignored.
+        /// </summary>
+        public string ValueString
+        {
+            get { return m_IsEmpty ? "" : m_oBox.Value.ToString(CultureInfo.CurrentCulture); }
+            set
+            {
+                decimal TheValue;
+                if (string.IsNullOrEmpty(value))
+                    IsEmpty = true;
+                else if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.CurrentCulture, out TheValue))
+                    Value = TheValue;
+            }
+        }
+
+        /// <summary>
+        /// True when the number is cleared; only possible when CanClear.
+        /// </summary>
+        public bool IsEmpty
+        {
+            get { return m_IsEmpty; }
+            set
+            {
+                value = value && m_CanClear;
+                if (m_IsEmpty == value)
+                    return;
+                m_IsEmpty = value;
+                if (value)
+                    m_oBox.Text = "";
+                else
+                    m_oBox.Text = m_oBox.Value.ToString("F" + m_oBox.DecimalPlaces, CultureInfo.CurrentCulture);
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public bool CanClear
+        {
+            get { return m_CanClear; }
+            set { m_CanClear = value; m_oClear.Enabled = value; }
+        }
+
+        public bool ShowClearButton
+        {
+            get { return m_oClear.Visible; }
+            set { m_oClear.Visible = value; PerformLayout(); }
+        }
+
+        public decimal Minimum
+        {
+            get { return m_oBox.Minimum; }
+            set { m_oBox.Minimum = value; }
+        }
+
+        public decimal Maximum
+        {
+            get { return m_oBox.Maximum; }
+            set { m_oBox.Maximum = value; }
+        }
+
+        public decimal Increment
+        {
+            get { return m_oBox.Increment; }
+            set { m_oBox.Increment = value; }
+        }
+
+        public int DecimalPlaces
+        {
+            get { return m_oBox.DecimalPlaces; }
+            set { m_oBox.DecimalPlaces = value; }
+        }
+
+        public bool InterceptArrowKeys
+        {
+            get { return m_oBox.InterceptArrowKeys; }
+            set { m_oBox.InterceptArrowKeys = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return m_oBox.ReadOnly; }
+            set { m_oBox.ReadOnly = value; }
+        }
+
+        public HorizontalAlignment TextAlign
+        {
+            get { return m_oBox.TextAlign; }
+            set { m_oBox.TextAlign = value; }
+        }
+
+        public Font BoxFont
+        {
+            get { return m_oBox.Font; }
+            set { m_oBox.Font = value; }
+        }
+
+        public int BoxWidth
+        {
+            get { return m_BoxWidth; }
+            set { m_BoxWidth = value; PerformLayout(); }
+        }
+
+        /// <summary>
+        /// The width of the up/down buttons and of the clear button; with ButtonWidthAutoSize the
+        /// clear button is as wide as its text needs.
+        /// </summary>
+        public int ButtonWidth
+        {
+            get { return m_ButtonWidth; }
+            set { m_ButtonWidth = value; PerformLayout(); }
+        }
+
+        public bool ButtonWidthAutoSize
+        {
+            get { return m_ButtonWidthAutoSize; }
+            set { m_ButtonWidthAutoSize = value; PerformLayout(); }
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            m_oBox.SetBounds(0, 0, m_BoxWidth + m_ButtonWidth, Height);
+            int ClearWidth = m_ButtonWidthAutoSize ? Math.Max(m_ButtonWidth, TextRenderer.MeasureText(m_oClear.Text, m_oClear.Font).Width + 8) : m_ButtonWidth;
+            m_oClear.SetBounds(m_oBox.Right, 0, ClearWidth, m_oBox.Height);
+        }
+    }
+}

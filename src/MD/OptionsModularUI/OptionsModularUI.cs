@@ -1,5 +1,0 @@
-// Declares the namespace MD.OptionsModularUI, which ScoreboardOptions.cs names in a using
-// directive, until its types are written; delete this file then.
-namespace MD.OptionsModularUI
-{
-}
