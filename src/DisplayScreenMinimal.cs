@@ -382,6 +382,7 @@ namespace Water_Polo_Scoreboard_Pro
             // cleared. The penalty key handlers check this reference before use.
             m_oMainClockSourceSelector.Dispose();
             m_oMainClockHandler.Dispose();
+            m_oShotClockTimeHandler.Dispose();
             m_oLeftScoreHandler.Dispose();
             m_oLeftTOLHandler.Dispose();
             m_oRightScoreHandler.Dispose();

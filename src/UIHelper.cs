@@ -79,5 +79,13 @@ namespace Water_Polo_Scoreboard_Pro
                     break;
             }
         }
+
+        /// <summary>
+        /// Whether to go on removing an exclusion: asks first when ConfirmRemovePenalty is set.
+        /// </summary>
+        public static bool RemovePenaltyConfirmationContinue(WaterPoloScoreboardPro TheScoreboard)
+        {
+            return !TheScoreboard.Options.ConfirmRemovePenalty.Value || MessageBox.Show("Remove this exclusion?", "Remove Exclusion", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
     }
 }

@@ -560,6 +560,53 @@ namespace Water_Polo_Scoreboard_Pro
         #endregion
 
         #region Screens, dialogs and start-up (the screens' issues)
+        private frmDisplayScreen m_oDisplayScreen;
+        private frmShotClockLandscape m_oShotClockScreen;
+
+        /// <summary>Opens the display screen, or shows the open one; CanShowScoreboard follows it from then on.</summary>
+        public frmDisplayScreen OpenDisplayScreen()
+        {
+            if (m_oDisplayScreen == null)
+            {
+                m_oDisplayScreen = new frmDisplayScreen(this);
+                m_oDisplayScreen.VisibleChanged += (sender, e) => UpdateCanShowScoreboard();
+                m_oDisplayScreen.Resize += (sender, e) => UpdateCanShowScoreboard();
+                m_oDisplayScreen.Disposed += (sender, e) =>
+                {
+                    m_oDisplayScreen = null;
+                    UpdateCanShowScoreboard();
+                };
+            }
+            m_oDisplayScreen.Show();
+            return m_oDisplayScreen;
+        }
+
+        /// <summary>Opens the shot clock screen, or shows the open one.</summary>
+        public frmShotClockLandscape OpenShotClockScreen()
+        {
+            if (m_oShotClockScreen == null)
+            {
+                m_oShotClockScreen = new frmShotClockLandscape(this);
+                m_oShotClockScreen.Disposed += (sender, e) => m_oShotClockScreen = null;
+            }
+            m_oShotClockScreen.Show();
+            return m_oShotClockScreen;
+        }
+
+        /// <summary>Brings up the display screen: opened when closed, else restored and activated.</summary>
+        public void ShowScoreboard()
+        {
+            OpenDisplayScreen();
+            if (m_oDisplayScreen.WindowState == FormWindowState.Minimized)
+                m_oDisplayScreen.WindowState = FormWindowState.Normal;
+            m_oDisplayScreen.Activate();
+        }
+
+        /// <summary>The display screen can be shown while it is closed, hidden or minimized.</summary>
+        private void UpdateCanShowScoreboard()
+        {
+            CanShowScoreboard.Data = m_oDisplayScreen == null || !m_oDisplayScreen.Visible || m_oDisplayScreen.WindowState == FormWindowState.Minimized;
+        }
         #endregion
     }
 }

@@ -57,6 +57,26 @@ namespace MD.OptionsModularUI
             };
         }
 
+        /// <summary>Shows the file as TheControl's BackgroundImage, read into memory; a file that is no picture shows none.</summary>
+        public static ApplyDelegate CreateApplyCallbackForBackgroundImage(Control TheControl)
+        {
+            return (sender, TheUseFilePath) =>
+            {
+                Image OldImage = TheControl.BackgroundImage;
+                TheControl.BackgroundImage = null;
+                OldImage?.Dispose();
+                try
+                {
+                    if (TheUseFilePath != "")
+                        using (Image ThePicture = Image.FromFile(TheUseFilePath))
+                            TheControl.BackgroundImage = new Bitmap(ThePicture);
+                }
+                catch (Exception)
+                {
+                }
+            };
+        }
+
         private void Option_ValueChanged(BaseOptionValue<string> sender, string NewValue)
         {
             m_oApply(this, !string.IsNullOrEmpty(NewValue) && File.Exists(NewValue) ? NewValue : "");

@@ -1,4 +1,5 @@
 using System;
+using MD.Timing;
 
 namespace MD.TimeComponents
 {
@@ -11,12 +12,16 @@ namespace MD.TimeComponents
         private readonly Clock m_oClock;
 
         public event IClockSource.RunningChangedEventHandler RunningChanged;
+        public delegate void ExpiredEventHandler(ClockReadOnly sender);
+        /// <summary>Raised when the clock's count reaches its end.</summary>
+        public event ExpiredEventHandler Expired;
 
         public ClockReadOnly(Clock TheClock)
         {
             m_oClock = TheClock;
             m_oClock.DataChanged += (sender, NewData) => OnDataChanged();
             m_oClock.RunningChanged += (sender, NewRunning) => RunningChanged?.Invoke(this, NewRunning);
+            m_oClock.Expired += sender => Expired?.Invoke(this);
         }
 
         public override TimeSpan Data
@@ -26,5 +31,7 @@ namespace MD.TimeComponents
         }
 
         public bool Running => m_oClock.Running;
+
+        public TimeKeeper.CountDirectionEnum CountDirection => m_oClock.TimeKeeper.CountDirection;
     }
 }

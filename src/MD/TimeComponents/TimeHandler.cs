@@ -79,8 +79,7 @@ namespace MD.TimeComponents
             TimeSpan Value = TheSource.Data;
             if (TheSource is TimeOfDaySource)
                 return (Value.Hours % 12 == 0 ? 12 : Value.Hours % 12) + ":" + Value.Minutes.ToString("00");
-            Clock oClock = TheSource as Clock;
-            bool RoundUp = oClock != null && oClock.TimeKeeper.CountDirection == TimeKeeper.CountDirectionEnum.Down;
+            bool RoundUp = ((TheSource as Clock)?.TimeKeeper.CountDirection ?? (TheSource as ClockReadOnly)?.CountDirection) == TimeKeeper.CountDirectionEnum.Down;
             long TicksPerTenth = TimeSpan.TicksPerSecond / 10;
             long Tenths = RoundUp ? (Value.Ticks + TicksPerTenth - 1) / TicksPerTenth : Value.Ticks / TicksPerTenth;
             long Seconds = RoundUp ? (Value.Ticks + TimeSpan.TicksPerSecond - 1) / TimeSpan.TicksPerSecond : Value.Ticks / TimeSpan.TicksPerSecond;

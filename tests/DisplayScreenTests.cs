@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using MD.Timing;
+using Xunit;
+
+namespace Water_Polo_Scoreboard_Pro.Tests
+{
+    /// <summary>The display screen and the shot clock screen; time is driven as in ClockTests.</summary>
+    [Collection("Clock")]
+    public class DisplayScreenTests : IDisposable
+    {
+        private readonly Func<TimeSpan> m_oSavedNow = TimeKeeper.Now;
+        private TimeSpan m_Now;
+        private readonly WaterPoloScoreboardPro m_oScoreboard;
+
+        public DisplayScreenTests()
+        {
+            TimeKeeper.Now = () => m_Now;
+            m_oScoreboard = new WaterPoloScoreboardPro();
+        }
+
+        public void Dispose()
+        {
+            TimeKeeper.Now = m_oSavedNow;
+        }
+
+        private void Advance(double Seconds)
+        {
+            m_Now += TimeSpan.FromSeconds(Seconds);
+            ClockTicker.RaiseTick();
+        }
+
+        private void ChangeOptions(Action<ScoreboardOptions> Change)
+        {
+            var oOptions = new ScoreboardOptions();
+            oOptions.Copy(m_oScoreboard.Options);
+            Change(oOptions);
+            m_oScoreboard.ApplyOptions(oOptions);
+        }
+
+        private static ScoreboardScreenControlBase Layout(Form TheScreen)
+        {
+            return TheScreen.Controls.OfType<ScoreboardScreenControlBase>().Single();
+        }
+
+        [Fact]
+        public void LayoutFollowsOptionsAndOldOneIsDisposed()
+        {
+            ChangeOptions(o => o.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.Minimal);
+            var oScreen = m_oScoreboard.OpenDisplayScreen();
+            Assert.False(m_oScoreboard.CanShowScoreboard.Data);
+            var oOld = Layout(oScreen);
+            Assert.IsType<DisplayScreenMinimal>(oOld);
+
+            ChangeOptions(o => o.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.WithoutPenalties);
+            Assert.IsType<DisplayScreenWithoutPenalties>(Layout(oScreen));
+            Assert.True(oOld.IsDisposed);
+            ChangeOptions(o => { o.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.WithPenalties; o.ShowPenaltyCount.Value = 3; });
+            Assert.IsType<DisplayScreenWith3Penalties>(Layout(oScreen));
+            ChangeOptions(o => o.ShowPenaltyCount.Value = 2);
+            Assert.IsType<DisplayScreenWith2Penalties>(Layout(oScreen));
+
+            oScreen.Close();
+            Assert.True(m_oScoreboard.CanShowScoreboard.Data);
+            m_oScoreboard.ShowScoreboard();
+            Assert.False(m_oScoreboard.CanShowScoreboard.Data);
+            m_oScoreboard.OpenDisplayScreen().Close();
+        }
+
+        /// <summary>A running period clock shows whole seconds rounded up: 8:00 until a full second has gone.</summary>
+        [Fact]
+        public void ScoreAndTimeReachDisplayLEDs()
+        {
+            var oScreen = m_oScoreboard.OpenDisplayScreen();
+            m_oScoreboard.Team1ScoreController.SetValue(7);
+            Assert.Equal("7", Layout(oScreen).Controls.Find("lednLeftScore", true).Single().Text);
+            m_oScoreboard.PeriodTimeController.SetValue(TimeSpan.FromMinutes(8));
+            m_oScoreboard.PeriodTimeController.StartRunning();
+            Advance(0.5);
+            Assert.Equal("8:00", Layout(oScreen).Controls.Find("ledtMainClock", true).Single().Text);
+            Advance(1);
+            Assert.Equal("7:59", Layout(oScreen).Controls.Find("ledtMainClock", true).Single().Text);
+            oScreen.Close();
+        }
+
+        [Fact]
+        public void ShotClockScreenBorderShowsOnExpiryAsOptionsSay()
+        {
+            var oScreen = m_oScoreboard.OpenShotClockScreen();
+            m_oScoreboard.ShotClockTimeController.SetValue(TimeSpan.FromSeconds(2));
+            m_oScoreboard.ShotClockTimeController.StartRunning();
+            Advance(1);
+            Assert.False(oScreen.shpShotClockBorder.Visible);
+            Advance(2);
+            Assert.True(oScreen.shpShotClockBorder.Visible);
+            m_oScoreboard.ShotClockTimeReset1();
+            Assert.False(oScreen.shpShotClockBorder.Visible);
+
+            ChangeOptions(o => o.ShotClockScreenExpirationBorderShotClockExpires.Value = false);
+            m_oScoreboard.ShotClockTimeController.SetValue(TimeSpan.FromSeconds(1));
+            m_oScoreboard.ShotClockTimeController.StartRunning();
+            Advance(2);
+            Assert.False(oScreen.shpShotClockBorder.Visible);
+
+            m_oScoreboard.PeriodTimeController.SetValue(TimeSpan.FromSeconds(1));
+            m_oScoreboard.PeriodTimeController.StartRunning();
+            Advance(2);
+            Assert.True(oScreen.shpShotClockBorder.Visible);
+            oScreen.Close();
+        }
+    }
+}
