@@ -120,6 +120,8 @@ namespace MD.HttpRemote2
             byte[] TheBytes = Encoding.UTF8.GetBytes(Body);
             try
             {
+                // One request a connection: Mono's listener can drop a reused connection.
+                TheResponse.KeepAlive = false;
                 TheResponse.ContentLength64 = TheBytes.Length;
                 TheResponse.OutputStream.Write(TheBytes, 0, TheBytes.Length);
                 TheResponse.Close();
