@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace Water_Polo_Scoreboard_Pro
 {
@@ -7,6 +8,8 @@ namespace Water_Polo_Scoreboard_Pro
         [STAThread]
         static void Main()
         {
+            Application.EnableVisualStyles();
+            new WaterPoloScoreboardPro().Run();
         }
     }
 }

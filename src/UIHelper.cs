@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using MD.Common;
 using MD.LED;
+using MD.OptionsModular;
 
 namespace Water_Polo_Scoreboard_Pro
 {
@@ -77,6 +80,159 @@ namespace Water_Polo_Scoreboard_Pro
                 case Keys.Right:
                     e.IsInputKey = true;
                     break;
+            }
+        }
+
+        /// <summary>
+        /// Keeps a key that runs a scoreboard action from the focused control; the action itself runs on the
+        /// debounced key down (and for the buzzer and horn ends on the key up).
+        /// </summary>
+        public static bool ExecuteScoreboardActionForKeyDownScoreboardForm(KeyEventArgs e, WaterPoloScoreboardPro TheScoreboard, Form TheForm)
+        {
+            if (FindKeyAction(GetDebouncedKeyActions(TheScoreboard, TheForm), e.KeyCode) == null)
+                return false;
+            e.Handled = true;
+            e.SuppressKeyPress = true;
+            return true;
+        }
+
+        /// <summary>
+        /// The buzzer and the horn sound while their key is held: its release stops them.
+        /// </summary>
+        public static bool ExecuteScoreboardActionForKeyUpScoreboardForm(KeyEventArgs e, WaterPoloScoreboardPro TheScoreboard, Form TheForm)
+        {
+            Action TheAction = FindKeyAction(GetKeyUpActions(TheScoreboard), e.KeyCode);
+            if (TheAction == null)
+                return false;
+            TheAction();
+            e.Handled = true;
+            return true;
+        }
+
+        /// <summary>
+        /// Runs the action of the key, once per press: every KeyOption's action except those of the focused
+        /// values and exclusions (clear value, start, stop and remove an exclusion), which their controls run.
+        /// </summary>
+        public static bool ExecuteScoreboardActionForKeyDebouncedScoreboardForm(Keys TheKey, WaterPoloScoreboardPro TheScoreboard, Form TheForm)
+        {
+            Action TheAction = FindKeyAction(GetDebouncedKeyActions(TheScoreboard, TheForm), TheKey);
+            if (TheAction == null)
+                return false;
+            TheAction();
+            return true;
+        }
+
+        private static Action FindKeyAction(Dictionary<KeyOption, Action> Actions, Keys TheKey)
+        {
+            foreach (KeyValuePair<KeyOption, Action> Pair in Actions)
+            {
+                if (TheKey != Keys.None && Pair.Key.Value == TheKey)
+                    return Pair.Value;
+            }
+            return null;
+        }
+
+        private static Dictionary<KeyOption, Action> GetKeyUpActions(WaterPoloScoreboardPro TheScoreboard)
+        {
+            return new Dictionary<KeyOption, Action>
+            {
+                { TheScoreboard.Options.KeyBuzzerSound, TheScoreboard.SoundBuzzerStop },
+                { TheScoreboard.Options.KeyHornSound, TheScoreboard.SoundHornStop }
+            };
+        }
+
+        /// <summary>
+        /// The actions of the keys, as the control screen's buttons do them; a reset acts only while its
+        /// button may be used.
+        /// </summary>
+        private static Dictionary<KeyOption, Action> GetDebouncedKeyActions(WaterPoloScoreboardPro TheScoreboard, Form TheForm)
+        {
+            ScoreboardOptions TheOptions = TheScoreboard.Options;
+            return new Dictionary<KeyOption, Action>
+            {
+                { TheOptions.KeyPeriodClockStart, TheScoreboard.PeriodTimeController.StartRunning },
+                { TheOptions.KeyPeriodClockStop, TheScoreboard.PeriodTimeController.StopRunning },
+                { TheOptions.KeyPeriodClockReset, () => { if (TheScoreboard.CanResetMainClock.Data) PeriodTimeResetWithConfirmation(TheScoreboard); } },
+                { TheOptions.KeyAllClocksStart, TheScoreboard.AllClocksStart },
+                { TheOptions.KeyAllClocksStop, TheScoreboard.AllClocksStop },
+                { TheOptions.KeyAllPenaltiesStart, TheScoreboard.AllPenaltiesStart },
+                { TheOptions.KeyAllPenaltiesStop, TheScoreboard.AllPenaltiesStop },
+                { TheOptions.KeyTimeout1, TheScoreboard.Timeout1Toggle },
+                { TheOptions.KeyTimeout2, TheScoreboard.Timeout2Toggle },
+                { TheOptions.KeyResetShotClock1, () => { if (TheScoreboard.CanResetShotClock.Data) TheScoreboard.ShotClockTimeReset1(); } },
+                { TheOptions.KeyResetShotClock2, () => { if (TheScoreboard.CanResetShotClock.Data) TheScoreboard.ShotClockTimeReset2(); } },
+                { TheOptions.KeyStartShotClock, TheScoreboard.ShotClockTimeController.StartRunning },
+                { TheOptions.KeyStopShotClock, TheScoreboard.ShotClockTimeController.StopRunning },
+                { TheOptions.KeyShowGameClockTimeOfDay, TheScoreboard.ToggleTimeOfDay },
+                { TheOptions.KeyPeriodPlus1, () => TheScoreboard.PeriodController.ChangeValue(1) },
+                { TheOptions.KeyPeriodMinus1, () => TheScoreboard.PeriodController.ChangeValue(-1) },
+                { TheOptions.KeyNewGame, () => NewGameWithConfirmation(new FormWrapper(TheForm), TheScoreboard) },
+                { TheOptions.KeyBuzzerSound, TheScoreboard.SoundBuzzerStart },
+                { TheOptions.KeyHornSound, TheScoreboard.SoundHornStart },
+                { TheOptions.KeyShowScoreboard, TheScoreboard.ShowScoreboard },
+                { TheOptions.KeyShowCorrectionScreen, () => ShowCorrectionScreen(new FormWrapper(TheForm), TheScoreboard) },
+                { TheOptions.KeyTeam1ScorePlus1, () => TheScoreboard.Team1ScoreController.ChangeValue(1) },
+                { TheOptions.KeyTeam1ScoreMinus1, () => TheScoreboard.Team1ScoreController.ChangeValue(-1) },
+                { TheOptions.KeyTeam1TimeoutsPlus1, () => TheScoreboard.Team1TolController.ChangeValue(1) },
+                { TheOptions.KeyTeam1TimeoutsMinus1, () => TheScoreboard.Team1TolController.ChangeValue(-1) },
+                { TheOptions.KeyTeam1ClearExclusions, () => Team1ClearExlusionWithConfirmation(TheScoreboard) },
+                { TheOptions.KeyTeam2ScorePlus1, () => TheScoreboard.Team2ScoreController.ChangeValue(1) },
+                { TheOptions.KeyTeam2ScoreMinus1, () => TheScoreboard.Team2ScoreController.ChangeValue(-1) },
+                { TheOptions.KeyTeam2TimeoutsPlus1, () => TheScoreboard.Team2TolController.ChangeValue(1) },
+                { TheOptions.KeyTeam2TimeoutsMinus1, () => TheScoreboard.Team2TolController.ChangeValue(-1) },
+                { TheOptions.KeyTeam2ClearExclusions, () => Team2ClearExlusionWithConfirmation(TheScoreboard) }
+            };
+        }
+
+        /// <summary>
+        /// True when Confirm is off, else when the user answers Yes to Question.
+        /// </summary>
+        private static bool Confirmed(BooleanOption Confirm, IWin32Window Owner, string Question)
+        {
+            return !Confirm.Value || MessageBox.Show(Owner, Question, WaterPoloScoreboardPro.PROGRAM_NAME, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        public static void NewGameWithConfirmation(FormWrapper Owner, WaterPoloScoreboardPro TheScoreboard)
+        {
+            if (Confirmed(TheScoreboard.Options.ConfirmNewGame, Owner, "Start a new game? Scores, timeouts, period, times and exclusions go back to their start."))
+                TheScoreboard.NewGame();
+        }
+
+        public static void PeriodTimeResetWithConfirmation(WaterPoloScoreboardPro TheScoreboard)
+        {
+            if (Confirmed(TheScoreboard.Options.ConfirmPeriodTimeReset, null, "Reset the period time?"))
+                TheScoreboard.PeriodTimeReset();
+        }
+
+        /// <summary>
+        /// Whether the exclusion the user is removing may go.
+        /// </summary>
+        public static bool RemovePenaltyConfirmationContinue(WaterPoloScoreboardPro TheScoreboard)
+        {
+            return Confirmed(TheScoreboard.Options.ConfirmRemovePenalty, null, "Remove this exclusion?");
+        }
+
+        public static void Team1ClearExlusionWithConfirmation(WaterPoloScoreboardPro TheScoreboard)
+        {
+            if (Confirmed(TheScoreboard.Options.ConfirmClearTeamExclusion, null, "Clear all exclusions of " + TheScoreboard.Options.Team1.Name.Value + "?"))
+                TheScoreboard.Team1PenaltiesController.Clear();
+        }
+
+        public static void Team2ClearExlusionWithConfirmation(WaterPoloScoreboardPro TheScoreboard)
+        {
+            if (Confirmed(TheScoreboard.Options.ConfirmClearTeamExclusion, null, "Clear all exclusions of " + TheScoreboard.Options.Team2.Name.Value + "?"))
+                TheScoreboard.Team2PenaltiesController.Clear();
+        }
+
+        /// <summary>
+        /// Opens the correction screen over Owner, to set the times, scores, timeouts and period directly.
+        /// </summary>
+        public static void ShowCorrectionScreen(FormWrapper Owner, WaterPoloScoreboardPro TheScoreboard)
+        {
+            using (frmCorrection TheCorrection = new frmCorrection(TheScoreboard))
+            {
+                CommonFunctions.CenterFormInParentBounds(TheCorrection, Owner.Bounds);
+                TheCorrection.ShowDialog(Owner);
             }
         }
     }

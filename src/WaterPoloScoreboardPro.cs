@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MD.Common;
 using MD.NumberComponents;
+using MD.OptionsModular;
 using MD.PenaltyComponents;
 using MD.Registration;
+using MD.Scoreboard;
 using MD.ScoreboardComponentsGeneric;
 using MD.TimeComponents;
 using MD.Timing;
@@ -560,6 +563,112 @@ namespace Water_Polo_Scoreboard_Pro
         #endregion
 
         #region Screens, dialogs and start-up (the screens' issues)
+        public const string PROGRAM_NAME = "Water Polo Scoreboard Pro";
+        private const int INTRO_SCREEN_MILLISECONDS = 3000;
+        private readonly List<BaseScoreboardForm> m_oScreens = new List<BaseScoreboardForm>();
+        private readonly ApplicationContext m_oApplicationContext = new ApplicationContext();
+        private bool m_IsClosing;
+
+        public delegate void ClosingEventHandler(WaterPoloScoreboardPro sender);
+        /// <summary>Raised once closing the scoreboard is decided, before the options are saved and the screens close.</summary>
+        public event ClosingEventHandler Closing;
+
+        /// <summary>
+        /// The start: the intro screen when ShowIntroScreenAtStartup is set, then the control screen; returns
+        /// once the last open screen has closed.
+        /// </summary>
+        public void Run()
+        {
+            if (m_oOptions.ShowIntroScreenAtStartup.Value)
+                ShowIntroScreen();
+            OpenScreen(new frmControlScreen(this));
+            Application.Run(m_oApplicationContext);
+        }
+
+        /// <summary>Shows TheScreen as one of the open screens, which Run waits for.</summary>
+        public void OpenScreen(BaseScoreboardForm TheScreen)
+        {
+            m_oScreens.Add(TheScreen);
+            TheScreen.FormClosed += Screen_FormClosed;
+            TheScreen.Show();
+        }
+
+        /// <summary>While the scoreboard closes, each screen closed closes the next; the last one ends Run.</summary>
+        private void Screen_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            m_oScreens.Remove((BaseScoreboardForm)sender);
+            if (m_oScreens.Count == 0)
+                m_oApplicationContext.ExitThread();
+            else if (m_IsClosing)
+                m_oScreens[0].Close();
+        }
+
+        /// <summary>
+        /// A screen is closing: with Confirm the user is asked whether to close the scoreboard, and No sets Cancel.
+        /// Otherwise every open screen is marked IsClosing, Closing is raised, the options are saved, and the
+        /// other screens close once this one has.
+        /// </summary>
+        public void FormClosing(ref bool Cancel, bool Confirm)
+        {
+            if (Confirm && MessageBox.Show("Close the scoreboard?", PROGRAM_NAME, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                Cancel = true;
+                return;
+            }
+            m_IsClosing = true;
+            foreach (BaseScoreboardForm TheScreen in m_oScreens)
+                TheScreen.IsClosing = true;
+            Closing?.Invoke(this);
+            SaveOptions();
+        }
+
+        /// <summary>The program's name on a window that closes by itself after a few seconds, or on a click.</summary>
+        private void ShowIntroScreen()
+        {
+            using (Form TheIntro = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.CenterScreen, Size = new Size(480, 200), BackColor = Color.FromArgb(0, 0, 179), ShowInTaskbar = false, TopMost = true })
+            using (Timer CloseTimer = new Timer { Interval = INTRO_SCREEN_MILLISECONDS })
+            {
+                Label lblName = new Label { Dock = DockStyle.Fill, Text = PROGRAM_NAME, ForeColor = Color.White, Font = new Font("Arial", 22, FontStyle.Bold), TextAlign = ContentAlignment.MiddleCenter };
+                TheIntro.Controls.Add(lblName);
+                lblName.Click += (sender, e) => TheIntro.Close();
+                CloseTimer.Tick += (sender, e) => TheIntro.Close();
+                CloseTimer.Start();
+                TheIntro.ShowDialog();
+            }
+        }
+
+        /// <summary>The help: how to use the control screen, and every action with its present key.</summary>
+        public void ShowHelp(FormWrapper Owner)
+        {
+            using (Form TheHelp = new Form { Text = PROGRAM_NAME + " - Help", Size = new Size(460, 640), MinimizeBox = false, ShowInTaskbar = false })
+            {
+                Label lblUse = new Label { Dock = DockStyle.Top, Height = 80, Padding = new Padding(6), Text = "Click a button, or press its key below. Click a number or a time to select it, then type digits, press +/- or the Up/Down arrows, or the Clear Value key to change it. An exclusion is added beside its team's list. The keys are set in Options." };
+                ListView lvKeys = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HeaderStyle = ColumnHeaderStyle.Nonclickable };
+                lvKeys.Columns.Add("Action", 280);
+                lvKeys.Columns.Add("Key", 140);
+                foreach (KeyOption TheKeyOption in m_oOptions.KeyGroup.KeyOptions)
+                    lvKeys.Items.Add(new ListViewItem(new[] { TheKeyOption.Label, TheKeyOption.Value == Keys.None ? "(none)" : TheKeyOption.Value.ToString() }));
+                TheHelp.Controls.Add(lvKeys);
+                TheHelp.Controls.Add(lblUse);
+                CommonFunctions.CenterFormInParentBounds(TheHelp, Owner.Bounds);
+                TheHelp.ShowDialog(Owner);
+            }
+        }
+
+        /// <summary>Opens the options dialog over Owner, on Tab.</summary>
+        public void ShowOptions(FormWrapper Owner, frmOptions.OptionsTabEnum Tab = frmOptions.OptionsTabEnum.None)
+        {
+            // Issue 7 (the options dialog) replaces this notice with the dialog.
+            MessageBox.Show(Owner, "The options dialog is not part of this version yet. The options are kept in " + OptionsFilePath + ".", PROGRAM_NAME);
+        }
+
+        /// <summary>Brings up the display screen while CanShowScoreboard allows it.</summary>
+        public void ShowScoreboard()
+        {
+            // Issue 6 (the display screen) replaces this notice with the display screen.
+            if (CanShowScoreboard.Data)
+                MessageBox.Show("The display screen is not part of this version yet.", PROGRAM_NAME);
+        }
         #endregion
     }
 }

@@ -2329,6 +2329,113 @@ namespace Water_Polo_Scoreboard_Pro {
 				}
 			}
 		}
+		/// <summary>
+		/// Builds the screen as the display screens build theirs: handlers and watchers first, then the
+		/// designer's controls, then everything bound to TheScoreboard and the options applied.
+		/// </summary>
+		public frmControlScreen(WaterPoloScoreboardPro TheScoreboard) {
+			Disposed += frmControlScreen_Disposed;
+			FormClosing += frmControlScreen_FormClosing;
+			FormClosed += frmControlScreen_FormClosed;
+			Shown += frmControlScreen_Shown;
+			Activated += frmControlScreen_Activated;
+			Deactivate += frmControlScreen_Deactivate;
+			KeyDown += frmControlScreen_KeyDown;
+			KeyUp += frmControlScreen_KeyUp;
+			SizeChanged += frmControlScreen_SizeChanged;
+			CodeResizingChanged += frmControlScreen_CodeResizingChanged;
+			m_oMainClockSourceSelector = new SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
+			m_oMainClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oShotClockTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oLeftScoreHandler = new NumberHandler(true, false);
+			m_oLeftTolHandler = new NumberHandler(true, false);
+			m_oRightScoreHandler = new NumberHandler(true, false);
+			m_oRightTolHandler = new NumberHandler(true, false);
+			m_oPeriodHandler = new NumberHandler(true, false);
+			m_oCreatedByWatcher = new SourceGenericWatcher<string>();
+			m_oFileOptionAppliers = new FileOptionApplierList();
+			m_oKeyDebounce = new KeyDebounce();
+			m_oCanStartMainClockWatcher = new SourceGenericWatcher<bool>();
+			m_oCanStopMainClockWatcher = new SourceGenericWatcher<bool>();
+			m_oCanResetMainClockWatcher = new SourceGenericWatcher<bool>();
+			m_oCanStartAllPenaltiesWatcher = new SourceGenericWatcher<bool>();
+			m_oCanStopAllPenaltiesWatcher = new SourceGenericWatcher<bool>();
+			m_oCanStartAllClocksWatcher = new SourceGenericWatcher<bool>();
+			m_oCanStopAllClocksWatcher = new SourceGenericWatcher<bool>();
+			m_oTimeoutTypeWatcher = new SourceGenericWatcher<WaterPoloScoreboardPro.TimeoutTypeEnum>();
+			m_oCanToggleTimeOfDayWatcher = new SourceGenericWatcher<bool>();
+			m_oCanStartShotClockWatcher = new SourceGenericWatcher<bool>();
+			m_oCanStopShotClockWatcher = new SourceGenericWatcher<bool>();
+			m_oCanResetShotClockWatcher = new SourceGenericWatcher<bool>();
+			m_oCanShowScoreboardWatcher = new SourceGenericWatcher<bool>();
+
+			InitializeComponent();
+
+			m_oScoreboard = TheScoreboard;
+			m_oScoreboard.RegisterWeakReference(this);
+			{
+				Control ThisControl = this;
+				Collection NothingExclude = null;
+				m_oStretch = new Stretch(ref ThisControl, ref NothingExclude);
+				m_oStretch.RecordProps();
+				m_oCover = new RedrawCover(ref ThisControl);
+			}
+			m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Period Time", m_oScoreboard.PeriodTime));
+			m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
+			m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
+			m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
+			{
+				// The LEDs are properties, so they are handed over by reference through locals.
+				LEDTime MainClockLED = ledtMainClock, ShotClockLED = ledtShotClock;
+				LEDNumber LeftScoreLED = lednLeftScore, LeftTolLED = lednLeftTol, RightScoreLED = lednRightScore, RightTolLED = lednRightTol, PeriodLED = lednPeriod;
+				m_oMainClockHandler.AddLEDTime(ref MainClockLED);
+				m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
+				m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
+				m_oShotClockTimeHandler.AddLEDTime(ref ShotClockLED);
+				m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+				m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
+				m_oLeftScoreHandler.AddLEDNumber(ref LeftScoreLED);
+				m_oLeftTolHandler.Source = m_oScoreboard.Team1TolFormatted;
+				m_oLeftTolHandler.Controller = m_oScoreboard.Team1TolController;
+				m_oLeftTolHandler.AddLEDNumber(ref LeftTolLED);
+				m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+				m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
+				m_oRightScoreHandler.AddLEDNumber(ref RightScoreLED);
+				m_oRightTolHandler.Source = m_oScoreboard.Team2TolFormatted;
+				m_oRightTolHandler.Controller = m_oScoreboard.Team2TolController;
+				m_oRightTolHandler.AddLEDNumber(ref RightTolLED);
+				m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+				m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
+				m_oPeriodHandler.AddLEDNumber(ref PeriodLED);
+			}
+			m_oShotClockTime = m_oScoreboard.ShotClockTime;
+			UpdateShotClockRunningDisplay();
+			ctlLeftPenaltyList.PenaltyListController = m_oScoreboard.Team1PenaltiesController;
+			ctlRightPenaltyList.PenaltyListController = m_oScoreboard.Team2PenaltiesController;
+			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
+			m_oCanStartMainClockWatcher.Source = m_oScoreboard.CanStartMainClock;
+			m_oCanStopMainClockWatcher.Source = m_oScoreboard.CanStopMainClock;
+			m_oCanResetMainClockWatcher.Source = m_oScoreboard.CanResetMainClock;
+			m_oCanStartAllPenaltiesWatcher.Source = m_oScoreboard.CanStartAllPenalties;
+			m_oCanStopAllPenaltiesWatcher.Source = m_oScoreboard.CanStopAllPenalties;
+			m_oCanStartAllClocksWatcher.Source = m_oScoreboard.CanStartAllClocks;
+			m_oCanStopAllClocksWatcher.Source = m_oScoreboard.CanStopAllClocks;
+			m_oTimeoutTypeWatcher.Source = m_oScoreboard.TimeoutType;
+			m_oCanToggleTimeOfDayWatcher.Source = m_oScoreboard.CanToggleTimeOfDay;
+			m_oCanStartShotClockWatcher.Source = m_oScoreboard.CanStartShotClock;
+			m_oCanStopShotClockWatcher.Source = m_oScoreboard.CanStopShotClock;
+			m_oCanResetShotClockWatcher.Source = m_oScoreboard.CanResetShotClock;
+			m_oCanShowScoreboardWatcher.Source = m_oScoreboard.CanShowScoreboard;
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogoNoShotClock, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oAutoSizeTeamNames = new TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
+			m_oAutoSizeLabels = new TextAutoSize(false, lblLeftScore, lblRightScore, lblLeftTimeoutsLeft, lblRightTimeoutsLeft, lblPeriod, lblShotClock);
+
+			ApplyOptions();
+			m_Constructed = true;
+		}
         /// <summary>
         /// Releases every handler and watcher this form owns. Setting the clock and scoreboard
         /// properties to null runs their setters, which detach this form's event handlers so the

@@ -34,6 +34,14 @@ namespace MD.OptionsModular
             m_oKeyOptions.Add(TheKeyOption);
         }
 
+        /// <summary>
+        /// The KeyOptions of the group, in the order they were made.
+        /// </summary>
+        public IReadOnlyList<KeyOption> KeyOptions
+        {
+            get { return m_oKeyOptions; }
+        }
+
         public bool IsKeyDisallowed(Keys TheKey)
         {
             return m_oDisallowedKeys.IsKeyDisallowed(TheKey);
