@@ -647,11 +647,32 @@ namespace Water_Polo_Scoreboard_Pro
                 lvKeys.Columns.Add("Action", 280);
                 lvKeys.Columns.Add("Key", 140);
                 foreach (KeyOption TheKeyOption in m_oOptions.KeyGroup.KeyOptions)
-                    lvKeys.Items.Add(new ListViewItem(new[] { TheKeyOption.Label, TheKeyOption.Value == Keys.None ? "(none)" : TheKeyOption.Value.ToString() }));
+                    lvKeys.Items.Add(new ListViewItem(new[] { TheKeyOption.Label, KeyText(TheKeyOption.Value) }));
+                Button btnClose = new Button { Text = "Close", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
                 TheHelp.Controls.Add(lvKeys);
                 TheHelp.Controls.Add(lblUse);
+                TheHelp.Controls.Add(btnClose);
+                TheHelp.CancelButton = btnClose;
                 CommonFunctions.CenterFormInParentBounds(TheHelp, Owner.Bounds);
                 TheHelp.ShowDialog(Owner);
+            }
+        }
+
+        /// <summary>A key as it is marked on the keyboard.</summary>
+        private static string KeyText(Keys TheKey)
+        {
+            switch (TheKey)
+            {
+                case Keys.None: return "(none)";
+                case Keys.Back: return "Backspace";
+                case Keys.OemOpenBrackets: return "[";
+                case Keys.OemCloseBrackets: return "]";
+                case Keys.Oemtilde: return "`";
+                case Keys.OemPipe: return "\\";
+                case Keys.OemQuotes: return "'";
+                case Keys.Oemcomma: return ",";
+                case Keys.OemQuestion: return "/";
+                default: return TheKey.ToString();
             }
         }
 

@@ -2344,6 +2344,8 @@ namespace Water_Polo_Scoreboard_Pro {
 			KeyUp += frmControlScreen_KeyUp;
 			SizeChanged += frmControlScreen_SizeChanged;
 			CodeResizingChanged += frmControlScreen_CodeResizingChanged;
+			// Mono disables the form under a modal dialog without deactivating it, so a key that opened one is released unseen.
+			EnabledChanged += (sender, e) => m_oKeyDebounce.ClearKeyUpRequirements();
 			m_oMainClockSourceSelector = new SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
 			m_oMainClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 			m_oShotClockTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
@@ -2374,9 +2376,14 @@ namespace Water_Polo_Scoreboard_Pro {
 			m_oScoreboard = TheScoreboard;
 			m_oScoreboard.RegisterWeakReference(this);
 			{
+				// The exclusion lists lay out their own contents as they are resized.
 				Control ThisControl = this;
-				Collection NothingExclude = null;
-				m_oStretch = new Stretch(ref ThisControl, ref NothingExclude);
+				Collection PenaltyListContents = new Collection();
+				foreach (Control TheChild in ctlLeftPenaltyList.Controls)
+					PenaltyListContents.Add(TheChild);
+				foreach (Control TheChild in ctlRightPenaltyList.Controls)
+					PenaltyListContents.Add(TheChild);
+				m_oStretch = new Stretch(ref ThisControl, ref PenaltyListContents);
 				m_oStretch.RecordProps();
 				m_oCover = new RedrawCover(ref ThisControl);
 			}

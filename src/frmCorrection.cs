@@ -13,7 +13,7 @@ namespace Water_Polo_Scoreboard_Pro
     internal class frmCorrection : Form
     {
         private readonly WaterPoloScoreboardPro m_oScoreboard;
-        private readonly TableLayoutPanel tlpValues = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, Padding = new Padding(8) };
+        private readonly TableLayoutPanel tlpValues = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 3, Padding = new Padding(8) };
         private readonly NumericUpDown nudPeriodTimeMinutes;
         private readonly NumericUpDown nudPeriodTimeSeconds;
         private readonly NumericUpDown nudShotClock;
@@ -32,7 +32,7 @@ namespace Water_Polo_Scoreboard_Pro
             MaximizeBox = false;
             MinimizeBox = false;
             ShowInTaskbar = false;
-            ClientSize = new System.Drawing.Size(340, 330);
+            ClientSize = new System.Drawing.Size(340, 270);
 
             // A down-counting clock shows its time rounded up, so it is offered as shown.
             TimeSpan PeriodTime = TheScoreboard.PeriodTime.Data;
@@ -64,7 +64,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         private static NumericUpDown NewBox(decimal Value, decimal Minimum, decimal Maximum, int DecimalPlaces)
         {
-            NumericUpDown TheBox = new NumericUpDown { Minimum = Minimum, Maximum = Maximum, DecimalPlaces = DecimalPlaces, Width = 70, TextAlign = HorizontalAlignment.Right };
+            NumericUpDown TheBox = new NumericUpDown { Minimum = Minimum, Maximum = Maximum, DecimalPlaces = DecimalPlaces, Width = 70 };
             TheBox.Value = Math.Max(Minimum, Math.Min(Maximum, Value));
             TheBox.Tag = TheBox.Value;
             return TheBox;
@@ -85,23 +85,32 @@ namespace Water_Polo_Scoreboard_Pro
             return TheBox;
         }
 
+        /// <summary>
+        /// The value as the box shows it: Mono's NumericUpDown does not always take typed text into Value.
+        /// </summary>
+        private static decimal TypedValue(NumericUpDown TheBox)
+        {
+            decimal Typed;
+            return decimal.TryParse(TheBox.Text, out Typed) ? Math.Max(TheBox.Minimum, Math.Min(TheBox.Maximum, Typed)) : TheBox.Value;
+        }
+
         private static bool Changed(NumericUpDown TheBox)
         {
-            return TheBox != null && TheBox.Value != (decimal)TheBox.Tag;
+            return TheBox != null && TypedValue(TheBox) != (decimal)TheBox.Tag;
         }
 
         private static void SetIfChanged(NumericUpDown TheBox, NumberController TheController)
         {
             if (Changed(TheBox))
-                TheController.SetValue((int)TheBox.Value);
+                TheController.SetValue((int)TypedValue(TheBox));
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
             if (Changed(nudPeriodTimeMinutes) || Changed(nudPeriodTimeSeconds))
-                m_oScoreboard.PeriodTimeController.SetValue(new TimeSpan(0, (int)nudPeriodTimeMinutes.Value, (int)nudPeriodTimeSeconds.Value));
+                m_oScoreboard.PeriodTimeController.SetValue(new TimeSpan(0, (int)TypedValue(nudPeriodTimeMinutes), (int)TypedValue(nudPeriodTimeSeconds)));
             if (Changed(nudShotClock))
-                m_oScoreboard.ShotClockTimeController.SetValue(TimeSpan.FromSeconds((double)nudShotClock.Value));
+                m_oScoreboard.ShotClockTimeController.SetValue(TimeSpan.FromSeconds((double)TypedValue(nudShotClock)));
             SetIfChanged(nudTeam1Score, m_oScoreboard.Team1ScoreController);
             SetIfChanged(nudTeam2Score, m_oScoreboard.Team2ScoreController);
             SetIfChanged(nudTeam1Timeouts, m_oScoreboard.Team1TolController);
