@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MD.LED;
+using Xunit;
+
+namespace Water_Polo_Scoreboard_Pro.Tests
+{
+    /// <summary>The control screen's jobs, on a shown screen: buttons, keys, confirmations, exclusions.</summary>
+    [Collection("Clock")]
+    public class ControlScreenTests : IDisposable
+    {
+        private readonly WaterPoloScoreboardPro m_oScoreboard = new WaterPoloScoreboardPro();
+        private readonly frmControlScreen m_oScreen;
+
+        public ControlScreenTests()
+        {
+            m_oScreen = new frmControlScreen(m_oScoreboard);
+            m_oScreen.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            m_oScoreboard.AllClocksStop();
+            m_oScreen.IsClosing = true;
+            m_oScreen.Dispose();
+        }
+
+        private static KeyEventArgs Raise(Control Target, string OnKeyMethod, Keys TheKey)
+        {
+            KeyEventArgs e = new KeyEventArgs(TheKey);
+            typeof(Control).GetMethod(OnKeyMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, new object[] { e });
+            return e;
+        }
+
+        /// <summary>Runs Act, answering the message box it shows with Answer.</summary>
+        private static void Answering(DialogResult Answer, Action Act)
+        {
+            using (Timer TheTimer = new Timer { Interval = 100 })
+            {
+                TheTimer.Tick += (sender, e) =>
+                {
+                    Form TheBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (TheBox == null)
+                        return;
+                    TheTimer.Stop();
+                    TheBox.DialogResult = Answer;
+                };
+                TheTimer.Start();
+                Act();
+            }
+        }
+
+        private static IEnumerable<Control> Descendants(Control Parent)
+        {
+            return Parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        [Fact]
+        public void ButtonsDriveTheScoreboardAndFollowItsFlags()
+        {
+            m_oScreen.btnLeftScorePlus1.PerformClick();
+            m_oScreen.btnPeriodPlus1.PerformClick();
+            Assert.Equal(1, m_oScoreboard.Team1ScoreFormatted.Data);
+            Assert.Equal("1", m_oScreen.lednLeftScore.Text);
+            Assert.Equal(2, m_oScoreboard.PeriodFormatted.Data);
+
+            m_oScreen.btnMainClockStart.PerformClick();
+            Assert.True(m_oScoreboard.PeriodTime.Running);
+            Assert.False(m_oScreen.btnMainClockStart.Enabled);
+            Assert.True(m_oScreen.btnMainClockStop.Enabled);
+            Assert.Equal("Running", m_oScreen.lblMainClockRunningState.Text);
+
+            m_oScreen.btnTimeout1.PerformClick();
+            Assert.False(m_oScoreboard.PeriodTime.Running);
+            Assert.Equal("Cancel Timeout", m_oScreen.btnTimeout1.Text);
+            Assert.Equal("Timeout", m_oScreen.lblMainClockSource.Text);
+        }
+
+        [Fact]
+        public void DefaultKeysActOncePerPressAndAreKeptFromTheFocusedControl()
+        {
+            Assert.True(Raise(m_oScreen, "OnKeyDown", Keys.Q).Handled);
+            Raise(m_oScreen, "OnKeyDown", Keys.Q);
+            Raise(m_oScreen, "OnKeyUp", Keys.Q);
+            Assert.Equal(1, m_oScoreboard.Team1ScoreFormatted.Data);
+            Raise(m_oScreen, "OnKeyDown", Keys.A);
+            Assert.Equal(1, m_oScoreboard.Team2ScoreFormatted.Data);
+            Raise(m_oScreen, "OnKeyDown", Keys.OemCloseBrackets);
+            Assert.Equal(2, m_oScoreboard.PeriodFormatted.Data);
+
+            Raise(m_oScreen, "OnKeyDown", Keys.Y);
+            Assert.True(m_oScoreboard.PeriodTime.Running && m_oScoreboard.ShotClockTime.Running);
+            Assert.False(Raise(m_oScreen, "OnKeyDown", Keys.D5).Handled);
+        }
+
+        [Fact]
+        public void ARefusedConfirmationLeavesTheGame()
+        {
+            m_oScoreboard.Team2ScoreController.SetValue(3);
+            Answering(DialogResult.No, m_oScreen.btnNewGame.PerformClick);
+            Assert.Equal(3, m_oScoreboard.Team2ScoreFormatted.Data);
+            Answering(DialogResult.Yes, m_oScreen.btnNewGame.PerformClick);
+            Assert.Equal(0, m_oScoreboard.Team2ScoreFormatted.Data);
+
+            // Without its Confirm option, the key acts at once.
+            ScoreboardOptions TheOptions = new ScoreboardOptions();
+            TheOptions.Copy(m_oScoreboard.Options);
+            TheOptions.ConfirmNewGame.Value = false;
+            m_oScoreboard.ApplyOptions(TheOptions);
+            m_oScoreboard.Team2ScoreController.SetValue(3);
+            Raise(m_oScreen, "OnKeyDown", Keys.F5);
+            Assert.Equal(0, m_oScoreboard.Team2ScoreFormatted.Data);
+        }
+
+        [Fact]
+        public void AnExclusionIsRemovedByItsKeyOnceConfirmed()
+        {
+            m_oScoreboard.Team1PenaltiesController.AddPenalty("7", TimeSpan.FromSeconds(20));
+            LEDNumber PlayerNumberLED = Descendants(m_oScreen.ctlLeftPenaltyList).OfType<LEDNumber>().First();
+            Assert.Equal("7", PlayerNumberLED.Text);
+
+            Answering(DialogResult.No, () => Raise(PlayerNumberLED, "OnKeyDown", Keys.F7));
+            Assert.Equal(1, m_oScoreboard.Team1PenaltiesController.Count);
+            Answering(DialogResult.Yes, () => Raise(PlayerNumberLED, "OnKeyDown", Keys.F7));
+            Assert.Equal(0, m_oScoreboard.Team1PenaltiesController.Count);
+        }
+    }
+}
