@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -114,6 +115,25 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             m_oScoreboard.Team2ScoreController.SetValue(3);
             Raise(m_oScreen, "OnKeyDown", Keys.F5);
             Assert.Equal(0, m_oScoreboard.Team2ScoreFormatted.Data);
+        }
+
+        [Fact]
+        public void ClosingAsksAndSavesTheOptionsOnceConfirmed()
+        {
+            try
+            {
+                File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
+                Answering(DialogResult.No, m_oScreen.Close);
+                Assert.True(m_oScreen.Visible);
+                Assert.False(File.Exists(WaterPoloScoreboardPro.OptionsFilePath));
+                Answering(DialogResult.Yes, m_oScreen.Close);
+                Assert.False(m_oScreen.Visible);
+                Assert.True(File.Exists(WaterPoloScoreboardPro.OptionsFilePath));
+            }
+            finally
+            {
+                File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
+            }
         }
 
         [Fact]
