@@ -696,5 +696,67 @@ namespace Water_Polo_Scoreboard_Pro
             CanShowScoreboard.Data = m_oDisplayScreen == null || !m_oDisplayScreen.Visible || m_oDisplayScreen.WindowState == FormWindowState.Minimized;
         }
         #endregion
+
+        #region Options dialog
+        private frmOptions m_oOptionsForm;
+
+        public void ShowOptions(FormWrapper owner)
+        {
+            ShowOptions(owner, frmOptions.OptionsTabEnum.None);
+        }
+
+        /// <summary>
+        /// Opens the options dialog on a copy of the options, or brings the open one to the front;
+        /// Apply and OK take the copy in (every open screen follows at once) and save it, Cancel drops it.
+        /// </summary>
+        public void ShowOptions(FormWrapper owner, frmOptions.OptionsTabEnum Tab)
+        {
+            if (m_oOptionsForm == null)
+            {
+                ScoreboardOptions TheCopy = new ScoreboardOptions();
+                TheCopy.Copy(m_oOptions);
+                frmOptions TheForm = new frmOptions { Options = TheCopy, Scoreboard = this, NonSavedOptions = new NonSavedOptions() };
+                m_oOptionsForm = TheForm;
+                TheForm.ShowAndExecute(owner, () => TakeOptions(TheCopy), () =>
+                {
+                    if (TheForm.DialogResult == DialogResult.OK)
+                        TakeOptions(TheCopy);
+                    m_oOptionsForm = null;
+                });
+            }
+            if (Tab != frmOptions.OptionsTabEnum.None)
+                m_oOptionsForm.SwitchToTab(Tab);
+            m_oOptionsForm.Activate();
+        }
+
+        private void TakeOptions(ScoreboardOptions NewOptions)
+        {
+            ApplyOptions(NewOptions);
+            SaveOptions();
+        }
+        #endregion
+
+        #region Filled by later issues (screen configuration, score banner, options importer)
+        /// <summary>Whether the group is that of the control screen; the screen configuration issue fills it (there are no groups yet).</summary>
+        public bool ProfileScreenTypeGroupIsControlScreen(MD.NetworkScoreboard.ProfileScreenTypeGroup TheGroup)
+        {
+            return false;
+        }
+
+        /// <summary>Puts the score banner window back to its first size and position; the score banner issue fills it.</summary>
+        public void ResetScoreBannerWindowState()
+        {
+        }
+
+        /// <summary>
+        /// Offers to import an earlier version's options and returns the importer the user chose, or
+        /// Nothing; the options importer issue fills it (until then it says there is no importer).
+        /// </summary>
+        public IOptionsUpgrader PromptToUpgradeOptions(OptionsUpgradePrompt.UpgradeModeEnum UpgradeMode, IWin32Window Owner)
+        {
+            MessageBox.Show(Owner, "Importing the options of an earlier version is not available in this version.", "Options", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return null;
+        }
+        #endregion
     }
 }

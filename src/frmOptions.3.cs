@@ -9,69 +9,7 @@ namespace Water_Polo_Scoreboard_Pro
 	{
 		#region Properties
 
-		/// <summary>
-		/// This is the live option set the form edits. Shot-clock changes are copied into it only
-		/// when confirmed.
-		/// </summary>
-		public ScoreboardOptions Options
-		{
-			get
-			{
-				return m_oOptions;
-			}
-			set
-			{
-				m_oOptions = value;
-			}
-		}
-
-		/// <summary>
-		/// This scoreboard is passed on to the shot-clock options dialog.
-		/// </summary>
-		public WaterPoloScoreboardPro Scoreboard
-		{
-			get
-			{
-				return m_oScoreboard;
-			}
-			set
-			{
-				m_oScoreboard = value;
-			}
-		}
-
-		internal TextSelect tsTextPenaltyTime { get; set; }
-		internal TextSelect tsTextPlayerNumber { get; set; }
-		internal ColorSelect csColorPenaltyTime { get; set; }
-		internal ColorSelect csColorPlayerNumber { get; set; }
-		internal MD.OptionsModularUI.FontSelect fsFontScoreboardTitle { get; set; }
-		internal PictureSelect psPictureTopRightPicture { get; set; }
-		internal PictureSelect psPictureTopLeftPicture { get; set; }
-		internal KeySelect ksAllPenaltiesStop { get; set; }
-		internal KeySelect ksAllPenaltiesStart { get; set; }
-		internal KeySelect ksSinglePenaltyStop { get; set; }
-		internal KeySelect ksSinglePenaltyStart { get; set; }
-		internal KeySelect ksRemovePenalty { get; set; }
-		internal CheckBox chkSyncPenaltiesToPeriodTime { get; set; }
-		internal CheckBox chkConfirmRemovePenalty { get; set; }
-		internal MD.PenaltyComponents.CommonPenaltyLengthSelect ctlCommonPenaltyLengths { get; set; }
-		internal Label lblCommonPenaltyLengths { get; set; }
-		internal NumberSelect nsShowAndRunPenaltyCount { get; set; }
-		internal Label lblShowPenaltyCount { get; set; }
-		internal Button btnShotClockOptions { get; set; }
-		internal KeySelect ksTeam1ClearExclusions { get; set; }
-		internal KeySelect ksTeam2ClearExclusions { get; set; }
-		internal CheckBox chkConfirmClearTeamExclusion { get; set; }
-
-		private ScoreboardOptions m_oOptions { get; set; }
-
-		private WaterPoloScoreboardPro m_oScoreboard { get; set; }
-
 		#endregion
-
-		private MD.HttpRemote2.HttpRemoteServerSelectManager m_oWebRemoteSelectManager { get; set; }
-
-		private MD.OptionsModular.EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> m_oScoreboardLayout { get; set; }
 
 		private class ScoreboardLayoutBinding : MD.OptionsModularUI.RadioButtonBinding<ScoreboardOptions.ScoreboardLayoutEnum, MD.OptionsModular.EnumOption<ScoreboardOptions.ScoreboardLayoutEnum>>
 		{
