@@ -9,7 +9,7 @@ namespace MD.Options
     /// A number box with up/down buttons (BoxWidth plus ButtonWidth wide) and an optional clear
     /// button; when CanClear, the number may be cleared (IsEmpty).
     /// </summary>
-    public class NumberSelect : UserControl
+    public class NumberSelect : UserControl, System.ComponentModel.ISupportInitialize
     {
         public event EventHandler ValueChanged;
 
@@ -162,6 +162,15 @@ namespace MD.Options
             m_oBox.SetBounds(0, 0, m_BoxWidth + m_ButtonWidth, Height);
             int ClearWidth = m_ButtonWidthAutoSize ? Math.Max(m_ButtonWidth, TextRenderer.MeasureText(m_oClear.Text, m_oClear.Font).Width + 8) : m_ButtonWidth;
             m_oClear.SetBounds(m_oBox.Right, 0, ClearWidth, m_oBox.Height);
+        }
+
+        /// <summary>The designer brackets its settings with these; nothing waits for them.</summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }

@@ -11,7 +11,7 @@ namespace MD.Options
     /// values within the limits are taken at once; on leaving, the boxes show Time again. Up and
     /// Down step the part that has the focus.
     /// </summary>
-    public class TimeSelect2 : UserControl
+    public class TimeSelect2 : UserControl, System.ComponentModel.ISupportInitialize
     {
         public event EventHandler TimeChanged;
 
@@ -264,6 +264,15 @@ namespace MD.Options
             TimeSpan MaxTime = TimeSpan.FromTicks((long)((((HasHours ? MaxHours : 0) * 60 + (HasMinutes ? MaxMinutes : 0)) * 60 + MaxSeconds) * TimeSpan.TicksPerSecond));
             if (NewTime >= TimeSpan.Zero && NewTime <= MaxTime)
                 Time = NewTime;
+        }
+
+        /// <summary>The designer brackets its settings with these; nothing waits for them.</summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }

@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Water_Polo_Scoreboard_Pro.Tests
+{
+    /// <summary>The options dialog as the user drives it: its buttons, and the dialogs it opens answered by a timer.</summary>
+    [Collection("Clock")]
+    public class OptionsDialogTests : IDisposable
+    {
+        private readonly WaterPoloScoreboardPro m_oScoreboard = new WaterPoloScoreboardPro();
+
+        public void Dispose()
+        {
+            foreach (frmOptions TheForm in Application.OpenForms.OfType<frmOptions>().ToList())
+                TheForm.Close();
+            File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
+        }
+
+        private frmOptions Open()
+        {
+            m_oScoreboard.ShowOptions(null);
+            return Application.OpenForms.OfType<frmOptions>().Single();
+        }
+
+        /// <summary>The next modal dialog (file dialog or message box) that opens is handed to Answer.</summary>
+        private static void AnswerNextDialog(Action<Form> Answer)
+        {
+            Timer TheTimer = new Timer { Interval = 100 };
+            TheTimer.Tick += (sender, e) =>
+            {
+                Form TheDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (TheDialog == null)
+                    return;
+                TheTimer.Dispose();
+                Answer(TheDialog);
+            };
+            TheTimer.Start();
+        }
+
+        private static void ClickButton(Form TheDialog, string TheText)
+        {
+            TheDialog.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == TheText).PerformClick();
+        }
+
+        [Fact]
+        public void OkTakesInAndSavesTheEditedCopyCancelDropsIt()
+        {
+            int Changes = 0;
+            m_oScoreboard.OptionsChanged += sender => Changes++;
+            frmOptions TheForm = Open();
+            TheForm.tsTextPeriod.Text = "QUARTER";
+            Assert.Equal("PERIOD", m_oScoreboard.Options.TextPeriod.Value);
+            TheForm.btnCancel.PerformClick();
+            Assert.Equal("PERIOD", m_oScoreboard.Options.TextPeriod.Value);
+            Assert.Equal(0, Changes);
+
+            TheForm = Open();
+            Assert.Equal("PERIOD", TheForm.tsTextPeriod.Text);
+            TheForm.tsTextPeriod.Text = "QUARTER";
+            m_oScoreboard.ShowOptions(null);
+            Assert.Single(Application.OpenForms.OfType<frmOptions>());
+            TheForm.btnOk.PerformClick();
+            Assert.Equal("QUARTER", m_oScoreboard.Options.TextPeriod.Value);
+            Assert.Equal(1, Changes);
+            Assert.True(TheForm.IsDisposed);
+            ScoreboardOptions Saved = new ScoreboardOptions();
+            Assert.True(Saved.LoadFromFile(WaterPoloScoreboardPro.OptionsFilePath));
+            Assert.Equal("QUARTER", Saved.TextPeriod.Value);
+        }
+
+        [Fact]
+        public void TeamExportedThenImported()
+        {
+            string ThePath = Path.Combine(Path.GetDirectoryName(WaterPoloScoreboardPro.OptionsFilePath), "Sharks.team");
+            frmOptions TheForm = Open();
+            TheForm.tcTabs.SelectedTab = TheForm.tabTeams;
+            Application.DoEvents();
+            TheForm.tsTeamNameTeam1.Text = "SHARKS";
+            Action<Form> ChooseFile = TheDialog =>
+            {
+                TheDialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = ThePath;
+                ((Button)TheDialog.AcceptButton).PerformClick();
+            };
+            AnswerNextDialog(ChooseFile);
+            TheForm.btnTeam1Export.PerformClick();
+            Assert.True(File.Exists(ThePath));
+
+            AnswerNextDialog(ChooseFile);
+            TheForm.btnTeam2Import.PerformClick();
+            Assert.Equal("SHARKS", TheForm.tsTeamNameTeam2.Text);
+            Assert.Equal("SHARKS", TheForm.Options.Team2.Name.Value);
+            File.Delete(ThePath);
+        }
+
+        [Fact]
+        public void TextsResetOnlyWhenConfirmed()
+        {
+            frmOptions TheForm = Open();
+            TheForm.tcTabs.SelectedTab = TheForm.tabText;
+            Application.DoEvents();
+            TheForm.tsTextPeriod.Text = "QUARTER";
+            TheForm.tsTextScore.Text = "GOALS";
+            AnswerNextDialog(TheDialog => ClickButton(TheDialog, "No"));
+            TheForm.btnTextReset.PerformClick();
+            Assert.Equal("QUARTER", TheForm.Options.TextPeriod.Value);
+
+            AnswerNextDialog(TheDialog => ClickButton(TheDialog, "Yes"));
+            TheForm.btnTextReset.PerformClick();
+            Assert.Equal("PERIOD", TheForm.tsTextPeriod.Text);
+            Assert.Equal("SCORE", TheForm.Options.TextScore.Value);
+        }
+    }
+}
