@@ -715,7 +715,7 @@ namespace Water_Polo_Scoreboard_Pro
             {
                 ScoreboardOptions TheCopy = new ScoreboardOptions();
                 TheCopy.Copy(m_oOptions);
-                frmOptions TheForm = new frmOptions { Options = TheCopy, Scoreboard = this, NonSavedOptions = new NonSavedOptions() };
+                frmOptions TheForm = new frmOptions { Options = TheCopy, Scoreboard = this };
                 m_oOptionsForm = TheForm;
                 TheForm.ShowAndExecute(owner, () => TakeOptions(TheCopy), () =>
                 {

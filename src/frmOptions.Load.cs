@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using MD.Options;
-using MD.OptionsModular;
 
 namespace Water_Polo_Scoreboard_Pro
 {
