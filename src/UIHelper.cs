@@ -148,7 +148,7 @@ namespace Water_Polo_Scoreboard_Pro
         private static Dictionary<KeyOption, Action> GetDebouncedKeyActions(WaterPoloScoreboardPro TheScoreboard, Form TheForm)
         {
             ScoreboardOptions TheOptions = TheScoreboard.Options;
-            return new Dictionary<KeyOption, Action>
+            Dictionary<KeyOption, Action> Actions = new Dictionary<KeyOption, Action>
             {
                 { TheOptions.KeyPeriodClockStart, TheScoreboard.PeriodTimeController.StartRunning },
                 { TheOptions.KeyPeriodClockStop, TheScoreboard.PeriodTimeController.StopRunning },
@@ -182,6 +182,9 @@ namespace Water_Polo_Scoreboard_Pro
                 { TheOptions.KeyTeam2TimeoutsMinus1, () => TheScoreboard.Team2TolController.ChangeValue(-1) },
                 { TheOptions.KeyTeam2ClearExclusions, () => Team2ClearExlusionWithConfirmation(TheScoreboard) }
             };
+            foreach (KeyValuePair<KeyOption, Action> Pair in TheScoreboard.VideoPlayer.KeyActions)
+                Actions.Add(Pair.Key, Pair.Value);
+            return Actions;
         }
 
         /// <summary>

@@ -119,6 +119,10 @@ namespace Water_Polo_Scoreboard_Pro
 
         public ScoreboardOptions Options => m_oOptions;
 
+        private VideoPlayer m_oVideoPlayer;
+        /// <summary>Plays the video queues of the options on the display screen while VideosEnabled is on.</summary>
+        public VideoPlayer VideoPlayer => m_oVideoPlayer ?? (m_oVideoPlayer = new VideoPlayer(m_oOptions.VideoPlayer, m_oOptions.VideosEnabled));
+
         /// <summary>What went wrong while running: sounds that cannot play, an options file that cannot be read or written.</summary>
         public NoticeLogger NoticeLogger { get; }
 

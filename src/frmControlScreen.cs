@@ -2437,6 +2437,8 @@ namespace Water_Polo_Scoreboard_Pro {
 			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogoNoShotClock, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
 			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
 			m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			vpcVideoPlayerControl.VideoPlayerOptions = m_oScoreboard.Options.VideoPlayer;
+			vpcVideoPlayerControl.VideoPlayerController = m_oScoreboard.VideoPlayer;
 			m_oAutoSizeTeamNames = new TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
 			m_oAutoSizeLabels = new TextAutoSize(false, lblLeftScore, lblRightScore, lblLeftTimeoutsLeft, lblRightTimeoutsLeft, lblPeriod, lblShotClock);
 

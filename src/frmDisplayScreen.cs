@@ -25,6 +25,7 @@ namespace Water_Polo_Scoreboard_Pro
             BackgroundImageLayout = ImageLayout.Stretch;
             DoubleBuffered = true;
             ApplyOptions();
+            m_oScoreboard.VideoPlayer.ShowOn(this);
             m_oBackgroundPictureApplier = new FileOptionApplier(m_oScoreboard.Options.PictureBackgroundPictureDisplayScreen, FileOptionApplier.CreateApplyCallbackForBackgroundImage(this));
             m_oScoreboard.OptionsChanged += Scoreboard_OptionsChanged;
             Activated += (sender, e) => m_oLayout.IsFormActive = true;

@@ -26,6 +26,7 @@ namespace MD.Common
             Size = new Size(275, 125);
             Controls.AddRange(new Control[] { lstQueues, btnPlay, btnStop, btnNext, lnkConfigure });
             btnPlay.Click += btnPlay_Click;
+            lstQueues.DoubleClick += btnPlay_Click;
             btnStop.Click += (sender, e) => VideoPlayerController?.Stop();
             btnNext.Click += (sender, e) => VideoPlayerController?.Next();
             lnkConfigure.LinkClicked += (sender, e) => ConfigureClicked?.Invoke(this, EventArgs.Empty);
@@ -58,12 +59,19 @@ namespace MD.Common
         }
 
         /// <summary>
-        /// Reloads the queue list from VideoPlayerOptions. VideoPlayerOption holds no queues yet, so the list
-        /// stays empty.
+        /// Reloads the queue list from VideoPlayerOptions: each queue's name, number of videos and play key,
+        /// keeping the selection (the first queue when none was selected).
         /// </summary>
         public void UpdateVideoQueues()
         {
+            int SelectedIndex = lstQueues.SelectedIndex;
             lstQueues.Items.Clear();
+            if (m_oVideoPlayerOptions == null)
+                return;
+            foreach (VideoQueueOption TheQueue in m_oVideoPlayerOptions.Queues)
+                lstQueues.Items.Add(TheQueue.Name.Value + " (" + TheQueue.Files.Count + (TheQueue.Files.Count == 1 ? " video)" : " videos)") +
+                                    (TheQueue.KeyPlay.Value == Keys.None ? "" : " [" + TheQueue.KeyPlay.Value + "]"));
+            lstQueues.SelectedIndex = Math.Max(SelectedIndex, 0);
         }
 
         private void btnPlay_Click(object sender, EventArgs e)
