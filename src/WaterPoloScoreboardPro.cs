@@ -675,6 +675,7 @@ namespace Water_Polo_Scoreboard_Pro
             OpenScreen(TheControlScreen);
             OpenDisplayScreen();
             OpenShotClockScreen();
+            FollowShowScoreBanner();
             Application.Run(m_oApplicationContext);
         }
 
@@ -866,9 +867,52 @@ namespace Water_Polo_Scoreboard_Pro
             return false;
         }
 
-        /// <summary>Puts the score banner window back to its first size and position; the score banner issue fills it.</summary>
+        private frmScoreBanner m_oScoreBanner;
+
+        /// <summary>Shows the score banner as ShowScoreBanner says (see UpdateScoreBanner), now and whenever it changes.</summary>
+        private void FollowShowScoreBanner()
+        {
+            m_oOptions.ShowScoreBanner.ValueChanged += (sender, NewValue) => UpdateScoreBanner();
+            UpdateScoreBanner();
+        }
+
+        /// <summary>
+        /// Opens the score banner while ShowScoreBanner is on and the licence allows the feature, asked quietly
+        /// (unlicensed, an option left on neither opens it nor asks), and closes it otherwise. The user closing
+        /// the banner turns ShowScoreBanner off.
+        /// </summary>
+        public void UpdateScoreBanner()
+        {
+            bool Show = m_oOptions.ShowScoreBanner.Value && RegistrationFeatureLicensed(LicensedFeatureTypeEnum.ScoreBanner);
+            if (Show && m_oScoreBanner == null)
+            {
+                m_oScoreBanner = new frmScoreBanner(this);
+                m_oScoreBanner.FormClosed += (sender, e) =>
+                {
+                    if (sender != m_oScoreBanner)
+                        return;
+                    m_oScoreBanner = null;
+                    if (!m_IsClosing)
+                        m_oOptions.ShowScoreBanner.Value = false;
+                };
+                OpenScreen(m_oScoreBanner);
+            }
+            else if (!Show && m_oScoreBanner != null)
+            {
+                frmScoreBanner TheBanner = m_oScoreBanner;
+                m_oScoreBanner = null;
+                TheBanner.Close();
+            }
+        }
+
+        /// <summary>
+        /// Puts the score banner window back to its first size and position, in the options and in the options
+        /// dialog's copy of them (so its OK or Apply keeps the reset); an open banner follows.
+        /// </summary>
         public void ResetScoreBannerWindowState()
         {
+            m_oOptions.ScoreBanner.ResetWindowState();
+            m_oOptionsForm?.Options.ScoreBanner.ResetWindowState();
         }
 
         /// <summary>
