@@ -115,6 +115,9 @@ namespace Water_Polo_Scoreboard_Pro
             ApplyRules();
             NewGame();
             DataOutputWriter = new DataOutputWriter(this);
+            m_oKeepSoundCardActiveSound.PlayFailed += KeepSoundCardActiveSound_PlayFailed;
+            OptionsChanged += sender => UpdateKeepSoundCardActive();
+            UpdateKeepSoundCardActive();
         }
 
         public ScoreboardOptions Options => m_oOptions;
@@ -530,6 +533,36 @@ namespace Water_Polo_Scoreboard_Pro
         {
             m_oHornSound.Stop();
         }
+
+        private readonly PlaySound m_oKeepSoundCardActiveSound = new PlaySound();
+        private bool m_KeepSoundCardActiveFailureLogged;
+
+        /// <summary>Whether the scoreboard keeps the sound card active, as KeepSoundCardActive says.</summary>
+        public bool KeepingSoundCardActive { get; private set; }
+
+        /// <summary>
+        /// While KeepSoundCardActive is on, a second of silence (Silence.wav beside the program) loops on its own player,
+        /// so the sound card never sleeps and each sound starts at once; off, it stops. A failure (no sound card) is
+        /// logged once.
+        /// </summary>
+        private void UpdateKeepSoundCardActive()
+        {
+            if (KeepingSoundCardActive == m_oOptions.KeepSoundCardActive.Value)
+                return;
+            KeepingSoundCardActive = m_oOptions.KeepSoundCardActive.Value;
+            if (KeepingSoundCardActive)
+                m_oKeepSoundCardActiveSound.PlayLooping(Path.Combine(My.MyProject.Application.Info.DirectoryPath, "Silence.wav"));
+            else
+                m_oKeepSoundCardActiveSound.Stop();
+        }
+
+        /// <summary>Logs the first failure only: without a sound card every start fails.</summary>
+        private void KeepSoundCardActiveSound_PlayFailed(PlaySound sender, string FileName, Exception TheException)
+        {
+            if (!m_KeepSoundCardActiveFailureLogged)
+                NoticeLogger.Add("The silence that keeps the sound card active could not be played: " + FileName + " (" + TheException.Message + "); logged once.");
+            m_KeepSoundCardActiveFailureLogged = true;
+        }
         #endregion
 
         #region Screens and licence
@@ -830,7 +863,8 @@ namespace Water_Polo_Scoreboard_Pro
 
         /// <summary>
         /// Opens the options dialog on a copy of the options, or brings the open one to the front;
-        /// Apply and OK take the copy in (every open screen follows at once) and save it, Cancel drops it.
+        /// Apply and OK take the copy in (every open screen follows at once) and save it, Cancel drops it
+        /// and puts the web remote, which the dialog starts and stops at once, back as the kept options say.
         /// </summary>
         public void ShowOptions(FormWrapper owner, frmOptions.OptionsTabEnum Tab)
         {
@@ -844,6 +878,10 @@ namespace Water_Polo_Scoreboard_Pro
                 {
                     if (TheForm.DialogResult == DialogResult.OK)
                         TakeOptions(TheCopy);
+                    else if (!m_oOptions.WebRemote.Running.Value)
+                        WebRemoteServer.Stop();
+                    else if (!Equals(WebRemoteServer.LocalEndPoint, m_oOptions.WebRemote.GetEndPoint()))
+                        StartWebRemoteFromOptions(owner);
                     m_oOptionsForm = null;
                 });
             }

@@ -112,5 +112,18 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Assert.Equal("PERIOD", TheForm.tsTextPeriod.Text);
             Assert.Equal("SCORE", TheForm.Options.TextScore.Value);
         }
+
+        [Fact]
+        public void CancelStopsTheWebRemoteTheKeptOptionsSayIsStopped()
+        {
+            frmOptions TheForm = Open();
+            var oPort = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            oPort.Start();
+            var oEndPoint = (System.Net.IPEndPoint)oPort.LocalEndpoint;
+            oPort.Stop();
+            m_oScoreboard.WebRemoteServer.Start(oEndPoint);
+            TheForm.btnCancel.PerformClick();
+            Assert.Null(m_oScoreboard.WebRemoteServer.LocalEndPoint);
+        }
     }
 }

@@ -30,12 +30,15 @@ namespace MD.Common
         }
 
         /// <summary>
-        /// Moves TheForm so that it is centred on ParentBounds.
+        /// Moves TheForm so that it is centred on ParentBounds, but within the working area of the screen that holds
+        /// them (its top left corner first, when it is larger).
         /// </summary>
         public static void CenterFormInParentBounds(Form TheForm, Rectangle ParentBounds)
         {
+            Rectangle Area = Screen.FromRectangle(ParentBounds).WorkingArea;
             TheForm.StartPosition = FormStartPosition.Manual;
-            TheForm.Location = new Point(ParentBounds.Left + (ParentBounds.Width - TheForm.Width) / 2, ParentBounds.Top + (ParentBounds.Height - TheForm.Height) / 2);
+            TheForm.Location = new Point(Math.Max(Area.Left, Math.Min(Area.Right - TheForm.Width, ParentBounds.Left + (ParentBounds.Width - TheForm.Width) / 2)),
+                Math.Max(Area.Top, Math.Min(Area.Bottom - TheForm.Height, ParentBounds.Top + (ParentBounds.Height - TheForm.Height) / 2)));
         }
 
         /// <summary>

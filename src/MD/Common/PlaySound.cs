@@ -1,11 +1,13 @@
 using System;
 using System.Media;
+using System.Reflection;
 
 namespace MD.Common
 {
     /// <summary>
     /// Plays a WAV file once or looping, one sound at a time. A file that cannot be played raises
-    /// PlayFailed (for the notice log) and is otherwise ignored.
+    /// PlayFailed (for the notice log) and is otherwise ignored; so does any sound while the computer
+    /// has no sound output.
     /// </summary>
     public class PlaySound
     {
@@ -36,6 +38,23 @@ namespace MD.Common
             m_oPlayer.Stop();
         }
 
+        /// <summary>
+        /// Whether the computer has a sound output, looked up once. Mono's player, given none, does not fail but keeps
+        /// a processor busy until stopped; its device lookup (internal to Mono) tells, by falling back to its silent
+        /// base device.
+        /// </summary>
+        public static bool HasSoundOutput => s_HasSoundOutput.Value;
+
+        private static readonly Lazy<bool> s_HasSoundOutput = new Lazy<bool>(() =>
+        {
+            Type TheDeviceType = typeof(SoundPlayer).Assembly.GetType("Mono.Audio.AudioDevice");
+            if (TheDeviceType == null)
+                return true;
+            object TheDevice = TheDeviceType.GetMethod("CreateDevice", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, new object[] { null });
+            (TheDevice as IDisposable)?.Dispose();
+            return TheDevice.GetType() != TheDeviceType;
+        });
+
         private bool Start(string FileName, bool Looping)
         {
             Stop();
@@ -46,6 +65,8 @@ namespace MD.Common
             {
                 m_oPlayer.SoundLocation = FileName;
                 m_oPlayer.Load();
+                if (!HasSoundOutput)
+                    throw new InvalidOperationException("There is no sound output.");
                 if (Looping)
                     m_oPlayer.PlayLooping();
                 else

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MD.Options
@@ -24,6 +25,9 @@ namespace MD.Options
         public NumberSelect()
         {
             Controls.AddRange(new Control[] { m_oBox, m_oClear });
+            // Mono docks the box's text over the whole box, under its up/down buttons, where a narrow or right-aligned
+            // number cannot be seen; in front of the buttons in z-order, the text is docked beside them.
+            m_oBox.Controls.OfType<TextBox>().First().BringToFront();
             m_oBox.ValueChanged += (sender, e) => { m_IsEmpty = false; ValueChanged?.Invoke(this, EventArgs.Empty); };
             m_oClear.Click += (sender, e) => IsEmpty = true;
         }
