@@ -288,6 +288,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         public ScoreBannerOption ScoreBanner = new ScoreBannerOption();
         public BooleanOption ShowScoreBanner = new BooleanOption(true);
+        public MD.NetworkScoreboard.ProfileScreensOption Screens = new MD.NetworkScoreboard.ProfileScreensOption(WaterPoloScoreboardPro.ProfileScreenTypeGroups);
 
         public ScoreboardOptions()
         {

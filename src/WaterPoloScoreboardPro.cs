@@ -5,6 +5,7 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MD.Common;
+using MD.NetworkScoreboard;
 using MD.NumberComponents;
 using MD.OptionsModular;
 using MD.PenaltyComponents;
@@ -151,13 +152,15 @@ namespace Water_Polo_Scoreboard_Pro
 
         /// <summary>
         /// Takes over every value of NewOptions (the options dialog's copy), applies their rules to
-        /// the game and raises OptionsChanged.
+        /// the game, raises OptionsChanged, then opens, closes and moves the screens whose settings changed.
         /// </summary>
         public void ApplyOptions(ScoreboardOptions NewOptions)
         {
+            ReplaceProfileScreenList OldScreens = m_oOptions.Screens.Value;
             m_oOptions.Copy(NewOptions);
             ApplyRules();
             OptionsChanged?.Invoke(this);
+            ApplyScreens(OldScreens);
         }
 
         /// <summary>Applies lengths, limits and display rules of the options to the running game.</summary>
@@ -662,27 +665,35 @@ namespace Water_Polo_Scoreboard_Pro
         public event ClosingEventHandler Closing;
 
         /// <summary>
-        /// The start: the intro screen when ShowIntroScreenAtStartup is set, then the control screen; returns
+        /// The start: the intro screen when ShowIntroScreenAtStartup is set, then the screens switched on; returns
         /// once the last open screen has closed.
         /// </summary>
         public void Run()
         {
             if (m_oOptions.ShowIntroScreenAtStartup.Value)
                 ShowIntroScreen();
-            frmControlScreen TheControlScreen = new frmControlScreen(this);
+            OpenStartScreens();
             // The web remote starts from the saved options inside the message loop, so its actions run on this thread.
-            TheControlScreen.Shown += (sender, e) => StartWebRemoteFromOptions(TheControlScreen);
-            OpenScreen(TheControlScreen);
-            OpenDisplayScreen();
-            OpenShotClockScreen();
+            m_oControlScreen.BeginInvoke((Action)(() => StartWebRemoteFromOptions(m_oControlScreen)));
             Application.Run(m_oApplicationContext);
         }
 
-        /// <summary>Shows TheScreen as one of the open screens, which Run waits for.</summary>
+        /// <summary>Opens the screens switched on in the options (the control screen always is), in their order.</summary>
+        public void OpenStartScreens()
+        {
+            foreach (ProfileScreenTypeGroup TheGroup in ProfileScreenTypeGroups)
+                if (m_oOptions.Screens.GetScreen(TheGroup).Enabled)
+                    OpenGroupScreen(TheGroup);
+        }
+
+        /// <summary>Shows TheScreen as one of the open screens, which Run waits for; a screen of a group where its settings say.</summary>
         public void OpenScreen(BaseScoreboardForm TheScreen)
         {
             m_oScreens.Add(TheScreen);
             TheScreen.FormClosed += Screen_FormClosed;
+            ProfileScreenTypeGroup TheGroup = Array.Find(ProfileScreenTypeGroups, g => GetOpenScreen(g) == TheScreen);
+            if (TheGroup != null)
+                ApplyFormState(TheScreen, m_oOptions.Screens.GetScreen(TheGroup));
             TheScreen.Show();
         }
 
@@ -769,6 +780,7 @@ namespace Water_Polo_Scoreboard_Pro
             }
         }
 
+        private frmControlScreen m_oControlScreen;
         private frmDisplayScreen m_oDisplayScreen;
         private frmShotClockLandscape m_oShotClockScreen;
 
@@ -820,6 +832,106 @@ namespace Water_Polo_Scoreboard_Pro
         }
         #endregion
 
+        #region Screen configuration
+        public static readonly ProfileScreenTypeGroup DisplayScreenGroup = new ProfileScreenTypeGroup("Display Screen", true, false, "display");
+        /// <summary>Required: the scoreboard is run from it.</summary>
+        public static readonly ProfileScreenTypeGroup ControlScreenGroup = new ProfileScreenTypeGroup("Control Screen", true, true, "control2");
+        /// <summary>Both types show frmShotClockLandscape; "shot-clock-portrait" is the shot clock screen of version 2.</summary>
+        public static readonly ProfileScreenTypeGroup ShotClockScreenGroup = new ProfileScreenTypeGroup("Shot Clock Screen", false, false, "shot-clock-landscape", "shot-clock-portrait");
+        /// <summary>The screens of ScoreboardOptions.Screens, in the order they open.</summary>
+        public static readonly ProfileScreenTypeGroup[] ProfileScreenTypeGroups = { DisplayScreenGroup, ControlScreenGroup, ShotClockScreenGroup };
+
+        /// <summary>The options dialog's list of screens while the dialog is open, else Nothing.</summary>
+        public MD.NetworkScoreboard.ProfileScreenSelector ProfileScreenSelector
+        {
+            get { return m_oOptionsForm?.pssScreens; }
+        }
+
+        /// <summary>The screens being set: those of the options dialog while it is open, else those of the options.</summary>
+        private ProfileScreensOption CurrentScreens
+        {
+            get { return ProfileScreenSelector?.Options ?? m_oOptions.Screens; }
+        }
+
+        /// <summary>Whether TheGroup is the control screen's (switching it on asks the licence).</summary>
+        public bool ProfileScreenTypeGroupIsControlScreen(ProfileScreenTypeGroup TheGroup)
+        {
+            return TheGroup == ControlScreenGroup;
+        }
+
+        /// <summary>Whether the control screen is switched on in the screens being set.</summary>
+        public bool IsControlScreenEnabled()
+        {
+            return CurrentScreens.GetScreen(ControlScreenGroup).Enabled;
+        }
+
+        /// <summary>
+        /// Takes TheScreens (of an earlier version's options) as the screens: into the options dialog while it is open,
+        /// for its OK or Cancel; else into the options, opening, closing and moving the screens at once.
+        /// </summary>
+        public void ReplaceProfileScreens(ReplaceProfileScreenList TheScreens)
+        {
+            ProfileScreensOption TheOption = CurrentScreens;
+            ReplaceProfileScreenList OldScreens = TheOption.Value;
+            TheOption.Replace(TheScreens);
+            if (TheOption == m_oOptions.Screens)
+                ApplyScreens(OldScreens);
+        }
+
+        /// <summary>The open screen of TheGroup, or Nothing.</summary>
+        private BaseScoreboardForm GetOpenScreen(ProfileScreenTypeGroup TheGroup)
+        {
+            if (TheGroup == DisplayScreenGroup)
+                return m_oDisplayScreen;
+            return TheGroup == ControlScreenGroup ? m_oControlScreen : (BaseScoreboardForm)m_oShotClockScreen;
+        }
+
+        /// <summary>Opens the screen of TheGroup, or shows the open one.</summary>
+        private BaseScoreboardForm OpenGroupScreen(ProfileScreenTypeGroup TheGroup)
+        {
+            if (TheGroup == DisplayScreenGroup)
+                return OpenDisplayScreen();
+            if (TheGroup == ShotClockScreenGroup)
+                return OpenShotClockScreen();
+            if (m_oControlScreen == null)
+            {
+                m_oControlScreen = new frmControlScreen(this);
+                m_oControlScreen.Disposed += (sender, e) => m_oControlScreen = null;
+                OpenScreen(m_oControlScreen);
+            }
+            return m_oControlScreen;
+        }
+
+        private static void ApplyFormState(BaseScoreboardForm TheForm, ReplaceProfileScreen TheSettings)
+        {
+            FormState.Apply(TheForm, TheSettings.CurrentBounds, TheSettings.IsMaximized, TheSettings.IsFullScreen);
+        }
+
+        /// <summary>Opens, closes or moves each screen whose settings differ from those in OldScreens.</summary>
+        private void ApplyScreens(ReplaceProfileScreenList OldScreens)
+        {
+            foreach (ProfileScreenTypeGroup TheGroup in ProfileScreenTypeGroups)
+            {
+                ReplaceProfileScreen TheSettings = m_oOptions.Screens.GetScreen(TheGroup);
+                if (TheSettings.SameAs(TheGroup.GetScreen(OldScreens)))
+                    continue;
+                BaseScoreboardForm TheScreen = GetOpenScreen(TheGroup);
+                if (!TheSettings.Enabled)
+                {
+                    if (TheScreen != null)
+                    {
+                        TheScreen.IsClosing = true;
+                        TheScreen.Close();
+                    }
+                }
+                else if (TheScreen == null)
+                    OpenGroupScreen(TheGroup);
+                else
+                    ApplyFormState(TheScreen, TheSettings);
+            }
+        }
+        #endregion
+
         #region Options dialog
         private frmOptions m_oOptionsForm;
 
@@ -840,7 +952,11 @@ namespace Water_Polo_Scoreboard_Pro
                 TheCopy.Copy(m_oOptions);
                 frmOptions TheForm = new frmOptions { Options = TheCopy, Scoreboard = this };
                 m_oOptionsForm = TheForm;
-                TheForm.ShowAndExecute(owner, () => TakeOptions(TheCopy), () =>
+                TheForm.ShowAndExecute(owner, () =>
+                {
+                    TakeOptions(TheCopy);
+                    TheForm.Activate();
+                }, () =>
                 {
                     if (TheForm.DialogResult == DialogResult.OK)
                         TakeOptions(TheCopy);
@@ -859,13 +975,7 @@ namespace Water_Polo_Scoreboard_Pro
         }
         #endregion
 
-        #region Filled by later issues (screen configuration, score banner, options importer)
-        /// <summary>Whether the group is that of the control screen; the screen configuration issue fills it (there are no groups yet).</summary>
-        public bool ProfileScreenTypeGroupIsControlScreen(MD.NetworkScoreboard.ProfileScreenTypeGroup TheGroup)
-        {
-            return false;
-        }
-
+        #region Filled by later issues (score banner, options importer)
         /// <summary>Puts the score banner window back to its first size and position; the score banner issue fills it.</summary>
         public void ResetScoreBannerWindowState()
         {

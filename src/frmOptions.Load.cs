@@ -227,6 +227,7 @@ namespace Water_Polo_Scoreboard_Pro
             ldNotices.NoticeLogger = m_oScoreboard.NoticeLogger;
             ldNotices.Options = o.NoticeLogger;
             m_oWebRemoteSelectManager = new MD.HttpRemote2.HttpRemoteServerSelectManager(hrssWebRemote, m_oScoreboard.WebRemoteServer, o.WebRemote);
+            pssScreens.Options = o.Screens;
             pssScreens.UseCurrentStateForRestore();
 
             m_oUseShotClock = o.UseShotClock;
