@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -28,8 +29,17 @@ namespace MD.Common
             if (m_oControl.IsHandleCreated && m_oControl.Visible && m_oControl.ClientSize.Width > 0 && m_oControl.ClientSize.Height > 0)
             {
                 var Picture = new Bitmap(m_oControl.ClientSize.Width, m_oControl.ClientSize.Height);
-                using (var g = Graphics.FromImage(Picture))
-                    g.CopyFromScreen(m_oControl.PointToScreen(Point.Empty), Point.Empty, Picture.Size);
+                try
+                {
+                    using (var g = Graphics.FromImage(Picture))
+                        g.CopyFromScreen(m_oControl.PointToScreen(Point.Empty), Point.Empty, Picture.Size);
+                }
+                catch (Exception)
+                {
+                    // Mono cannot copy a control that lies partly off the screen: it stays uncovered.
+                    Picture.Dispose();
+                    return;
+                }
                 m_oCover = new Control { Bounds = m_oControl.ClientRectangle, BackgroundImage = Picture, TabStop = false };
                 m_oControl.Controls.Add(m_oCover);
                 m_oCover.BringToFront();
