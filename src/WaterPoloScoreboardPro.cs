@@ -1068,15 +1068,25 @@ namespace Water_Polo_Scoreboard_Pro
         }
         #endregion
 
-        #region Filled by later issues (options importer)
+        #region Options importer
+        /// <summary>The importers of earlier versions' options, the first that can upgrade being offered.</summary>
+        private static readonly List<IOptionsUpgrader> OptionsUpgraders = new List<IOptionsUpgrader> { new OptionsUpgraderWaterPoloProV2() };
+
         /// <summary>
-        /// Offers to import an earlier version's options and returns the importer the user chose, or
-        /// Nothing; the options importer issue fills it (until then it says there is no importer).
+        /// Offers to import an earlier version's options and returns the importer when the user agrees; Nothing when
+        /// the user declines or (telling the user) when no earlier version's options were found.
         /// </summary>
         public IOptionsUpgrader PromptToUpgradeOptions(OptionsUpgradePrompt.UpgradeModeEnum UpgradeMode, IWin32Window Owner)
         {
-            MessageBox.Show(Owner, "Importing the options of an earlier version is not available in this version.", "Options", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            return null;
+            IOptionsUpgrader TheUpgrader = OptionsUpgraders.Find(u => u.CanUpgradeFromPreviousVersion());
+            if (TheUpgrader == null)
+            {
+                MessageBox.Show(Owner, "No options of an earlier version of the program were found on this computer.", "Import Options", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return null;
+            }
+            if (MessageBox.Show(Owner, "Import the options of " + TheUpgrader.PreviousVersionProgramName + "? They replace the options shown in the dialog.", "Import Options", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return null;
+            return TheUpgrader;
         }
         #endregion
     }
