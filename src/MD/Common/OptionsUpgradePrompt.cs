@@ -1,7 +1,7 @@
 namespace MD.Common
 {
     /// <summary>
-    /// Asks the user whether to import an earlier version's options; the options importer issue fills it.
+    /// How WaterPoloScoreboardPro.PromptToUpgradeOptions was reached.
     /// </summary>
     public class OptionsUpgradePrompt
     {
