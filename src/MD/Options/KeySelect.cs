@@ -10,22 +10,18 @@ namespace MD.Options
     /// becomes the new key unless KeyOption's group refuses it; the refusal is shown at the box and
     /// the key stays as it was. The remove button sets no key.
     /// </summary>
-    public class KeySelect : UserControl
+    public class KeySelect : LabelBoxSelect<TextBox>
     {
         public event EventHandler KeyCodeChanged;
 
-        private Label m_oLabel = new Label { TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
-        private TextBox m_oBox = new TextBox { ReadOnly = true, ShortcutsEnabled = false, BackColor = SystemColors.Window };
         private Button m_oRemove = new Button { Text = "X", TabStop = false, Font = new Font("Microsoft Sans Serif", 6.5f) };
         private ToolTip m_oToolTip = new ToolTip();
         private Keys m_lKeyCode = Keys.None;
         private KeyOption m_oKeyOption;
-        private long m_LabelWidth = 100;
-        private long m_BoxWidth = 100;
 
-        public KeySelect()
+        public KeySelect() : base(new TextBox { ReadOnly = true, ShortcutsEnabled = false, BackColor = SystemColors.Window }, 100)
         {
-            Controls.AddRange(new Control[] { m_oLabel, m_oBox, m_oRemove });
+            Controls.Add(m_oRemove);
             m_oBox.PreviewKeyDown += (sender, e) => e.IsInputKey = e.KeyCode != Keys.Tab;
             m_oBox.KeyDown += m_oBox_KeyDown;
             m_oBox.Enter += (sender, e) => m_oBox.BackColor = BackColorActive;
@@ -77,24 +73,10 @@ namespace MD.Options
             set { m_oRemove.Visible = value; PerformLayout(); }
         }
 
-        public long LabelWidth
-        {
-            get { return m_LabelWidth; }
-            set { m_LabelWidth = value; PerformLayout(); }
-        }
-
-        public long BoxWidth
-        {
-            get { return m_BoxWidth; }
-            set { m_BoxWidth = value; PerformLayout(); }
-        }
-
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            m_oLabel.SetBounds(0, 0, (int)m_LabelWidth, Height);
-            m_oBox.SetBounds((int)m_LabelWidth, 0, (int)m_BoxWidth, Height);
-            m_oRemove.SetBounds((int)(m_LabelWidth + m_BoxWidth), 0, 20, Height);
+            m_oRemove.SetBounds((int)(LabelWidth + BoxWidth), 0, 20, Height);
         }
 
         private void m_oBox_KeyDown(object sender, KeyEventArgs e)

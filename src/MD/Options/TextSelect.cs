@@ -8,16 +8,10 @@ namespace MD.Options
     /// <summary>
     /// A label and a text box; Text is the box's text and TextChanged follows every edit.
     /// </summary>
-    public class TextSelect : UserControl
+    public class TextSelect : LabelBoxSelect<TextBox>
     {
-        private Label m_oLabel = new Label { TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
-        private TextBox m_oBox = new TextBox();
-        private long m_LabelWidth = 100;
-        private long m_BoxWidth = 100;
-
-        public TextSelect()
+        public TextSelect() : base(new TextBox(), 100)
         {
-            Controls.AddRange(new Control[] { m_oLabel, m_oBox });
             m_oBox.TextChanged += (sender, e) => OnTextChanged(e);
         }
 
@@ -68,25 +62,6 @@ namespace MD.Options
         {
             get { return m_oBox.UseSystemPasswordChar; }
             set { m_oBox.UseSystemPasswordChar = value; }
-        }
-
-        public long LabelWidth
-        {
-            get { return m_LabelWidth; }
-            set { m_LabelWidth = value; PerformLayout(); }
-        }
-
-        public long BoxWidth
-        {
-            get { return m_BoxWidth; }
-            set { m_BoxWidth = value; PerformLayout(); }
-        }
-
-        protected override void OnLayout(LayoutEventArgs e)
-        {
-            base.OnLayout(e);
-            m_oLabel.SetBounds(0, 0, (int)m_LabelWidth, Height);
-            m_oBox.SetBounds((int)m_LabelWidth, 0, (int)m_BoxWidth, Height);
         }
     }
 }
