@@ -11,27 +11,8 @@ namespace Water_Polo_Scoreboard_Pro.Tests
 {
     /// <summary>Drives time by replacing TimeKeeper.Now; tests that do so share the "Clock" collection.</summary>
     [Collection("Clock")]
-    public class ClockTests : IDisposable
+    public class ClockTests : ClockFixture
     {
-        private readonly Func<TimeSpan> m_oSavedNow = TimeKeeper.Now;
-        private TimeSpan m_Now;
-
-        public ClockTests()
-        {
-            TimeKeeper.Now = () => m_Now;
-        }
-
-        public void Dispose()
-        {
-            TimeKeeper.Now = m_oSavedNow;
-        }
-
-        private void Advance(double Seconds)
-        {
-            m_Now += TimeSpan.FromSeconds(Seconds);
-            ClockTicker.RaiseTick();
-        }
-
         [Fact]
         public void DownCountStopsAtZeroAndSignals()
         {

@@ -3,27 +3,19 @@ using System.IO;
 using System.Windows.Forms;
 using MD.OptionsModular;
 using MD.OptionsModularUI;
-using MD.Timing;
 using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
 {
     /// <summary>The data output: the writer's text, the licence check before writing, the option's editor.</summary>
     [Collection("Clock")]
-    public class DataOutputTests : IDisposable
+    public class DataOutputTests : ClockFixture
     {
-        private readonly Func<TimeSpan> m_oSavedNow = TimeKeeper.Now;
-        private TimeSpan m_Now;
         private readonly string m_OutputPath = Path.Combine(Path.GetTempPath(), "wpsp-data-" + Guid.NewGuid() + ".txt");
 
-        public DataOutputTests()
+        public override void Dispose()
         {
-            TimeKeeper.Now = () => m_Now;
-        }
-
-        public void Dispose()
-        {
-            TimeKeeper.Now = m_oSavedNow;
+            base.Dispose();
             File.Delete(m_OutputPath);
         }
 
@@ -45,8 +37,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             oScoreboard.Team1PenaltiesController.AddPenalty("11", TimeSpan.FromSeconds(30));
             oScoreboard.AllPenaltiesStart();
             oScoreboard.AllClocksStart();
-            m_Now += TimeSpan.FromSeconds(15.5);
-            ClockTicker.RaiseTick();
+            Advance(15.5);
 
             oScoreboard.DataOutputWriter.WriteFile(m_OutputPath);
             Assert.Equal(string.Join(Environment.NewLine,
@@ -69,8 +60,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
                 oScoreboard.Team1ScoreController.SetValue(1);
                 oScoreboard.Team2PenaltiesController.AddPenalty("4", TimeSpan.FromSeconds(20));
                 oScoreboard.AllClocksStart();
-                m_Now += TimeSpan.FromSeconds(2);
-                ClockTicker.RaiseTick();
+                Advance(2);
                 Assert.False(File.Exists(m_OutputPath));
             }
             finally

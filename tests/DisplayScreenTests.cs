@@ -1,44 +1,14 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using MD.Timing;
 using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
 {
     /// <summary>The display screen and the shot clock screen; time is driven as in ClockTests.</summary>
     [Collection("Clock")]
-    public class DisplayScreenTests : IDisposable
+    public class DisplayScreenTests : ScoreboardFixture
     {
-        private readonly Func<TimeSpan> m_oSavedNow = TimeKeeper.Now;
-        private TimeSpan m_Now;
-        private readonly WaterPoloScoreboardPro m_oScoreboard;
-
-        public DisplayScreenTests()
-        {
-            TimeKeeper.Now = () => m_Now;
-            m_oScoreboard = new WaterPoloScoreboardPro();
-        }
-
-        public void Dispose()
-        {
-            TimeKeeper.Now = m_oSavedNow;
-        }
-
-        private void Advance(double Seconds)
-        {
-            m_Now += TimeSpan.FromSeconds(Seconds);
-            ClockTicker.RaiseTick();
-        }
-
-        private void ChangeOptions(Action<ScoreboardOptions> Change)
-        {
-            var oOptions = new ScoreboardOptions();
-            oOptions.Copy(m_oScoreboard.Options);
-            Change(oOptions);
-            m_oScoreboard.ApplyOptions(oOptions);
-        }
-
         private static ScoreboardScreenControlBase Layout(Form TheScreen)
         {
             return TheScreen.Controls.OfType<ScoreboardScreenControlBase>().Single();

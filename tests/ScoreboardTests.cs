@@ -1,43 +1,13 @@
 using System;
 using System.IO;
-using MD.Timing;
 using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
 {
     /// <summary>The game rules through WaterPoloScoreboardPro; time is driven as in ClockTests.</summary>
     [Collection("Clock")]
-    public class ScoreboardTests : IDisposable
+    public class ScoreboardTests : ScoreboardFixture
     {
-        private readonly Func<TimeSpan> m_oSavedNow = TimeKeeper.Now;
-        private TimeSpan m_Now;
-        private readonly WaterPoloScoreboardPro m_oScoreboard;
-
-        public ScoreboardTests()
-        {
-            TimeKeeper.Now = () => m_Now;
-            m_oScoreboard = new WaterPoloScoreboardPro();
-        }
-
-        public void Dispose()
-        {
-            TimeKeeper.Now = m_oSavedNow;
-        }
-
-        private void Advance(double Seconds)
-        {
-            m_Now += TimeSpan.FromSeconds(Seconds);
-            ClockTicker.RaiseTick();
-        }
-
-        private void ChangeOptions(Action<ScoreboardOptions> Change)
-        {
-            var oOptions = new ScoreboardOptions();
-            oOptions.Copy(m_oScoreboard.Options);
-            Change(oOptions);
-            m_oScoreboard.ApplyOptions(oOptions);
-        }
-
         [Fact]
         public void ScoreAndPeriodAreClampedAndOvertimeShowsIndicator()
         {
