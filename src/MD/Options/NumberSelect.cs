@@ -10,17 +10,12 @@ namespace MD.Options
     /// A number box with up/down buttons (BoxWidth plus ButtonWidth wide) and an optional clear
     /// button; when CanClear, the number may be cleared (IsEmpty).
     /// </summary>
-    public class NumberSelect : UserControl, System.ComponentModel.ISupportInitialize
+    public class NumberSelect : ClearableSelect
     {
         public event EventHandler ValueChanged;
 
         private NumericUpDown m_oBox = new NumericUpDown();
-        private Button m_oClear = new Button { Text = "X", TabStop = false, Visible = false };
         private int m_BoxWidth = 40;
-        private int m_ButtonWidth = 20;
-        private bool m_ButtonWidthAutoSize;
-        private bool m_CanClear;
-        private bool m_IsEmpty;
 
         public NumberSelect()
         {
@@ -29,7 +24,6 @@ namespace MD.Options
             // number cannot be seen; in front of the buttons in z-order, the text is docked beside them.
             m_oBox.Controls.OfType<TextBox>().First().BringToFront();
             m_oBox.ValueChanged += (sender, e) => { m_IsEmpty = false; ValueChanged?.Invoke(this, EventArgs.Empty); };
-            m_oClear.Click += (sender, e) => IsEmpty = true;
         }
 
         public decimal Value
@@ -58,36 +52,13 @@ namespace MD.Options
             }
         }
 
-        /// <summary>
-        /// True when the number is cleared; only possible when CanClear.
-        /// </summary>
-        public bool IsEmpty
+        protected override void OnIsEmptyChanged()
         {
-            get { return m_IsEmpty; }
-            set
-            {
-                value = value && m_CanClear;
-                if (m_IsEmpty == value)
-                    return;
-                m_IsEmpty = value;
-                if (value)
-                    m_oBox.Text = "";
-                else
-                    m_oBox.Text = m_oBox.Value.ToString("F" + m_oBox.DecimalPlaces, CultureInfo.CurrentCulture);
-                ValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        public bool CanClear
-        {
-            get { return m_CanClear; }
-            set { m_CanClear = value; m_oClear.Enabled = value; }
-        }
-
-        public bool ShowClearButton
-        {
-            get { return m_oClear.Visible; }
-            set { m_oClear.Visible = value; PerformLayout(); }
+            if (m_IsEmpty)
+                m_oBox.Text = "";
+            else
+                m_oBox.Text = m_oBox.Value.ToString("F" + m_oBox.DecimalPlaces, CultureInfo.CurrentCulture);
+            ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public decimal Minimum
@@ -144,37 +115,12 @@ namespace MD.Options
             set { m_BoxWidth = value; PerformLayout(); }
         }
 
-        /// <summary>
-        /// The width of the up/down buttons and of the clear button; with ButtonWidthAutoSize the
-        /// clear button is as wide as its text needs.
-        /// </summary>
-        public int ButtonWidth
-        {
-            get { return m_ButtonWidth; }
-            set { m_ButtonWidth = value; PerformLayout(); }
-        }
-
-        public bool ButtonWidthAutoSize
-        {
-            get { return m_ButtonWidthAutoSize; }
-            set { m_ButtonWidthAutoSize = value; PerformLayout(); }
-        }
-
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
             m_oBox.SetBounds(0, 0, m_BoxWidth + m_ButtonWidth, Height);
             int ClearWidth = m_ButtonWidthAutoSize ? Math.Max(m_ButtonWidth, TextRenderer.MeasureText(m_oClear.Text, m_oClear.Font).Width + 8) : m_ButtonWidth;
             m_oClear.SetBounds(m_oBox.Right, 0, ClearWidth, m_oBox.Height);
-        }
-
-        /// <summary>The designer brackets its settings with these; nothing waits for them.</summary>
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 }

@@ -11,7 +11,7 @@ namespace MD.Options
     /// values within the limits are taken at once; on leaving, the boxes show Time again. Up and
     /// Down step the part that has the focus.
     /// </summary>
-    public class TimeSelect2 : UserControl, System.ComponentModel.ISupportInitialize
+    public class TimeSelect2 : ClearableSelect
     {
         public event EventHandler TimeChanged;
 
@@ -21,17 +21,12 @@ namespace MD.Options
         private TextBox m_oSeconds = new TextBox { TextAlign = HorizontalAlignment.Right };
         private Label m_oSeparator1 = new Label { Text = ":", TextAlign = ContentAlignment.MiddleCenter };
         private Label m_oSeparator2 = new Label { Text = ":", TextAlign = ContentAlignment.MiddleCenter };
-        private Button m_oClear = new Button { Text = "X", TabStop = false, Visible = false };
         private TimeSpan m_oTime = TimeSpan.Zero;
         private bool m_Showing;
-        private bool m_IsEmpty;
-        private bool m_CanClear;
         private long m_LabelWidth;
         private long m_BoxWidthHours = 30;
         private long m_BoxWidthMinutes = 25;
         private long m_BoxWidthSeconds = 25;
-        private int m_ButtonWidth = 20;
-        private bool m_ButtonWidthAutoSize;
         private int m_SecondsDecimals;
         private long m_MaxHours;
         private long m_MaxMinutes = 59;
@@ -45,7 +40,6 @@ namespace MD.Options
                 TheBox.Leave += (sender, e) => ShowTime();
                 TheBox.KeyDown += Box_KeyDown;
             }
-            m_oClear.Click += (sender, e) => IsEmpty = true;
             ShowTime();
         }
 
@@ -64,33 +58,11 @@ namespace MD.Options
             }
         }
 
-        /// <summary>
-        /// True when the time is cleared (blank boxes); only possible when CanClear.
-        /// </summary>
-        public bool IsEmpty
+        /// <summary>A cleared time shows blank boxes.</summary>
+        protected override void OnIsEmptyChanged()
         {
-            get { return m_IsEmpty; }
-            set
-            {
-                value = value && m_CanClear;
-                if (m_IsEmpty == value)
-                    return;
-                m_IsEmpty = value;
-                ShowTime();
-                TimeChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        public bool CanClear
-        {
-            get { return m_CanClear; }
-            set { m_CanClear = value; m_oClear.Enabled = value; }
-        }
-
-        public bool ShowClearButton
-        {
-            get { return m_oClear.Visible; }
-            set { m_oClear.Visible = value; PerformLayout(); }
+            ShowTime();
+            TimeChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public long MinHours { get; set; }
@@ -161,21 +133,6 @@ namespace MD.Options
         {
             get { return m_BoxWidthSeconds; }
             set { m_BoxWidthSeconds = value; PerformLayout(); }
-        }
-
-        /// <summary>
-        /// The clear button's width; with ButtonWidthAutoSize it is as wide as its text needs.
-        /// </summary>
-        public int ButtonWidth
-        {
-            get { return m_ButtonWidth; }
-            set { m_ButtonWidth = value; PerformLayout(); }
-        }
-
-        public bool ButtonWidthAutoSize
-        {
-            get { return m_ButtonWidthAutoSize; }
-            set { m_ButtonWidthAutoSize = value; PerformLayout(); }
         }
 
         private bool HasHours
@@ -264,15 +221,6 @@ namespace MD.Options
             TimeSpan MaxTime = TimeSpan.FromTicks((long)((((HasHours ? MaxHours : 0) * 60 + (HasMinutes ? MaxMinutes : 0)) * 60 + MaxSeconds) * TimeSpan.TicksPerSecond));
             if (NewTime >= TimeSpan.Zero && NewTime <= MaxTime)
                 Time = NewTime;
-        }
-
-        /// <summary>The designer brackets its settings with these; nothing waits for them.</summary>
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 }
