@@ -217,8 +217,8 @@ namespace Water_Polo_Scoreboard_Pro
         {
             // Both corner pictures are shown or hidden together, so the centre title keeps a
             // balanced width. For example, if only the left picture has a file, the right box is
-            // still shown, empty.
-            var Visible = (!string.IsNullOrEmpty(picPictureTopLeftPicture.ImageLocation) || !string.IsNullOrEmpty(picPictureTopRightPicture.ImageLocation));
+            // still shown, empty. Neither is shown while the licence does not allow them.
+            var Visible = m_oScoreboard.RegistrationFeatureLicensed(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.TopLeftRightPictures) && (!string.IsNullOrEmpty(picPictureTopLeftPicture.ImageLocation) || !string.IsNullOrEmpty(picPictureTopRightPicture.ImageLocation));
             picPictureTopLeftPicture.Visible = Visible;
             picPictureTopRightPicture.Visible = Visible;
         }

@@ -1626,7 +1626,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void UpdateTopContentVisible()
         {
-            var visible = !string.IsNullOrEmpty(picPictureTopLeftPicture.ImageLocation) || !string.IsNullOrEmpty(picPictureTopRightPicture.ImageLocation);
+            var visible = m_oScoreboard.RegistrationFeatureLicensed(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.TopLeftRightPictures) && (!string.IsNullOrEmpty(picPictureTopLeftPicture.ImageLocation) || !string.IsNullOrEmpty(picPictureTopRightPicture.ImageLocation));
             picPictureTopLeftPicture.Visible = visible;
             picPictureTopRightPicture.Visible = visible;
         }

@@ -174,9 +174,9 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void UpdateTopContentVisible()
         {
-            // Both top pictures are shown or hidden together. They are hidden only when neither
-            // has an image location.
-            bool Visible = Operators.CompareString(picPictureTopLeftPicture.ImageLocation, "", false) != 0 || Operators.CompareString(picPictureTopRightPicture.ImageLocation, "", false) != 0;
+            // Both top pictures are shown or hidden together. They are hidden when neither has an
+            // image location, and while the licence does not allow them.
+            bool Visible = m_oScoreboard.RegistrationFeatureLicensed(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.TopLeftRightPictures) && (Operators.CompareString(picPictureTopLeftPicture.ImageLocation, "", false) != 0 || Operators.CompareString(picPictureTopRightPicture.ImageLocation, "", false) != 0);
             picPictureTopLeftPicture.Visible = Visible;
             picPictureTopRightPicture.Visible = Visible;
         }

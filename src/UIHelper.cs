@@ -143,7 +143,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         /// <summary>
         /// The actions of the keys, as the control screen's buttons do them; a reset acts only while its
-        /// button may be used.
+        /// button may be used, a video key only while the licence allows videos.
         /// </summary>
         private static Dictionary<KeyOption, Action> GetDebouncedKeyActions(WaterPoloScoreboardPro TheScoreboard, Form TheForm)
         {
@@ -183,7 +183,7 @@ namespace Water_Polo_Scoreboard_Pro
                 { TheOptions.KeyTeam2ClearExclusions, () => Team2ClearExlusionWithConfirmation(TheScoreboard) }
             };
             foreach (KeyValuePair<KeyOption, Action> Pair in TheScoreboard.VideoPlayer.KeyActions)
-                Actions.Add(Pair.Key, Pair.Value);
+                Actions.Add(Pair.Key, () => { if (TheScoreboard.RegistrationFeatureLicensed(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.Videos)) Pair.Value(); });
             return Actions;
         }
 

@@ -2537,7 +2537,7 @@ namespace Water_Polo_Scoreboard_Pro {
             ctlLeftPenaltyList.PenaltyTimeHeaderText = options.TextExclusionTime.Value;
             ctlRightPenaltyList.PenaltyTimeHeaderText = options.TextExclusionTime.Value;
             vpcVideoPlayerControl.UpdateVideoQueues();
-            vpcVideoPlayerControl.Enabled = options.VideosEnabled.Value;
+            vpcVideoPlayerControl.Enabled = options.VideosEnabled.Value && m_oScoreboard.RegistrationFeatureLicensed(WaterPoloScoreboardPro.LicensedFeatureTypeEnum.Videos);
             cdTopDisplayContent.Options = options.TopDisplayContent;
             // Shot Clock
             lblShotClock.Visible = isShotClockAvailable;

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -78,6 +80,32 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Advance(2);
             Assert.True(oScreen.shpShotClockBorder.Visible);
             oScreen.Close();
+        }
+
+        /// <summary>Options that switch on videos and a top picture: the licence stand-in's "not licensed" keeps both off.</summary>
+        [Fact]
+        public void UnlicensedVideosDoNotPlayAndTopPicturesDoNotShow()
+        {
+            string ThePicture = Path.Combine(Path.GetTempPath(), "wpsp-top-" + Guid.NewGuid().ToString("N") + ".png");
+            using (var oBitmap = new Bitmap(4, 4))
+                oBitmap.Save(ThePicture);
+            ChangeOptions(o =>
+            {
+                o.PictureTopLeftPicture.Value = ThePicture;
+                o.VideoPlayer.Queue1.Files.Add("a.mp4");
+                o.VideoPlayer.Queue1.KeyPlay.Value = Keys.F8;
+            });
+            var oScreen = m_oScoreboard.OpenDisplayScreen();
+            Assert.False(Layout(oScreen).Controls.Find("picPictureTopLeftPicture", true).Single().Visible);
+            Assert.True(UIHelper.ExecuteScoreboardActionForKeyDebouncedScoreboardForm(Keys.F8, m_oScoreboard, null));
+            Assert.Null(m_oScoreboard.VideoPlayer.PlayingFile);
+            using (var oControlScreen = new frmControlScreen(m_oScoreboard))
+            {
+                Assert.False(oControlScreen.vpcVideoPlayerControl.Enabled);
+                oControlScreen.IsClosing = true;
+            }
+            oScreen.Close();
+            File.Delete(ThePicture);
         }
     }
 }

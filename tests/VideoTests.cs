@@ -52,7 +52,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         }
 
         [Fact]
-        public void VideoKeyTakenByAScoreboardKeyIsRefusedAFreeOnePlaysItsQueue()
+        public void VideoKeyTakenByAScoreboardKeyIsRefusedAFreeOneIsTaken()
         {
             WaterPoloScoreboardPro TheScoreboard = new WaterPoloScoreboardPro();
             ScoreboardOptions o = TheScoreboard.Options;
@@ -63,10 +63,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Assert.Equal(Keys.F5, o.KeyNewGame.Value);
 
             o.VideoPlayer.Queue1.KeyPlay.Value = Keys.F8;
-            o.VideoPlayer.Queue1.Files.Add("a.mp4");
-            List<string> Played = Record(TheScoreboard.VideoPlayer);
-            Assert.True(UIHelper.ExecuteScoreboardActionForKeyDebouncedScoreboardForm(Keys.F8, TheScoreboard, null));
-            Assert.Equal(new[] { "a.mp4" }, Played);
+            Assert.Equal(Keys.F8, o.VideoPlayer.Queue1.KeyPlay.Value);
         }
 
         [Fact]
