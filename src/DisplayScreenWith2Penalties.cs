@@ -444,8 +444,7 @@ namespace Water_Polo_Scoreboard_Pro
             // Turn off selected element highlight if not Form Active
             ctlHighlight.HideHighlight = !(m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value && IsFormActive);
 
-            // Clears the current highlight target so a stale element is not outlined after options
-            // or size change.
+            // Places the highlight again over the selected element after options or size change.
             ctlHighlight.SelectedElement(null, false);
         }
 
@@ -517,8 +516,8 @@ namespace Water_Polo_Scoreboard_Pro
 
                 RefreshTextAutoSizes();
 
-                // The elements have moved, so the highlight frame is cleared rather than left at
-                // the old spot.
+                // The elements have moved, so the highlight frame is placed again rather than left
+                // at the old spot.
                 ctlHighlight.SelectedElement(null, false);
 
                 // Just going back to normal, don't need to cover, but it looks better for now

@@ -315,7 +315,7 @@ namespace Water_Polo_Scoreboard_Pro
             // The highlight is visible only when the option is enabled and the form is active.
             // Both operands are evaluated because & is used rather than &&.
             argobj.HideHighlight = !(m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value & IsFormActive);
-            // Resets the highlight's selected element after its visibility or style changes.
+            // Places the highlight again over the selected element after its visibility or style changes.
             ctlHighlight.SelectedElement(null, false);
         }
 

@@ -142,28 +142,28 @@ namespace Water_Polo_Scoreboard_Pro
         }
 
         /// <summary>
-        /// The actions of the keys, as the control screen's buttons do them; a reset acts only while its
-        /// button may be used, a video key only while the licence allows videos.
+        /// The actions of the keys, as the control screen's buttons do them; a key with a button acts only while
+        /// its button may be used, a video key only while the licence allows videos.
         /// </summary>
         private static Dictionary<KeyOption, Action> GetDebouncedKeyActions(WaterPoloScoreboardPro TheScoreboard, Form TheForm)
         {
             ScoreboardOptions TheOptions = TheScoreboard.Options;
             Dictionary<KeyOption, Action> Actions = new Dictionary<KeyOption, Action>
             {
-                { TheOptions.KeyPeriodClockStart, TheScoreboard.PeriodTimeController.StartRunning },
-                { TheOptions.KeyPeriodClockStop, TheScoreboard.PeriodTimeController.StopRunning },
+                { TheOptions.KeyPeriodClockStart, () => { if (TheScoreboard.CanStartMainClock.Data) TheScoreboard.PeriodTimeController.StartRunning(); } },
+                { TheOptions.KeyPeriodClockStop, () => { if (TheScoreboard.CanStopMainClock.Data) TheScoreboard.PeriodTimeController.StopRunning(); } },
                 { TheOptions.KeyPeriodClockReset, () => { if (TheScoreboard.CanResetMainClock.Data) PeriodTimeResetWithConfirmation(TheScoreboard); } },
-                { TheOptions.KeyAllClocksStart, TheScoreboard.AllClocksStart },
-                { TheOptions.KeyAllClocksStop, TheScoreboard.AllClocksStop },
-                { TheOptions.KeyAllPenaltiesStart, TheScoreboard.AllPenaltiesStart },
-                { TheOptions.KeyAllPenaltiesStop, TheScoreboard.AllPenaltiesStop },
+                { TheOptions.KeyAllClocksStart, () => { if (TheScoreboard.CanStartAllClocks.Data) TheScoreboard.AllClocksStart(); } },
+                { TheOptions.KeyAllClocksStop, () => { if (TheScoreboard.CanStopAllClocks.Data) TheScoreboard.AllClocksStop(); } },
+                { TheOptions.KeyAllPenaltiesStart, () => { if (TheScoreboard.CanStartAllPenalties.Data) TheScoreboard.AllPenaltiesStart(); } },
+                { TheOptions.KeyAllPenaltiesStop, () => { if (TheScoreboard.CanStopAllPenalties.Data) TheScoreboard.AllPenaltiesStop(); } },
                 { TheOptions.KeyTimeout1, TheScoreboard.Timeout1Toggle },
                 { TheOptions.KeyTimeout2, TheScoreboard.Timeout2Toggle },
                 { TheOptions.KeyResetShotClock1, () => { if (TheScoreboard.CanResetShotClock.Data) TheScoreboard.ShotClockTimeReset1(); } },
                 { TheOptions.KeyResetShotClock2, () => { if (TheScoreboard.CanResetShotClock.Data) TheScoreboard.ShotClockTimeReset2(); } },
-                { TheOptions.KeyStartShotClock, TheScoreboard.ShotClockTimeController.StartRunning },
-                { TheOptions.KeyStopShotClock, TheScoreboard.ShotClockTimeController.StopRunning },
-                { TheOptions.KeyShowGameClockTimeOfDay, TheScoreboard.ToggleTimeOfDay },
+                { TheOptions.KeyStartShotClock, () => { if (TheScoreboard.CanStartShotClock.Data) TheScoreboard.ShotClockTimeController.StartRunning(); } },
+                { TheOptions.KeyStopShotClock, () => { if (TheScoreboard.CanStopShotClock.Data) TheScoreboard.ShotClockTimeController.StopRunning(); } },
+                { TheOptions.KeyShowGameClockTimeOfDay, () => { if (TheScoreboard.CanToggleTimeOfDay.Data) TheScoreboard.ToggleTimeOfDay(); } },
                 { TheOptions.KeyPeriodPlus1, () => TheScoreboard.PeriodController.ChangeValue(1) },
                 { TheOptions.KeyPeriodMinus1, () => TheScoreboard.PeriodController.ChangeValue(-1) },
                 { TheOptions.KeyNewGame, () => NewGameWithConfirmation(new FormWrapper(TheForm), TheScoreboard) },

@@ -2601,8 +2601,8 @@ namespace Water_Polo_Scoreboard_Pro {
             }
         }
         /// <summary>
-        /// The highlight is hidden whenever the form is not active, and the selected element is
-        /// cleared so a stale highlight does not remain after focus returns.
+        /// The highlight is hidden whenever the form is not active, and placed again over the
+        /// selected element when focus returns.
         /// </summary>
         private void UpdateHighlightVisible() {
             ctlHighlight.HideHighlight = !IsFormActive;
@@ -2806,8 +2806,8 @@ namespace Water_Polo_Scoreboard_Pro {
 				if (m_oAutoSizeLabels != null) {
 					m_oAutoSizeLabels.RefreshFont();
 				}
-				// The highlight is repositioned by clearing the selection, since the selected
-				// element may have moved or resized.
+				// The highlight is placed again, since the selected element may have moved or
+				// resized.
 				ctlHighlight.SelectedElement(null, false);
 				m_oCover.Uncover();
 			}

@@ -99,6 +99,15 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void KeysActOnlyWhileTheirButtonMayBeUsed()
+        {
+            m_oScoreboard.ToggleTimeOfDay();
+            Assert.False(m_oScreen.btnMainClockStart.Enabled);
+            Assert.True(Raise(m_oScreen, "OnKeyDown", Keys.O).Handled);
+            Assert.False(m_oScoreboard.PeriodTime.Running);
+        }
+
+        [Fact]
         public void ARefusedConfirmationLeavesTheGame()
         {
             m_oScoreboard.Team2ScoreController.SetValue(3);

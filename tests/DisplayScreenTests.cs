@@ -82,6 +82,23 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             oScreen.Close();
         }
 
+        [Fact]
+        public void HighlightStaysOnTheSelectedElementAfterAResize()
+        {
+            ChangeOptions(o => o.SelectedElementDisplayScreenEnabled.Value = true);
+            var oScreen = m_oScoreboard.OpenDisplayScreen();
+            var oLayout = Layout(oScreen);
+            oLayout.IsFormActive = true;
+            Control TheElement = oLayout.Controls.Find("lednLeftScore", true).Single();
+            TheElement.Focus();
+            oScreen.ClientSize = new Size(1200, 700);
+            Application.DoEvents();
+            Control TheFrame = TheElement.Parent.Controls.OfType<MD.Common.Highlight>().Single();
+            Assert.True(TheFrame.Visible);
+            Assert.True(TheFrame.Bounds.Contains(TheElement.Bounds));
+            oScreen.Close();
+        }
+
         /// <summary>Options that switch on videos and a top picture: the licence stand-in's "not licensed" keeps both off.</summary>
         [Fact]
         public void UnlicensedVideosDoNotPlayAndTopPicturesDoNotShow()

@@ -34,6 +34,13 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             new MD.OptionsModularUI.FileOptionApplier(oScoreboard.Options.PictureScoreboardLogo, new System.Windows.Forms.PictureBox(), MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
 
             Assert.Contains(oScoreboard.NoticeLogger.Notices, TheNotice => TheNotice.Text.Contains("missing-logo.png"));
+
+            string NoPicture = Path.Combine(Path.GetTempPath(), "not-a-background.png");
+            File.WriteAllText(NoPicture, "not a picture");
+            oScoreboard.Options.PictureBackgroundPictureDisplayScreen.Value = NoPicture;
+            oScoreboard.OpenDisplayScreen().Close();
+            File.Delete(NoPicture);
+            Assert.Contains(oScoreboard.NoticeLogger.Notices, TheNotice => TheNotice.Text.Contains("not-a-background.png"));
         }
 
         [Fact]

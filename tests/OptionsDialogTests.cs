@@ -92,7 +92,18 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             TheForm.btnTeam2Import.PerformClick();
             Assert.Equal("SHARKS", TheForm.tsTeamNameTeam2.Text);
             Assert.Equal("SHARKS", TheForm.Options.Team2.Name.Value);
+
+            File.WriteAllText(ThePath, "<svg><Name>DRAWING</Name></svg>");
+            string Message = null;
+            AnswerNextDialog(TheDialog =>
+            {
+                ChooseFile(TheDialog);
+                AnswerNextDialog(TheBox => { Message = TheBox.Text; ClickButton(TheBox, "OK"); });
+            });
+            TheForm.btnTeam2Import.PerformClick();
             File.Delete(ThePath);
+            Assert.Equal("SHARKS", TheForm.Options.Team2.Name.Value);
+            Assert.NotNull(Message);
         }
 
         [Fact]

@@ -65,6 +65,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         public void ScreensSwitchedOffDoNotOpenAtTheNextStart()
         {
             frmOptions TheForm = OpenOptions();
+            Assert.False(Find<CheckBox>(TheForm.pssScreens, "Control Screen").Enabled);
             Click(Find<CheckBox>(TheForm.pssScreens, "Display Screen"));
             Click(Find<CheckBox>(TheForm.pssScreens, "Shot Clock Screen"));
             TheForm.btnOk.PerformClick();

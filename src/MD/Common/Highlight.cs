@@ -50,14 +50,14 @@ namespace MD.Common
         }
 
         /// <summary>
-        /// Frames TheElement, or clears the frame when it is null. ForceUpdate places the frame again even when
-        /// TheElement is already the selected one.
+        /// Frames TheElement; null keeps the selected element and places the frame again (after it moved). ForceUpdate
+        /// places the frame again even when TheElement is already the selected one.
         /// </summary>
         public void SelectedElement(Control TheElement, bool ForceUpdate)
         {
-            if (TheElement == m_oElement && !ForceUpdate)
+            if (TheElement != null && TheElement == m_oElement && !ForceUpdate)
                 return;
-            m_oElement = TheElement;
+            m_oElement = TheElement ?? m_oElement;
             UpdateFrame();
         }
 
@@ -66,8 +66,10 @@ namespace MD.Common
         /// </summary>
         public void ElementNotSelected(Control TheElement)
         {
-            if (TheElement == m_oElement)
-                SelectedElement(null, false);
+            if (TheElement != m_oElement)
+                return;
+            m_oElement = null;
+            UpdateFrame();
         }
 
         private void UpdateFrame()

@@ -103,7 +103,7 @@ namespace MD.NetworkScoreboard
 
         private void AddRow(ProfileScreenTypeGroup TheGroup)
         {
-            CheckBox chkEnabled = new CheckBox { Text = TheGroup.Name, AutoCheck = false, AutoSize = true, Anchor = AnchorStyles.Left };
+            CheckBox chkEnabled = new CheckBox { Text = TheGroup.Name, AutoCheck = false, AutoSize = true, Anchor = AnchorStyles.Left, Enabled = !TheGroup.Required };
             ComboBox cboWindowMode = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 110 };
             cboWindowMode.Items.AddRange(s_WindowModes);
             Button btnWizard = new Button { Text = "Size && Position...", AutoSize = true };

@@ -87,15 +87,15 @@ namespace MD.OptionsModular
         }
 
         /// <summary>
-        /// Loads the options saved by SaveToFile. A missing or unreadable file changes nothing and
-        /// returns False.
+        /// Loads the options saved by SaveToFile. A missing or unreadable file, or one saved by another
+        /// type (its root element is not this type's name), changes nothing and returns False.
         /// </summary>
         public bool LoadFromFile(string ThePath)
         {
             DictionaryStringObject TheDictionary;
             try
             {
-                TheDictionary = DictionaryStringObject.LoadFromFile(ThePath);
+                TheDictionary = DictionaryStringObject.LoadFromFile(ThePath, GetType().Name);
             }
             catch (Exception)
             {

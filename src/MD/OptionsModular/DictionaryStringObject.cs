@@ -19,11 +19,14 @@ namespace MD.OptionsModular
         }
 
         /// <summary>
-        /// Throws when the file is missing or is not well-formed XML.
+        /// Throws when the file is missing, is not well-formed XML or its root element is not RootName.
         /// </summary>
-        public static DictionaryStringObject LoadFromFile(string ThePath)
+        public static DictionaryStringObject LoadFromFile(string ThePath, string RootName)
         {
-            return FromElement(XDocument.Load(ThePath).Root);
+            XElement TheRoot = XDocument.Load(ThePath).Root;
+            if (TheRoot.Name.LocalName != RootName)
+                throw new System.IO.InvalidDataException(ThePath + " holds " + TheRoot.Name.LocalName + ", not " + RootName + ".");
+            return FromElement(TheRoot);
         }
 
         private static XElement ToElement(string TheName, object TheValue)

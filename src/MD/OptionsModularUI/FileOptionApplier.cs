@@ -63,7 +63,7 @@ namespace MD.OptionsModularUI
             };
         }
 
-        /// <summary>Shows the file as TheControl's BackgroundImage, read into memory; a file that is no picture shows none.</summary>
+        /// <summary>Shows the file as TheControl's BackgroundImage, read into memory; a file that is no picture shows none (LoadFailed).</summary>
         public static ApplyDelegate CreateApplyCallbackForBackgroundImage(Control TheControl)
         {
             return (sender, TheUseFilePath) =>
@@ -77,8 +77,9 @@ namespace MD.OptionsModularUI
                         using (Image ThePicture = Image.FromFile(TheUseFilePath))
                             TheControl.BackgroundImage = new Bitmap(ThePicture);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    LoadFailed?.Invoke(TheUseFilePath, ex);
                 }
             };
         }
