@@ -72,12 +72,6 @@ namespace Water_Polo_Scoreboard_Pro
             return string.Join(", ", TheItems);
         }
 
-        /// <summary>Writes FormatText to ThePath, replacing the file.</summary>
-        public void WriteFile(string ThePath)
-        {
-            File.WriteAllText(ThePath, FormatText());
-        }
-
         /// <summary>
         /// Writes when enabled, a file is chosen, the licence allows it (asked quietly) and the text
         /// or file differs from the last written. A file another program holds open is tried again

@@ -115,7 +115,8 @@ namespace Water_Polo_Scoreboard_Pro
 
             ApplyRules();
             NewGame();
-            DataOutputWriter = new DataOutputWriter(this);
+            // Writes the data output file on every change; its handlers keep it alive.
+            new DataOutputWriter(this);
             m_oKeepSoundCardActiveSound.PlayFailed += KeepSoundCardActiveSound_PlayFailed;
             OptionsChanged += sender => UpdateKeepSoundCardActive();
             UpdateKeepSoundCardActive();
@@ -587,9 +588,6 @@ namespace Water_Polo_Scoreboard_Pro
         {
             return RegistrationMain.RegistrationFeatureEnable(Regex.Replace(Feature.ToString(), "\\B([A-Z])", " $1"), Owner);
         }
-
-        /// <summary>Writes the scoreboard's values to the data output file while the options and the licence allow it.</summary>
-        public DataOutputWriter DataOutputWriter { get; }
 
         /// <summary>Whether the licence allows the feature, asked without telling the user.</summary>
         public bool RegistrationFeatureLicensed(LicensedFeatureTypeEnum Feature)

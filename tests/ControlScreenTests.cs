@@ -37,24 +37,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             return e;
         }
 
-        /// <summary>Runs Act, answering the message box it shows with Answer.</summary>
-        private static void Answering(DialogResult Answer, Action Act)
-        {
-            using (Timer TheTimer = new Timer { Interval = 100 })
-            {
-                TheTimer.Tick += (sender, e) =>
-                {
-                    Form TheBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (TheBox == null)
-                        return;
-                    TheTimer.Stop();
-                    TheBox.DialogResult = Answer;
-                };
-                TheTimer.Start();
-                Act();
-            }
-        }
-
         private static IEnumerable<Control> Descendants(Control Parent)
         {
             return Parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
@@ -111,9 +93,9 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         public void ARefusedConfirmationLeavesTheGame()
         {
             m_oScoreboard.Team2ScoreController.SetValue(3);
-            Answering(DialogResult.No, m_oScreen.btnNewGame.PerformClick);
+            OpenForms.Answering(TheBox => TheBox.DialogResult = DialogResult.No, m_oScreen.btnNewGame.PerformClick);
             Assert.Equal(3, m_oScoreboard.Team2ScoreFormatted.Data);
-            Answering(DialogResult.Yes, m_oScreen.btnNewGame.PerformClick);
+            OpenForms.Answering(TheBox => TheBox.DialogResult = DialogResult.Yes, m_oScreen.btnNewGame.PerformClick);
             Assert.Equal(0, m_oScoreboard.Team2ScoreFormatted.Data);
 
             // Without its Confirm option, the key acts at once.
@@ -132,10 +114,10 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             try
             {
                 File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
-                Answering(DialogResult.No, m_oScreen.Close);
+                OpenForms.Answering(TheBox => TheBox.DialogResult = DialogResult.No, m_oScreen.Close);
                 Assert.True(m_oScreen.Visible);
                 Assert.False(File.Exists(WaterPoloScoreboardPro.OptionsFilePath));
-                Answering(DialogResult.Yes, m_oScreen.Close);
+                OpenForms.Answering(TheBox => TheBox.DialogResult = DialogResult.Yes, m_oScreen.Close);
                 Assert.False(m_oScreen.Visible);
                 Assert.True(File.Exists(WaterPoloScoreboardPro.OptionsFilePath));
             }
@@ -152,9 +134,9 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             LEDNumber PlayerNumberLED = Descendants(m_oScreen.ctlLeftPenaltyList).OfType<LEDNumber>().First();
             Assert.Equal("7", PlayerNumberLED.Text);
 
-            Answering(DialogResult.No, () => Raise(PlayerNumberLED, "OnKeyDown", Keys.F7));
+            OpenForms.Answering(TheBox => TheBox.DialogResult = DialogResult.No, () => Raise(PlayerNumberLED, "OnKeyDown", Keys.F7));
             Assert.Equal(1, m_oScoreboard.Team1PenaltiesController.Count);
-            Answering(DialogResult.Yes, () => Raise(PlayerNumberLED, "OnKeyDown", Keys.F7));
+            OpenForms.Answering(TheBox => TheBox.DialogResult = DialogResult.Yes, () => Raise(PlayerNumberLED, "OnKeyDown", Keys.F7));
             Assert.Equal(0, m_oScoreboard.Team1PenaltiesController.Count);
         }
     }

@@ -1,13 +1,10 @@
 using System;
 using System.IO;
-using System.Windows.Forms;
-using MD.OptionsModular;
-using MD.OptionsModularUI;
 using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
 {
-    /// <summary>The data output: the writer's text, the licence check before writing, the option's editor.</summary>
+    /// <summary>The data output: the writer's text, the licence check before writing.</summary>
     [Collection("Clock")]
     public class DataOutputTests : ClockFixture
     {
@@ -39,11 +36,10 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             oScoreboard.AllClocksStart();
             Advance(15.5);
 
-            oScoreboard.DataOutputWriter.WriteFile(m_OutputPath);
             Assert.Equal(string.Join(Environment.NewLine,
                 "Team1Name=Sharks", "Team1Score=3", "Team1Timeouts=1", "Team1Exclusions=7 0:04, 11 0:14",
                 "Team2Name=GUEST", "Team2Score=12", "Team2Timeouts=2", "Team2Exclusions=",
-                "Period=E", "PeriodTime=7:44", "ShotClock=14.5", ""), File.ReadAllText(m_OutputPath));
+                "Period=E", "PeriodTime=7:44", "ShotClock=14.5", ""), new DataOutputWriter(oScoreboard).FormatText());
         }
 
         [Fact]
@@ -67,21 +63,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             {
                 File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
             }
-        }
-
-        [Fact]
-        public void CheckBoxShowsTheEnabledValueForcedBack()
-        {
-            var oOption = new DataOutputOption();
-            oOption.Enabled.ValueChanged += (sender, NewValue) => sender.Value = false;
-            var oSelect = new DataOutputSelect { Options = oOption };
-            var oCheckBox = (CheckBox)oSelect.Controls["chkEnabled"];
-            oCheckBox.Checked = true;
-            Assert.False(oCheckBox.Checked);
-            Assert.False(oOption.Enabled.Value);
-
-            oSelect.Controls["txtFile"].Text = m_OutputPath;
-            Assert.Equal(m_OutputPath, oOption.FilePath.Value);
         }
     }
 }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
 {
-    /// <summary>The display screen and the shot clock screen; time is driven as in ClockTests.</summary>
+    /// <summary>The display screen and the shot clock screen; time is driven by ClockFixture.</summary>
     [Collection("Clock")]
     public class DisplayScreenTests : ScoreboardFixture
     {

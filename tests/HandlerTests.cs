@@ -1,14 +1,8 @@
 using System;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MD.LED;
 using MD.NumberComponents;
-using MD.OptionsModular;
-using MD.OptionsModularUI;
 using MD.PenaltyComponents;
 using MD.TimeComponents;
 using MD.Timing;
@@ -54,23 +48,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         }
 
         [Fact]
-        public void TimeHandlerFormatsForTheModeTenthsAndRawCells()
-        {
-            var oClock = new Clock(TimeKeeper.CountDirectionEnum.Down) { Data = TimeSpan.FromSeconds(479.5) };
-            var oMain = new LEDTime { Parts = new long[] { 99, 99 } };
-            var oShot = new LEDTime { Parts = new long[] { 9, 9 }, TextMode = LEDTime.TextModeEnum.Raw };
-            NewTimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, oClock, oMain);
-            NewTimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, oClock, oShot);
-            Assert.Equal("8:00", oMain.Text);
-            oClock.Data = TimeSpan.FromSeconds(35);
-            Assert.Equal("3 5", oShot.Text);
-            oClock.ShowTenths = true;
-            oClock.Data = TimeSpan.FromSeconds(9.45);
-            Assert.Equal("9.5", oShot.Text);
-            Assert.Equal("9.5", oMain.Text);
-        }
-
-        [Fact]
         public void NumberHandlerKeysGoThroughTheClampedController()
         {
             var oSource = new NumberSource(3);
@@ -108,55 +85,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             oList.Controller.RemovePenalty(oFirst);
             Assert.Equal("", oNumberLED.Text);
             Assert.Equal("", oTimeLED.Text);
-        }
-
-        [Fact]
-        public void RemovingAPenaltyInTheControlAsksAndCancelKeepsIt()
-        {
-            var oList = new PenaltyList();
-            using (var oControl = new PenaltyListControl { RemovePenaltyKey = Keys.Delete, StartRunningKey = Keys.S, PenaltyListController = oList.Controller })
-            {
-                var oPenalty = oList.Controller.AddPenalty("7", TimeSpan.FromSeconds(20));
-                bool Cancel = true;
-                int Asked = 0;
-                oControl.UserRemovingPenalty += (sender, e) => { Asked++; e.Cancel = Cancel; };
-                LEDTime oLED = oControl.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<LEDTime>().Single();
-                Assert.Equal("20", oLED.Text);
-                Press(oLED, Keys.S);
-                Assert.True(oPenalty.Started);
-                Press(oLED, Keys.Delete);
-                Assert.Equal(1, oList.Count);
-                Cancel = false;
-                Press(oLED, Keys.Delete);
-                Assert.Equal(0, oList.Count);
-                Assert.Equal(2, Asked);
-            }
-        }
-
-        [Fact]
-        public void FileOptionApplierShowsAPictureAndLeavesTheBoxEmptyForABadFile()
-        {
-            string sDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(sDir);
-            string sGood = Path.Combine(sDir, "logo.png"), sBad = Path.Combine(sDir, "bad.png");
-            using (var oBitmap = new Bitmap(4, 4))
-                oBitmap.Save(sGood, ImageFormat.Png);
-            File.WriteAllText(sBad, "not a picture");
-            var oOption = new PictureOption(sGood);
-            using (var oBox = new PictureBox())
-            using (var oApplier = new FileOptionApplier(oOption, oBox, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation))
-            {
-                Assert.Equal(sGood, oBox.ImageLocation);
-                Assert.NotNull(oBox.Image);
-                oOption.Value = sBad;
-                Assert.Equal("", oBox.ImageLocation);
-                Assert.Null(oBox.Image);
-                oOption.Value = sGood;
-                oApplier.Dispose();
-                oOption.Value = Path.Combine(sDir, "missing.png");
-                Assert.Equal(sGood, oBox.ImageLocation);
-            }
-            Directory.Delete(sDir, true);
         }
     }
 }

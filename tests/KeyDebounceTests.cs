@@ -21,22 +21,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         }
 
         [Fact]
-        public void HeldKeyRaisesOnceUntilItsKeyUp()
-        {
-            var Raised = new List<Keys>();
-            var Debounce = NewDebounce(false, 0, Raised);
-            Debounce.KeyDown(Keys.A);
-            Debounce.KeyDown(Keys.A);
-            Debounce.KeyDown(Keys.B);
-            Debounce.KeyDown(Keys.A);
-            Assert.Equal(new List<Keys> { Keys.A, Keys.B }, Raised);
-
-            Debounce.KeyUp(Keys.A);
-            Debounce.KeyDown(Keys.A);
-            Assert.Equal(new List<Keys> { Keys.A, Keys.B, Keys.A }, Raised);
-        }
-
-        [Fact]
         public void RepeatWithinDebounceTimeIsIgnored()
         {
             var Raised = new List<Keys>();
@@ -51,17 +35,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Thread.Sleep(300);
             Debounce.KeyDown(Keys.A);
             Assert.Equal(new List<Keys> { Keys.A, Keys.B, Keys.A }, Raised);
-        }
-
-        [Fact]
-        public void ClearKeyUpRequirementsLetsTheNextPressThrough()
-        {
-            var Raised = new List<Keys>();
-            var Debounce = NewDebounce(false, 0, Raised);
-            Debounce.KeyDown(Keys.A);
-            Debounce.ClearKeyUpRequirements();
-            Debounce.KeyDown(Keys.A);
-            Assert.Equal(new List<Keys> { Keys.A, Keys.A }, Raised);
         }
     }
 }

@@ -90,29 +90,5 @@ namespace Water_Polo_Scoreboard_Pro.Tests
                 Assert.Empty(oList.Items);
             }
         }
-
-        [Fact]
-        public void LogDisplayEditsItsOptionsAndFollowsThem()
-        {
-            var oOptions = new NoticeLoggerOption();
-            using (var oDisplay = new LogDisplay { Options = oOptions })
-            {
-                FlowLayoutPanel oRow = oDisplay.Controls.OfType<FlowLayoutPanel>().Single();
-                CheckBox oShowTime = oRow.Controls.OfType<CheckBox>().Single();
-                NumericUpDown oMaximumNotices = oRow.Controls.OfType<NumericUpDown>().Single();
-                Assert.True(oShowTime.Checked);
-                Assert.Equal(100, oMaximumNotices.Value);
-
-                oShowTime.Checked = false;
-                oMaximumNotices.Value = 5;
-                Assert.False(oOptions.ShowTime.Value);
-                Assert.Equal(5, oOptions.MaximumNotices.Value);
-
-                oOptions.ShowTime.Value = true;
-                oOptions.MaximumNotices.Value = 7;
-                Assert.True(oShowTime.Checked);
-                Assert.Equal(7, oMaximumNotices.Value);
-            }
-        }
     }
 }

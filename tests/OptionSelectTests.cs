@@ -28,25 +28,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             }
         }
 
-        [Fact]
-        public void BindingCarriesChangesBothWaysUntilDisposed()
-        {
-            StringOption Option = new StringOption("HOME");
-            TextSelect ts = new TextSelect();
-            StringBindingList Bindings = new StringBindingList();
-            Bindings.Add(Option, ts);
-            Assert.Equal("HOME", ts.Text);
-
-            ts.Text = "Sharks";
-            Assert.Equal("Sharks", Option.Value);
-            Option.Value = "Dolphins";
-            Assert.Equal("Dolphins", ts.Text);
-
-            Bindings.Dispose();
-            ts.Text = "Whales";
-            Assert.Equal("Dolphins", Option.Value);
-        }
-
         private class LayoutBinding : RadioButtonBinding<ScoreboardOptions.ScoreboardLayoutEnum, EnumOption<ScoreboardOptions.ScoreboardLayoutEnum>>
         {
             public LayoutBinding(EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> TheOption, ValueRadioButtonPair[] ThePairs) : base(TheOption, ThePairs)

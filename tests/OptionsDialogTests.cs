@@ -14,8 +14,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
 
         public void Dispose()
         {
-            foreach (frmOptions TheForm in Application.OpenForms.OfType<frmOptions>().ToList())
-                TheForm.Close();
+            OpenForms.CloseAll();
             File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
         }
 
@@ -23,21 +22,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         {
             m_oScoreboard.ShowOptions(null);
             return Application.OpenForms.OfType<frmOptions>().Single();
-        }
-
-        /// <summary>The next modal dialog (file dialog or message box) that opens is handed to Answer.</summary>
-        private static void AnswerNextDialog(Action<Form> Answer)
-        {
-            Timer TheTimer = new Timer { Interval = 100 };
-            TheTimer.Tick += (sender, e) =>
-            {
-                Form TheDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (TheDialog == null)
-                    return;
-                TheTimer.Dispose();
-                Answer(TheDialog);
-            };
-            TheTimer.Start();
         }
 
         private static void ClickButton(Form TheDialog, string TheText)
@@ -84,23 +68,25 @@ namespace Water_Polo_Scoreboard_Pro.Tests
                 TheDialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = ThePath;
                 ((Button)TheDialog.AcceptButton).PerformClick();
             };
-            AnswerNextDialog(ChooseFile);
-            TheForm.btnTeam1Export.PerformClick();
+            OpenForms.Answering(ChooseFile, TheForm.btnTeam1Export.PerformClick);
             Assert.True(File.Exists(ThePath));
 
-            AnswerNextDialog(ChooseFile);
-            TheForm.btnTeam2Import.PerformClick();
+            OpenForms.Answering(ChooseFile, TheForm.btnTeam2Import.PerformClick);
             Assert.Equal("SHARKS", TheForm.tsTeamNameTeam2.Text);
             Assert.Equal("SHARKS", TheForm.Options.Team2.Name.Value);
 
             File.WriteAllText(ThePath, "<svg><Name>DRAWING</Name></svg>");
             string Message = null;
-            AnswerNextDialog(TheDialog =>
+            OpenForms.Answering(TheDialog =>
             {
-                ChooseFile(TheDialog);
-                AnswerNextDialog(TheBox => { Message = TheBox.Text; ClickButton(TheBox, "OK"); });
-            });
-            TheForm.btnTeam2Import.PerformClick();
+                if (TheDialog.Controls.OfType<ComboBox>().Any())
+                    ChooseFile(TheDialog);
+                else
+                {
+                    Message = TheDialog.Text;
+                    ClickButton(TheDialog, "OK");
+                }
+            }, TheForm.btnTeam2Import.PerformClick);
             File.Delete(ThePath);
             Assert.Equal("SHARKS", TheForm.Options.Team2.Name.Value);
             Assert.NotNull(Message);
@@ -114,12 +100,10 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Application.DoEvents();
             TheForm.tsTextPeriod.Text = "QUARTER";
             TheForm.tsTextScore.Text = "GOALS";
-            AnswerNextDialog(TheDialog => ClickButton(TheDialog, "No"));
-            TheForm.btnTextReset.PerformClick();
+            OpenForms.Answering(TheDialog => ClickButton(TheDialog, "No"), TheForm.btnTextReset.PerformClick);
             Assert.Equal("QUARTER", TheForm.Options.TextPeriod.Value);
 
-            AnswerNextDialog(TheDialog => ClickButton(TheDialog, "Yes"));
-            TheForm.btnTextReset.PerformClick();
+            OpenForms.Answering(TheDialog => ClickButton(TheDialog, "Yes"), TheForm.btnTextReset.PerformClick);
             Assert.Equal("PERIOD", TheForm.tsTextPeriod.Text);
             Assert.Equal("SCORE", TheForm.Options.TextScore.Value);
         }

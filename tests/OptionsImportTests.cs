@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using MD.Scoreboard;
 using Microsoft.Win32;
 using Xunit;
 
@@ -25,12 +24,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         public void Dispose()
         {
             Registry.CurrentUser.DeleteSubKeyTree(V2Key, false);
-            foreach (Form TheForm in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (TheForm is BaseScoreboardForm TheScreen)
-                    TheScreen.IsClosing = true;
-                TheForm.Close();
-            }
+            OpenForms.CloseAll();
             File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
         }
 
@@ -47,20 +41,12 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         private static List<string> Import(frmOptions TheForm)
         {
             List<string> Texts = new List<string>();
-            using (Timer TheTimer = new Timer { Interval = 100 })
+            OpenForms.Answering(TheDialog =>
             {
-                TheTimer.Tick += (sender, e) =>
-                {
-                    Form TheDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                    if (TheDialog == null)
-                        return;
-                    Button[] Buttons = TheDialog.Controls.OfType<Button>().ToArray();
-                    Texts.Add(TheDialog.Text + "|" + string.Join("|", Buttons.Select(b => b.Text.Replace("&", ""))));
-                    (Buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? Buttons.Single(b => b.Text.Replace("&", "") == "OK")).PerformClick();
-                };
-                TheTimer.Start();
-                TheForm.btnUpgradeOptions.PerformClick();
-            }
+                Button[] Buttons = TheDialog.Controls.OfType<Button>().ToArray();
+                Texts.Add(TheDialog.Text + "|" + string.Join("|", Buttons.Select(b => b.Text.Replace("&", ""))));
+                (Buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? Buttons.Single(b => b.Text.Replace("&", "") == "OK")).PerformClick();
+            }, TheForm.btnUpgradeOptions.PerformClick);
             return Texts;
         }
 

@@ -24,9 +24,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
 
         public void Dispose()
         {
-            m_oBanner.Close();
-            foreach (frmOptions TheForm in Application.OpenForms.OfType<frmOptions>().ToList())
-                TheForm.Close();
+            OpenForms.CloseAll();
             File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
         }
 

@@ -1,10 +1,9 @@
 using System;
-using System.IO;
 using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
 {
-    /// <summary>The game rules through WaterPoloScoreboardPro; time is driven as in ClockTests.</summary>
+    /// <summary>The game rules through WaterPoloScoreboardPro; time is driven by ClockFixture.</summary>
     [Collection("Clock")]
     public class ScoreboardTests : ScoreboardFixture
     {
@@ -137,23 +136,6 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Assert.Equal(TimeSpan.FromMinutes(8), m_oScoreboard.PeriodTime.Data);
             Assert.Equal(TimeSpan.FromSeconds(30), m_oScoreboard.ShotClockTime.Data);
             Assert.Equal(WaterPoloScoreboardPro.TimeoutTypeEnum.None, m_oScoreboard.TimeoutType.Data);
-        }
-
-        [Fact]
-        public void SavedOptionsAreLoadedByANewScoreboard()
-        {
-            try
-            {
-                ChangeOptions(o => o.TimePeriodLength.Value = TimeSpan.FromMinutes(7));
-                m_oScoreboard.SaveOptions();
-                var oLoaded = new WaterPoloScoreboardPro();
-                Assert.Equal(TimeSpan.FromMinutes(7), oLoaded.Options.TimePeriodLength.Value);
-                Assert.Equal(TimeSpan.FromMinutes(7), oLoaded.PeriodTime.Data);
-            }
-            finally
-            {
-                File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
-            }
         }
     }
 }

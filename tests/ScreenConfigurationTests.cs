@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using MD.Scoreboard;
 using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
@@ -17,18 +16,8 @@ namespace Water_Polo_Scoreboard_Pro.Tests
 
         public void Dispose()
         {
-            CloseAll();
+            OpenForms.CloseAll();
             File.Delete(WaterPoloScoreboardPro.OptionsFilePath);
-        }
-
-        private static void CloseAll()
-        {
-            foreach (Form TheForm in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (TheForm is BaseScoreboardForm TheScreen)
-                    TheScreen.IsClosing = true;
-                TheForm.Close();
-            }
         }
 
         private frmOptions OpenOptions()
@@ -69,7 +58,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Click(Find<CheckBox>(TheForm.pssScreens, "Display Screen"));
             Click(Find<CheckBox>(TheForm.pssScreens, "Shot Clock Screen"));
             TheForm.btnOk.PerformClick();
-            CloseAll();
+            OpenForms.CloseAll();
 
             new WaterPoloScoreboardPro().OpenStartScreens();
             Assert.Equal(0, OpenCount<frmDisplayScreen>());
@@ -100,19 +89,11 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         {
             frmOptions TheForm = OpenOptions();
             List<string> Dialogs = new List<string>();
-            using (Timer TheTimer = new Timer { Interval = 100 })
+            OpenForms.Answering(TheDialog =>
             {
-                TheTimer.Tick += (sender, e) =>
-                {
-                    foreach (Form TheDialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !Dialogs.Contains(f.Text)).ToList())
-                    {
-                        Dialogs.Add(TheDialog.Text);
-                        TheDialog.DialogResult = DialogResult.Cancel;
-                    }
-                };
-                TheTimer.Start();
-                Find<Button>(TheForm.pssScreens, "Coordinates...").PerformClick();
-            }
+                Dialogs.Add(TheDialog.Text);
+                TheDialog.DialogResult = DialogResult.Cancel;
+            }, Find<Button>(TheForm.pssScreens, "Coordinates...").PerformClick);
             Assert.Equal(new[] { "Licence" }, Dialogs);
             Assert.True(TheForm.Options.Screens.GetScreen(WaterPoloScoreboardPro.DisplayScreenGroup).CurrentBounds.IsEmpty);
         }

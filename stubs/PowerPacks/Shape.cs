@@ -1,7 +1,6 @@
 // Stand-in for Microsoft.VisualBasic.PowerPacks (the Visual Basic Power Packs shapes), which is not available here.
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic.PowerPacks
 {
@@ -17,8 +16,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         private bool m_Visible = true;
 
         public string Name { get; set; }
-        public bool Enabled { get; set; } = true;
-        public Cursor Cursor { get; set; } = Cursors.Default;
         public Color SelectionColor { get; set; } = SystemColors.Highlight;
 
         /// <summary>

@@ -28,23 +28,11 @@ namespace Microsoft.VisualBasic.PowerPacks
             item.SetParent(m_oOwner);
         }
 
-        protected override void SetItem(int index, Shape item)
-        {
-            RemoveItem(index);
-            InsertItem(index, item);
-        }
-
         protected override void RemoveItem(int index)
         {
             var TheShape = this[index];
             base.RemoveItem(index);
             TheShape.SetParent(null);
-        }
-
-        protected override void ClearItems()
-        {
-            while (Count > 0)
-                RemoveItem(Count - 1);
         }
     }
 }

@@ -5,19 +5,13 @@ using System.Drawing.Drawing2D;
 namespace Microsoft.VisualBasic.PowerPacks
 {
     /// <summary>
-    /// A shape with an inside: back colour, fill colour, then the border drawn inside the bounds.
+    /// A shape with an inside: fill colour, then the border drawn inside the bounds.
     /// </summary>
     public abstract class SimpleShape : Shape
     {
         private Color m_FillColor = Color.Transparent;
-        private FillStyle m_lFillStyle = FillStyle.Solid;
-        private Color m_BackColor = SystemColors.Control;
-        private BackStyle m_lBackStyle = BackStyle.Transparent;
 
         public Color FillColor { get { return m_FillColor; } set { m_FillColor = value; Invalidate(); } }
-        public FillStyle FillStyle { get { return m_lFillStyle; } set { m_lFillStyle = value; Invalidate(); } }
-        public Color BackColor { get { return m_BackColor; } set { m_BackColor = value; Invalidate(); } }
-        public BackStyle BackStyle { get { return m_lBackStyle; } set { m_lBackStyle = value; Invalidate(); } }
 
         /// <summary>
         /// Adds the outline of the shape within Area to ThePath.
@@ -28,16 +22,13 @@ namespace Microsoft.VisualBasic.PowerPacks
         {
             if (Width <= 0 || Height <= 0)
                 return;
-            using (var Fill = new GraphicsPath())
-            {
-                AddOutline(Fill, Bounds);
-                if (BackStyle == BackStyle.Opaque)
-                    using (var TheBrush = new SolidBrush(BackColor))
-                        g.FillPath(TheBrush, Fill);
-                if (FillStyle == FillStyle.Solid && FillColor.A > 0)
-                    using (var TheBrush = new SolidBrush(FillColor))
-                        g.FillPath(TheBrush, Fill);
-            }
+            if (FillColor.A > 0)
+                using (var Fill = new GraphicsPath())
+                using (var TheBrush = new SolidBrush(FillColor))
+                {
+                    AddOutline(Fill, Bounds);
+                    g.FillPath(TheBrush, Fill);
+                }
             if (BorderWidth > 0 && BorderColor.A > 0)
             {
                 // The pen is centred on the outline, so the outline is moved in by half the width.

@@ -13,10 +13,6 @@ namespace MD.Common
     /// </summary>
     public class VideoPlayer : IVideoPlayerController
     {
-        public delegate void PlayingChangedEventHandler(VideoPlayer sender, string FileName);
-        /// <summary>Raised as each video starts (with its file) and when playing stops (with Nothing).</summary>
-        public event PlayingChangedEventHandler PlayingChanged;
-
         private VideoPlayerOption m_oOptions;
         private BooleanOption m_oEnabled;
         private List<string> m_oPlayingFiles;
@@ -74,7 +70,6 @@ namespace MD.Common
                 m_oSurface?.Stop();
             else
                 m_oSurface?.Play(TheFile);
-            PlayingChanged?.Invoke(this, TheFile);
         }
 
         /// <summary>

@@ -10,10 +10,6 @@ namespace MD.NumberComponents
     {
         private string m_DisplayText;
 
-        public NumberSource()
-        {
-        }
-
         public NumberSource(int InitialData) : base(InitialData)
         {
         }

@@ -27,11 +27,6 @@ namespace MD.OptionsModular
             get { return m_Label; }
         }
 
-        public KeyGroup KeyGroup
-        {
-            get { return m_oKeyGroup; }
-        }
-
         public bool IsKeyDisallowed(Keys TheKey)
         {
             return m_oKeyGroup.IsKeyDisallowed(TheKey);

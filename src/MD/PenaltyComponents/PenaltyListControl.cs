@@ -50,7 +50,6 @@ namespace MD.PenaltyComponents
         private readonly List<Row> m_oRows = new List<Row>();
         private readonly Label m_oPlayerNumberHeader = new Label { AutoSize = false };
         private readonly Label m_oPenaltyTimeHeader = new Label { AutoSize = false };
-        private readonly ShapeList m_oIndicator = new ShapeList();
         private readonly Panel m_oRowsPanel = new Panel { AutoScroll = true };
         private readonly TextBox m_oPlayerNumberBox = new TextBox();
         private readonly ComboBox m_oLengthBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
@@ -70,15 +69,6 @@ namespace MD.PenaltyComponents
         private int m_HeaderHeight = 19;
         private int m_HeaderMarginBottom = 3;
         private Color m_oHeaderTextColor = Color.Black;
-        private Color m_oIndicatorBackColor = Color.Black;
-        private long m_IndicatorCount = 2;
-        private Color m_oIndicatorForeColor = Color.Orange;
-        private Padding m_IndicatorMargin = new Padding(2);
-        private Padding m_IndicatorPadding = new Padding(3);
-        private ShapeList.ShapeEnum m_lIndicatorShape = ShapeList.ShapeEnum.Oval;
-        private Size m_IndicatorShapeSize = new Size(16, 16);
-        private bool m_IndicatorVisible;
-        private long m_IndicatorShapeSpacingPercent = 50;
         private Color m_oLedBackColor = Color.Black;
         private LEDTypeEnum m_lLedDigitType = LEDTypeEnum.Segments;
         private byte m_LedFontSize = 29;
@@ -109,7 +99,7 @@ namespace MD.PenaltyComponents
         public PenaltyListControl()
         {
             m_oHeaderFont = Font;
-            Controls.AddRange(new Control[] { m_oPlayerNumberHeader, m_oPenaltyTimeHeader, m_oIndicator, m_oRowsPanel, m_oPlayerNumberBox, m_oLengthBox, m_oAddButton, m_oRemoveButton, m_oStartButton, m_oStopButton });
+            Controls.AddRange(new Control[] { m_oPlayerNumberHeader, m_oPenaltyTimeHeader, m_oRowsPanel, m_oPlayerNumberBox, m_oLengthBox, m_oAddButton, m_oRemoveButton, m_oStartButton, m_oStopButton });
             m_oAddButton.Click += (sender, e) => AddPenalty();
             m_oRemoveButton.Click += (sender, e) => ActOnSelected(RemovePenalty);
             m_oStartButton.Click += (sender, e) => ActOnSelected(ThePenalty => ThePenalty.PenaltyTimeController.StartRunning());
@@ -133,18 +123,16 @@ namespace MD.PenaltyComponents
         /// <summary>The word for a penalty in the buttons' tips, e.g. "Exclusion".</summary>
         public string PenaltyName { get { return m_PenaltyName; } set { Set(ref m_PenaltyName, value); } }
 
-        /// <summary>The indicator under the headers: IndicatorCount shapes, as many filled as penalties run.</summary>
-        public bool IndicatorVisible { get { return m_IndicatorVisible; } set { Set(ref m_IndicatorVisible, value); } }
-        public long IndicatorCount { get { return m_IndicatorCount; } set { Set(ref m_IndicatorCount, value); } }
-        public ShapeList.ShapeEnum IndicatorShape { get { return m_lIndicatorShape; } set { Set(ref m_lIndicatorShape, value); } }
-        public Size IndicatorShapeSize { get { return m_IndicatorShapeSize; } set { Set(ref m_IndicatorShapeSize, value); } }
-        public Color IndicatorForeColor { get { return m_oIndicatorForeColor; } set { Set(ref m_oIndicatorForeColor, value); } }
-        public Color IndicatorBackColor { get { return m_oIndicatorBackColor; } set { Set(ref m_oIndicatorBackColor, value); } }
-        public Padding IndicatorMargin { get { return m_IndicatorMargin; } set { Set(ref m_IndicatorMargin, value); } }
-        public Padding IndicatorPadding { get { return m_IndicatorPadding; } set { Set(ref m_IndicatorPadding, value); } }
-        /// <summary>Space between the indicator's shapes, as a part of their width.</summary>
-        public long IndicatorShapeSpacingPercent { get { return m_IndicatorShapeSpacingPercent; } set { Set(ref m_IndicatorShapeSpacingPercent, value); } }
-        /// <summary>Kept as set: the indicator draws unlit shapes outlined in IndicatorForeColor, with square corners.</summary>
+        /// <summary>The look of the running-penalties indicator, kept as set: the control shows no indicator.</summary>
+        public bool IndicatorVisible { get; set; }
+        public long IndicatorCount { get; set; }
+        public ShapeList.ShapeEnum IndicatorShape { get; set; }
+        public Size IndicatorShapeSize { get; set; }
+        public Color IndicatorForeColor { get; set; }
+        public Color IndicatorBackColor { get; set; }
+        public Padding IndicatorMargin { get; set; }
+        public Padding IndicatorPadding { get; set; }
+        public long IndicatorShapeSpacingPercent { get; set; }
         public Color IndicatorUnlitColor { get; set; }
         public long IndicatorCornerRadiusPercent { get; set; }
 
@@ -256,15 +244,11 @@ namespace MD.PenaltyComponents
         {
             while (m_oRows.Count < PenaltyCount)
                 AddRow();
-            int Running = 0;
             for (int i = 0; i < m_oRows.Count; i++)
             {
                 m_oRows[i].PlayerNumberLED.Visible = m_PlayerNumberVisible && i < PenaltyCount;
                 m_oRows[i].PenaltyTimeLED.Visible = i < PenaltyCount;
-                if (i < PenaltyCount && m_oPenaltyListController[i].PenaltyTimeSource.Running)
-                    Running++;
             }
-            m_oIndicator.FilledCount = Running;
         }
 
         private void AddRow()
@@ -436,17 +420,6 @@ namespace MD.PenaltyComponents
             m_oPenaltyTimeHeader.Text = m_PenaltyTimeHeaderText;
             m_oPenaltyTimeHeader.Bounds = new Rectangle(ListLeft + TimeLeft, 0, Math.Max(0, ListWidth - TimeLeft), m_HeaderHeight);
 
-            m_oIndicator.Visible = m_IndicatorVisible;
-            m_oIndicator.Shape = m_lIndicatorShape;
-            m_oIndicator.ShapeCount = (int)m_IndicatorCount;
-            m_oIndicator.ForeColor = m_oIndicatorForeColor;
-            m_oIndicator.BackColor = m_oIndicatorBackColor;
-            m_oIndicator.Padding = m_IndicatorPadding;
-            if (m_IndicatorVisible)
-            {
-                m_oIndicator.Bounds = new Rectangle(ListLeft + m_IndicatorMargin.Left, Top + m_IndicatorMargin.Top, (int)(m_IndicatorCount * m_IndicatorShapeSize.Width * (100 + m_IndicatorShapeSpacingPercent) / 100) + m_IndicatorPadding.Horizontal, m_IndicatorShapeSize.Height + m_IndicatorPadding.Vertical);
-                Top = m_oIndicator.Bottom + m_IndicatorMargin.Bottom;
-            }
             m_oRowsPanel.Bounds = new Rectangle(ListLeft, Top, ListWidth, Math.Max(0, Height - Top));
 
             int RowHeight = m_LedFontSize + 2 * m_LedPaddingVertical;

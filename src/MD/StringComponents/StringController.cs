@@ -10,8 +10,6 @@ namespace MD.StringComponents
             m_oSource = TheSource;
         }
 
-        public StringSource Source => m_oSource;
-
         public virtual void SetValue(string NewValue)
         {
             m_oSource.Data = NewValue;

@@ -15,8 +15,6 @@ namespace MD.TimeComponents
             m_oClock = TheClock;
         }
 
-        public Clock Clock => m_oClock;
-
         public TimeSpan Maximum { get; set; } = TimeSpan.MaxValue;
 
         public virtual void StartRunning()

@@ -11,14 +11,6 @@ namespace MD.TimeComponents
     {
         private bool m_ShowTenths;
 
-        public TimeSource()
-        {
-        }
-
-        public TimeSource(TimeSpan InitialData) : base(InitialData)
-        {
-        }
-
         public bool ShowTenths
         {
             get { return m_ShowTenths; }
