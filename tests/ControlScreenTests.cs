@@ -109,6 +109,27 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void CorrectionsTakenWithOkAreHeldAtTheirLimitsCancelDropsThem()
+        {
+            Func<Form, string, NumericUpDown> Box = (TheDialog, Name) => (NumericUpDown)typeof(frmCorrection).GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(TheDialog);
+            OpenForms.Answering(TheDialog =>
+            {
+                Box(TheDialog, "nudPeriodTimeMinutes").Text = "5";
+                Box(TheDialog, "nudTeam1Score").Text = "1000";
+                ((Button)TheDialog.AcceptButton).PerformClick();
+            }, () => Raise(m_oScreen, "OnKeyDown", Keys.Oemtilde));
+            Assert.Equal(TimeSpan.FromMinutes(5), m_oScoreboard.PeriodTime.Data);
+            Assert.Equal(199, m_oScoreboard.Team1ScoreFormatted.Data);
+
+            OpenForms.Answering(TheDialog =>
+            {
+                Box(TheDialog, "nudTeam1Score").Text = "3";
+                ((Button)TheDialog.CancelButton).PerformClick();
+            }, m_oScreen.btnCorrection.PerformClick);
+            Assert.Equal(199, m_oScoreboard.Team1ScoreFormatted.Data);
+        }
+
+        [Fact]
         public void ClosingAsksAndSavesTheOptionsOnceConfirmed()
         {
             try

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using MD.Options;
 using Xunit;
 
 namespace Water_Polo_Scoreboard_Pro.Tests
@@ -53,6 +54,26 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             ScoreboardOptions Saved = new ScoreboardOptions();
             Assert.True(Saved.LoadFromFile(WaterPoloScoreboardPro.OptionsFilePath));
             Assert.Equal("QUARTER", Saved.TextPeriod.Value);
+        }
+
+        [Fact]
+        public void ShotClockOptionsTakenWithOkReachTheScoreboardOnTheOptionsOk()
+        {
+            frmOptions TheForm = Open();
+            Action<Func<Form, IButtonControl>> EditShotClockLength = Answer => OpenForms.Answering(TheDialog =>
+            {
+                TheDialog.Controls.OfType<TimeSelect2>().First().Time = TimeSpan.FromSeconds(20);
+                ((Button)Answer(TheDialog)).PerformClick();
+            }, TheForm.btnShotClockOptions.PerformClick);
+            EditShotClockLength(TheDialog => TheDialog.CancelButton);
+            Assert.Equal(TimeSpan.FromSeconds(30), TheForm.Options.TimeShotClockLength1.Value);
+
+            EditShotClockLength(TheDialog => TheDialog.AcceptButton);
+            Assert.Equal(TimeSpan.FromSeconds(20), TheForm.Options.TimeShotClockLength1.Value);
+            Assert.Equal(TimeSpan.FromSeconds(30), m_oScoreboard.Options.TimeShotClockLength1.Value);
+            TheForm.btnOk.PerformClick();
+            m_oScoreboard.ShotClockTimeReset1();
+            Assert.Equal(TimeSpan.FromSeconds(20), m_oScoreboard.ShotClockTime.Data);
         }
 
         [Fact]
