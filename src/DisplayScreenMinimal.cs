@@ -310,6 +310,7 @@ namespace Water_Polo_Scoreboard_Pro
             CommonFunctions.SetDigitType(this, oOpt.DigitType.Value, ref oNoCol);
 
 			// Clear keys
+            m_oMainClockHandler.ClearKey = oOpt.KeyClearValue.Value;
             m_oShotClockTimeHandler.ClearKey = oOpt.KeyClearValue.Value;
 
 			m_oLeftScoreHandler.ClearKey = oOpt.KeyClearValue.Value;

@@ -388,6 +388,7 @@ namespace Water_Polo_Scoreboard_Pro
 
             // Keys
 
+            m_oMainClockHandler.ClearKey = Options.KeyClearValue.Value;
             m_oShotClockTimeHandler.ClearKey = Options.KeyClearValue.Value;
             m_oLeftScoreHandler.ClearKey = Options.KeyClearValue.Value;
             m_oLeftTOLHandler.ClearKey = Options.KeyClearValue.Value;

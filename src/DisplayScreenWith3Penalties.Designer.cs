@@ -1798,6 +1798,7 @@ namespace Water_Polo_Scoreboard_Pro
             vNoSpecialSubControls = null;
             MD.Common.CommonFunctions.SetDigitType(this, vOptions.DigitType.Value, ref vNoSpecialSubControls);
 
+            m_oMainClockHandler.ClearKey = vOptions.KeyClearValue.Value;
             m_oShotClockTimeHandler.ClearKey = vOptions.KeyClearValue.Value;
             m_oLeftScoreHandler.ClearKey = vOptions.KeyClearValue.Value;
             m_oLeftTOLHandler.ClearKey = vOptions.KeyClearValue.Value;

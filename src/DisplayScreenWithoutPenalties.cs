@@ -271,6 +271,7 @@ namespace Water_Polo_Scoreboard_Pro
                 picScoreboardLogo.Visible = !ShowShotClock;
                 Collection argTheScreensToExclude08 = null;
                 CommonFunctions.SetDigitType(this, Options.DigitType.Value, ref argTheScreensToExclude08);
+                m_oMainClockHandler.ClearKey = Options.KeyClearValue.Value;
                 m_oShotClockTimeHandler.ClearKey = Options.KeyClearValue.Value;
                 m_oLeftScoreHandler.ClearKey = Options.KeyClearValue.Value;
                 m_oLeftTOLHandler.ClearKey = Options.KeyClearValue.Value;

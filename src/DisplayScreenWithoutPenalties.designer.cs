@@ -890,15 +890,18 @@ namespace Water_Polo_Scoreboard_Pro
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler withEventsField_LeaveEventHandler = HighlightElement_Leave;
                 System.EventHandler withEventsField_EnterEventHandler = HighlightElement_Enter;
                 if (_lednLeftTOL != null)
                 {
+                    _lednLeftTOL.Leave -= withEventsField_LeaveEventHandler;
                     _lednLeftTOL.Enter -= withEventsField_EnterEventHandler;
                 }
 
                 _lednLeftTOL = value;
                 if (_lednLeftTOL != null)
                 {
+                    _lednLeftTOL.Leave += withEventsField_LeaveEventHandler;
                     _lednLeftTOL.Enter += withEventsField_EnterEventHandler;
                 }
             }

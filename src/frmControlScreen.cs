@@ -2569,6 +2569,7 @@ namespace Water_Polo_Scoreboard_Pro {
             ctlLeftPenaltyList.LedDigitType = options.DigitType.Value;
             ctlRightPenaltyList.LedDigitType = options.DigitType.Value;
             m_oKeyDebounce.Options = m_oScoreboard.Options.KeyDebounce;
+            m_oMainClockHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
             m_oShotClockTimeHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
             m_oLeftScoreHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
             m_oLeftTolHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;

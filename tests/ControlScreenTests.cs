@@ -78,6 +78,9 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Raise(m_oScreen, "OnKeyDown", Keys.Y);
             Assert.True(m_oScoreboard.PeriodTime.Running && m_oScoreboard.ShotClockTime.Running);
             Assert.False(Raise(m_oScreen, "OnKeyDown", Keys.D5).Handled);
+
+            Raise(m_oScreen.ledtMainClock, "OnKeyDown", Keys.Back);
+            Assert.Equal(TimeSpan.Zero, m_oScoreboard.PeriodTime.Data);
         }
 
         [Fact]

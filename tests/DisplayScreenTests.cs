@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,10 +25,14 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Assert.False(m_oScoreboard.CanShowScoreboard.Data);
             var oOld = Layout(oScreen);
             Assert.IsType<DisplayScreenMinimal>(oOld);
+            Control OldShotClock = oOld.Controls.Find("ledtShotClock", true).Single();
+            string OldShotClockText = OldShotClock.Text;
 
             ChangeOptions(o => o.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.WithoutPenalties);
             Assert.IsType<DisplayScreenWithoutPenalties>(Layout(oScreen));
             Assert.True(oOld.IsDisposed);
+            m_oScoreboard.ShotClockTimeController.SetValue(TimeSpan.FromSeconds(12));
+            Assert.Equal(OldShotClockText, OldShotClock.Text);
             ChangeOptions(o => { o.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.WithPenalties; o.ShowPenaltyCount.Value = 3; });
             Assert.IsType<DisplayScreenWith3Penalties>(Layout(oScreen));
             ChangeOptions(o => o.ShowPenaltyCount.Value = 2);
@@ -40,7 +45,8 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             m_oScoreboard.OpenDisplayScreen().Close();
         }
 
-        /// <summary>A running period clock shows whole seconds rounded up: 8:00 until a full second has gone.</summary>
+        /// <summary>A running period clock shows whole seconds rounded up: 8:00 until a full second has gone. On every
+        /// layout the clear key clears the focused main clock.</summary>
         [Fact]
         public void ScoreAndTimeReachDisplayLEDs()
         {
@@ -53,6 +59,16 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Assert.Equal("8:00", Layout(oScreen).Controls.Find("ledtMainClock", true).Single().Text);
             Advance(1);
             Assert.Equal("7:59", Layout(oScreen).Controls.Find("ledtMainClock", true).Single().Text);
+            m_oScoreboard.PeriodTimeController.StopRunning();
+
+            foreach (var (TheLayout, PenaltyCount) in new[] { (ScoreboardOptions.ScoreboardLayoutEnum.Minimal, 2), (ScoreboardOptions.ScoreboardLayoutEnum.WithoutPenalties, 2), (ScoreboardOptions.ScoreboardLayoutEnum.WithPenalties, 2), (ScoreboardOptions.ScoreboardLayoutEnum.WithPenalties, 3) })
+            {
+                ChangeOptions(o => { o.ScoreboardLayout.Value = TheLayout; o.ShowPenaltyCount.Value = PenaltyCount; });
+                m_oScoreboard.PeriodTimeController.SetValue(TimeSpan.FromMinutes(5));
+                Control MainClock = Layout(oScreen).Controls.Find("ledtMainClock", true).Single();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(MainClock, new object[] { new KeyEventArgs(Keys.Back) });
+                Assert.Equal(TimeSpan.Zero, m_oScoreboard.PeriodTime.Data);
+            }
             oScreen.Close();
         }
 
