@@ -98,14 +98,11 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = TheScoreboard;
             m_oScoreboard.RegisterWeakReference(this);
 
-			Control oThisControl = this;
-			Collection oStretchExclude = null;
 			// Stretch records the designed layout of this control and its children. Later calls to
 			// StretchProps scale from those recorded properties.
-			m_oStretch = new Stretch(ref oThisControl, ref oStretchExclude);
+			m_oStretch = new Stretch(this, null);
             m_oStretch.RecordProps();
-            oThisControl = this;
-            m_oCover = new RedrawCover(ref oThisControl);
+            m_oCover = new RedrawCover(this);
 
             // Update the main clock source selector
             {
@@ -125,20 +122,13 @@ namespace Water_Polo_Scoreboard_Pro
             // Configure other main clock and shot clock text
             {
                 var withBlock = m_oMainClockHandler;
-                var oLEDTime = ledtMainClock;
-                // The LED controls are passed by ref and assigned back, so the property setter
-                // runs again and rewires the highlight handlers on whatever control the handler
-                // returns.
-                withBlock.AddLEDTime(ref oLEDTime);
-                ledtMainClock = oLEDTime;
+                withBlock.AddLEDTime(ledtMainClock);
             }
             {
                 var withBlock1 = m_oShotClockTimeHandler;
                 withBlock1.Source = m_oScoreboard.ShotClockTimeFormatted;
                 withBlock1.Controller = m_oScoreboard.ShotClockTimeController;
-                var oLEDTime = ledtShotClock;
-                withBlock1.AddLEDTime(ref oLEDTime);
-                ledtShotClock = oLEDTime;
+                withBlock1.AddLEDTime(ledtShotClock);
             }
 
             // Configure scores, timeouts and period
@@ -146,41 +136,31 @@ namespace Water_Polo_Scoreboard_Pro
                 var withBlock2 = m_oLeftScoreHandler;
                 withBlock2.Source = m_oScoreboard.Team1ScoreFormatted;
                 withBlock2.Controller = m_oScoreboard.Team1ScoreController;
-                var oLEDNumber = lednLeftScore;
-                withBlock2.AddLEDNumber(ref oLEDNumber);
-                lednLeftScore = oLEDNumber;
+                withBlock2.AddLEDNumber(lednLeftScore);
             }
             {
                 var withBlock3 = m_oLeftTOLHandler;
                 withBlock3.Source = m_oScoreboard.Team1TolFormatted;
                 withBlock3.Controller = m_oScoreboard.Team1TolController;
-                var oLEDNumber = lednLeftTOL;
-                withBlock3.AddLEDNumber(ref oLEDNumber);
-                lednLeftTOL = oLEDNumber;
+                withBlock3.AddLEDNumber(lednLeftTOL);
             }
             {
                 var withBlock4 = m_oRightScoreHandler;
                 withBlock4.Source = m_oScoreboard.Team2ScoreFormatted;
                 withBlock4.Controller = m_oScoreboard.Team2ScoreController;
-                var oLEDNumber = lednRightScore;
-                withBlock4.AddLEDNumber(ref oLEDNumber);
-                lednRightScore = oLEDNumber;
+                withBlock4.AddLEDNumber(lednRightScore);
             }
             {
                 var withBlock5 = m_oRightTOLHandler;
                 withBlock5.Source = m_oScoreboard.Team2TolFormatted;
                 withBlock5.Controller = m_oScoreboard.Team2TolController;
-                var oLEDNumber = lednRightTOL;
-                withBlock5.AddLEDNumber(ref oLEDNumber);
-                lednRightTOL = oLEDNumber;
+                withBlock5.AddLEDNumber(lednRightTOL);
             }
             {
                 var withBlock6 = m_oPeriodHandler;
                 withBlock6.Source = m_oScoreboard.PeriodFormatted;
                 withBlock6.Controller = m_oScoreboard.PeriodController;
-                var oLEDNumber = lednPeriod;
-                withBlock6.AddLEDNumber(ref oLEDNumber);
-                lednPeriod = oLEDNumber;
+                withBlock6.AddLEDNumber(lednPeriod);
             }
 
             // Configure the created by label
@@ -210,7 +190,7 @@ namespace Water_Polo_Scoreboard_Pro
 
 		protected override void ApplyOptions()
         {
-            Collection oVBCol = new Collection();
+            Collection oExclude = new Collection();
             // The cover hides redraws while many properties change, and it is only lifted at the
             // end of the method.
             m_oCover.Cover();
@@ -224,38 +204,20 @@ namespace Water_Polo_Scoreboard_Pro
             lblLeftTOL.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
             lblRightTOL.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
 
-            Control oThis = this;
-            Type oType = typeof(LEDNumber);
-            string sProperty = "BackColor";
-            object oValue = oOpt.ColorNumberBackground.Value;
-            Collection oNoCol = null;
-            // SetProperty sets BackColor on every LEDNumber under this control. The value is
-            // passed by ref and written back to the option, with null becoming the default colour.
-            CommonFunctions.SetProperty(ref oThis, ref oType, ref sProperty, ref oValue, ref oNoCol);
-            oOpt.ColorNumberBackground.Value = oValue == null ? default(Color) : (Color)oValue;
+            // SetProperty sets BackColor on every LEDNumber under this control.
+            CommonFunctions.SetProperty(this, typeof(LEDNumber), "BackColor", oOpt.ColorNumberBackground.Value, null);
 
-            oThis = this;
-            oType = typeof(LEDTime);
-            sProperty = "BackColor";
-            oValue = oOpt.ColorNumberBackground.Value;
-            oNoCol = null;
-            CommonFunctions.SetProperty(ref oThis, ref oType, ref sProperty, ref oValue, ref oNoCol);
-            oOpt.ColorNumberBackground.Value = oValue == null ? default(Color) : (Color)oValue;
+            CommonFunctions.SetProperty(this, typeof(LEDTime), "BackColor", oOpt.ColorNumberBackground.Value, null);
 
             lblTeamNameLeft.ForeColor = oOpt.ColorTeam1Name.Value;
             lblTeamNameRight.ForeColor = oOpt.ColorTeam2Name.Value;
 
-			oVBCol.Clear();
-            oVBCol.Add(lblTeamNameLeft);
-            oVBCol.Add(lblTeamNameRight);
-            oThis = this;
-            oType = typeof(Label);
-            sProperty = "ForeColor";
-            oValue = oOpt.ColorTextAndBorders.Value;
+			oExclude.Clear();
+            oExclude.Add(lblTeamNameLeft);
+            oExclude.Add(lblTeamNameRight);
             // The collection lists controls to skip, so the team name labels keep their own
             // colours set just above while every other label takes the text colour.
-            CommonFunctions.SetProperty(ref oThis, ref oType, ref sProperty, ref oValue, ref oVBCol);
-            oOpt.ColorTextAndBorders.Value = oValue == null ? default(Color) : (Color)oValue;
+            CommonFunctions.SetProperty(this, typeof(Label), "ForeColor", oOpt.ColorTextAndBorders.Value, oExclude);
 
 			shpMainClockBorder.BorderColor = oOpt.ColorTextAndBorders.Value;
 
@@ -306,8 +268,7 @@ namespace Water_Polo_Scoreboard_Pro
             ledtShotClock.Visible = bShowShotClock;
             picScoreboardLogo.Visible = !bShowShotClock;
             
-            oNoCol = null;
-            CommonFunctions.SetDigitType(this, oOpt.DigitType.Value, ref oNoCol);
+            CommonFunctions.SetDigitType(this, oOpt.DigitType.Value, null);
 
 			// Clear keys
             m_oMainClockHandler.ClearKey = oOpt.KeyClearValue.Value;
@@ -428,11 +389,7 @@ namespace Water_Polo_Scoreboard_Pro
                 // cover, and goes back to transparent before uncovering.
                 BackColor = Color.Gray;
 
-                {
-					var withBlock = m_oStretch;
-					Collection oVBCol = null;
-                    withBlock.StretchProps(ref oVBCol);
-                }
+                m_oStretch.StretchProps(null);
                 // The border depends on the clock's stretched bounds, so it is recalculated after
                 // StretchProps moves the controls.
                 UpdateMainClockBorder();
@@ -469,12 +426,7 @@ namespace Water_Polo_Scoreboard_Pro
             // border keeps its position relative to the clock under auto scaling.
             if (ShapeContainer1 != null)
             {
-                
-                {
-					var withBlock = ShapeContainer1;
-					CommonFunctions.ScaleShapes(ref withBlock, factor, BoundsSpecified.All);
-                    ShapeContainer1 = withBlock;
-                }
+				CommonFunctions.ScaleShapes(ShapeContainer1, factor, BoundsSpecified.All);
             }
             base.ScaleControl(factor, specified);
         }

@@ -74,14 +74,11 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard.RegisterWeakReference(this);
 
             {
-                Control ThisControl = this;
-                Collection NothingMoveShapesRectangle = null;
                 // Records the designer layout as the base for all later stretching. It must follow
                 // InitializeComponent so the real sizes and positions are recorded.
-                m_oStretch = new MD.Stretch.Stretch(ref ThisControl, ref NothingMoveShapesRectangle);
+                m_oStretch = new MD.Stretch.Stretch(this, null);
                 m_oStretch.RecordProps();
-                ThisControl = this;
-                m_oCover = new RedrawCover(ref ThisControl);
+                m_oCover = new RedrawCover(this);
             }
 
             {
@@ -94,26 +91,26 @@ namespace Water_Polo_Scoreboard_Pro
                 withBlock.CurrentSourceSource = m_oScoreboard.MainClockSource;
             }
 
-            m_oMainClockHandler.AddLEDTime(ref ledtMainClock);
+            m_oMainClockHandler.AddLEDTime(ledtMainClock);
 
             {
                 var withBlock1 = m_oShotClockTimeHandler;
                 withBlock1.Source = m_oScoreboard.ShotClockTimeFormatted;
                 withBlock1.Controller = m_oScoreboard.ShotClockTimeController;
-                withBlock1.AddLEDTime(ref ledtShotClock);
+                withBlock1.AddLEDTime(ledtShotClock);
             }
 
             {
                 var withBlock2 = m_oLeftScoreHandler;
                 withBlock2.Source = m_oScoreboard.Team1ScoreFormatted;
                 withBlock2.Controller = m_oScoreboard.Team1ScoreController;
-                withBlock2.AddLEDNumber(ref lednLeftScore);
+                withBlock2.AddLEDNumber(lednLeftScore);
             }
             {
                 var withBlock3 = m_oLeftTOLHandler;
                 withBlock3.Source = m_oScoreboard.Team1TolFormatted;
                 withBlock3.Controller = m_oScoreboard.Team1TolController;
-                withBlock3.AddLEDNumber(ref lednLeftTOL);
+                withBlock3.AddLEDNumber(lednLeftTOL);
             }
             
             m_oLeftPenaltiesHandler.PenaltyListController = m_oScoreboard.Team1PenaltiesController;
@@ -124,13 +121,13 @@ namespace Water_Polo_Scoreboard_Pro
                 var withBlock4 = m_oRightScoreHandler;
                 withBlock4.Source = m_oScoreboard.Team2ScoreFormatted;
                 withBlock4.Controller = m_oScoreboard.Team2ScoreController;
-                withBlock4.AddLEDNumber(ref lednRightScore);
+                withBlock4.AddLEDNumber(lednRightScore);
             }
             {
                 var withBlock5 = m_oRightTOLHandler;
                 withBlock5.Source = m_oScoreboard.Team2TolFormatted;
                 withBlock5.Controller = m_oScoreboard.Team2TolController;
-                withBlock5.AddLEDNumber(ref lednRightTOL);
+                withBlock5.AddLEDNumber(lednRightTOL);
             }
             m_oRightPenaltiesHandler.PenaltyListController = m_oScoreboard.Team2PenaltiesController;
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 0, lednRightPlayerNumber1, ledtRightPenaltyTime1);
@@ -140,7 +137,7 @@ namespace Water_Polo_Scoreboard_Pro
                 var withBlock6 = m_oPeriodHandler;
                 withBlock6.Source = m_oScoreboard.PeriodFormatted;
                 withBlock6.Controller = m_oScoreboard.PeriodController;
-                withBlock6.AddLEDNumber(ref lednPeriod);
+                withBlock6.AddLEDNumber(lednPeriod);
             }
 
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
@@ -186,8 +183,8 @@ namespace Water_Polo_Scoreboard_Pro
                 var withBlock = PenaltyHandler;
                 withBlock.PlayerNumberHandler = new StringHandler();
                 withBlock.PenaltyTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-                withBlock.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
-                withBlock.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
+                withBlock.PlayerNumberHandler.AddLEDNumber(PlayerNumberLed);
+                withBlock.PenaltyTimeHandler.AddLEDTime(PenaltyTimeLed);
             }
             PenaltyHandlers.Add(PenaltyHandler);
 
@@ -223,20 +220,14 @@ namespace Water_Polo_Scoreboard_Pro
             picPictureTopRightPicture.Visible = Visible;
         }
 
-        private void SetColorProperty(Type ControlType, string PropertyName, ColorOption TheOption, ref Collection Exclusions)
+        private void SetColorProperty(Type ControlType, string PropertyName, ColorOption TheOption, Collection Exclusions)
         {
-            Control ThisControl = this;
-            object PropertyValue = TheOption.Value;
-            CommonFunctions.SetProperty(ref ThisControl, ref ControlType, ref PropertyName, ref PropertyValue, ref Exclusions);
-            // SetProperty may hand back a changed value through the ref argument, and it is
-            // written back to the option. A null result becomes default(Color) rather than
-            // throwing on the cast.
-            TheOption.Value = PropertyValue == null ? default(Color) : (Color)PropertyValue;
+            CommonFunctions.SetProperty(this, ControlType, PropertyName, TheOption.Value, Exclusions);
         }
 
         protected override void ApplyOptions()
         {
-            var MoveShapesRectangle = new Collection();
+            var ControlsToExclude = new Collection();
             m_oCover.Cover();
 
             var Options = m_oScoreboard.Options;
@@ -254,22 +245,20 @@ namespace Water_Polo_Scoreboard_Pro
             lblRightPenaltyTime.Text = Options.TextExclusionTime.Value;
             lblRightTOL.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
 
-            Collection NoExclusions = null;
-            SetColorProperty(typeof(LEDNumber), "BackColor", Options.ColorNumberBackground, ref NoExclusions);
-            NoExclusions = null;
-            SetColorProperty(typeof(LEDTime), "BackColor", Options.ColorNumberBackground, ref NoExclusions);
+            SetColorProperty(typeof(LEDNumber), "BackColor", Options.ColorNumberBackground, null);
+            SetColorProperty(typeof(LEDTime), "BackColor", Options.ColorNumberBackground, null);
 
             lblTeamNameLeft.ForeColor = Options.ColorTeam1Name.Value;
             lblTeamNameRight.ForeColor = Options.ColorTeam2Name.Value;
 
-            MoveShapesRectangle.Clear();
-            MoveShapesRectangle.Add(cdTopDisplayContent);
-            MoveShapesRectangle.Add(lblTeamNameLeft);
-            MoveShapesRectangle.Add(lblTeamNameRight);
+            ControlsToExclude.Clear();
+            ControlsToExclude.Add(cdTopDisplayContent);
+            ControlsToExclude.Add(lblTeamNameLeft);
+            ControlsToExclude.Add(lblTeamNameRight);
             // The team names keep their own colours and are not repainted with the text colour.
             // The top content display is excluded too; it gets the same colour through its own
             // ForeColor on the next line.
-            SetColorProperty(typeof(Label), "ForeColor", Options.ColorTextAndBorders, ref MoveShapesRectangle);
+            SetColorProperty(typeof(Label), "ForeColor", Options.ColorTextAndBorders, ControlsToExclude);
             cdTopDisplayContent.ForeColor = Options.ColorTextAndBorders.Value;
             shpMainClockBorder.BorderColor = Options.ColorTextAndBorders.Value;
 
@@ -381,10 +370,7 @@ namespace Water_Polo_Scoreboard_Pro
                 ledtShotClock.Visible = On;
                 picScoreboardLogo.Visible = !On;
             }
-            // SetProperty may have replaced the collection through ref, so it is reset to null
-            // before each call that expects no exclusions.
-            NoExclusions = null;
-            CommonFunctions.SetDigitType(this, Options.DigitType.Value, ref NoExclusions);
+            CommonFunctions.SetDigitType(this, Options.DigitType.Value, null);
 
             // Keys
 
@@ -507,11 +493,7 @@ namespace Water_Polo_Scoreboard_Pro
                 // Need to cover Windows stretching to take its place
                 BackColor = Color.Gray;
 
-                {
-                    var withBlock = m_oStretch;
-                    Collection NothingMoveShapesRectangle = null;
-                    withBlock.StretchProps(ref NothingMoveShapesRectangle);
-                }
+                m_oStretch.StretchProps(null);
 
                 UpdateMainClockBorder();
 
@@ -570,7 +552,7 @@ namespace Water_Polo_Scoreboard_Pro
             // the container.
             if (ShapeContainer1 != null)
             {
-                CommonFunctions.ScaleShapes(ref ShapeContainer1, factor, BoundsSpecified.All);
+                CommonFunctions.ScaleShapes(ShapeContainer1, factor, BoundsSpecified.All);
             }
             base.ScaleControl(factor, specified);
         }

@@ -1505,13 +1505,10 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = TheScoreboard;
             m_oScoreboard.RegisterWeakReference(this);
 
-            Control vThisControl = this;
-            Collection vNoExcludedControls = null;
-            m_oStretch = new MD.Stretch.Stretch(ref vThisControl, ref vNoExcludedControls);
+            m_oStretch = new MD.Stretch.Stretch(this, null);
             m_oStretch.RecordProps();
 
-            vThisControl = this;
-            m_oCover = new MD.Common.RedrawCover(ref vThisControl);
+            m_oCover = new MD.Common.RedrawCover(this);
 
             MD.ScoreboardComponentsGeneric.SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption> vMainClockSourceSelector = m_oMainClockSourceSelector;
             vMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
@@ -1520,30 +1517,22 @@ namespace Water_Polo_Scoreboard_Pro
             vMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 
             MD.TimeComponents.TimeHandler vMainClockHandler = m_oMainClockHandler;
-            MD.LED.LEDTime vLedTime = ledtMainClock;
-            vMainClockHandler.AddLEDTime(ref vLedTime);
-            ledtMainClock = vLedTime;
+            vMainClockHandler.AddLEDTime(ledtMainClock);
 
             MD.TimeComponents.TimeHandler vShotClockTimeHandler = m_oShotClockTimeHandler;
             vShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
             vShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
-            vLedTime = ledtShotClock;
-            vShotClockTimeHandler.AddLEDTime(ref vLedTime);
-            ledtShotClock = vLedTime;
+            vShotClockTimeHandler.AddLEDTime(ledtShotClock);
 
             MD.NumberComponents.NumberHandler vLeftScoreHandler = m_oLeftScoreHandler;
             vLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
             vLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
-            MD.LED.LEDNumber vLedNumber = lednLeftScore;
-            vLeftScoreHandler.AddLEDNumber(ref vLedNumber);
-            lednLeftScore = vLedNumber;
+            vLeftScoreHandler.AddLEDNumber(lednLeftScore);
 
             MD.NumberComponents.NumberHandler vLeftTOLHandler = m_oLeftTOLHandler;
             vLeftTOLHandler.Source = m_oScoreboard.Team1TolFormatted;
             vLeftTOLHandler.Controller = m_oScoreboard.Team1TolController;
-            vLedNumber = lednLeftTOL;
-            vLeftTOLHandler.AddLEDNumber(ref vLedNumber);
-            lednLeftTOL = vLedNumber;
+            vLeftTOLHandler.AddLEDNumber(lednLeftTOL);
 
             m_oLeftPenaltiesHandler.PenaltyListController = m_oScoreboard.Team1PenaltiesController;
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 0, lednLeftPlayerNumber1, ledtLeftPenaltyTime1);
@@ -1553,16 +1542,12 @@ namespace Water_Polo_Scoreboard_Pro
             MD.NumberComponents.NumberHandler vRightScoreHandler = m_oRightScoreHandler;
             vRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
             vRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
-            vLedNumber = lednRightScore;
-            vRightScoreHandler.AddLEDNumber(ref vLedNumber);
-            lednRightScore = vLedNumber;
+            vRightScoreHandler.AddLEDNumber(lednRightScore);
 
             MD.NumberComponents.NumberHandler vRightTOLHandler = m_oRightTOLHandler;
             vRightTOLHandler.Source = m_oScoreboard.Team2TolFormatted;
             vRightTOLHandler.Controller = m_oScoreboard.Team2TolController;
-            vLedNumber = lednRightTOL;
-            vRightTOLHandler.AddLEDNumber(ref vLedNumber);
-            lednRightTOL = vLedNumber;
+            vRightTOLHandler.AddLEDNumber(lednRightTOL);
 
             m_oRightPenaltiesHandler.PenaltyListController = m_oScoreboard.Team2PenaltiesController;
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 0, lednRightPlayerNumber1, ledtRightPenaltyTime1);
@@ -1572,9 +1557,7 @@ namespace Water_Polo_Scoreboard_Pro
             MD.NumberComponents.NumberHandler vPeriodHandler = m_oPeriodHandler;
             vPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
             vPeriodHandler.Controller = m_oScoreboard.PeriodController;
-            vLedNumber = lednPeriod;
-            vPeriodHandler.AddLEDNumber(ref vLedNumber);
-            lednPeriod = vLedNumber;
+            vPeriodHandler.AddLEDNumber(lednPeriod);
 
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 
@@ -1603,10 +1586,10 @@ namespace Water_Polo_Scoreboard_Pro
             vPenaltyHandlerInfo.PenaltyTimeHandler = new(MD.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 
             MD.StringComponents.StringHandler vPlayerNumberHandler = vPenaltyHandlerInfo.PlayerNumberHandler;
-            vPlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
+            vPlayerNumberHandler.AddLEDNumber(PlayerNumberLed);
 
             MD.TimeComponents.TimeHandler vPenaltyTimeHandler = vPenaltyHandlerInfo.PenaltyTimeHandler;
-            vPenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
+            vPenaltyTimeHandler.AddLEDTime(PenaltyTimeLed);
 
             PenaltyHandlers.Add(vPenaltyHandlerInfo);
             MD.PenaltyComponents.PenaltyListHandler vPenaltyListHandler = PenaltyListHandler;
@@ -1657,23 +1640,9 @@ namespace Water_Polo_Scoreboard_Pro
             lblRightPenaltyTime.Text = vOptions.TextExclusionTime.Value;
             lblRightTOL.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
 
-            Control vContainer = this;
-            Type vControlType = typeof(MD.LED.LEDNumber);
-            string vPropertyName = "BackColor";
-            MD.OptionsModular.ColorOption vColorOption = vOptions.ColorNumberBackground;
-            object vValue = vColorOption.Value;
-            Collection vNoSpecialSubControls = null;
-            MD.Common.CommonFunctions.SetProperty(ref vContainer, ref vControlType, ref vPropertyName, ref vValue, ref vNoSpecialSubControls);
-            vColorOption.Value = vValue == null ? default(Color) : (Color)vValue;
+            MD.Common.CommonFunctions.SetProperty(this, typeof(MD.LED.LEDNumber), "BackColor", vOptions.ColorNumberBackground.Value, null);
 
-            vContainer = this;
-            vControlType = typeof(MD.LED.LEDTime);
-            vPropertyName = "BackColor";
-            vColorOption = vOptions.ColorNumberBackground;
-            vValue = vColorOption.Value;
-            vNoSpecialSubControls = null;
-            MD.Common.CommonFunctions.SetProperty(ref vContainer, ref vControlType, ref vPropertyName, ref vValue, ref vNoSpecialSubControls);
-            vColorOption.Value = vValue == null ? default(Color) : (Color)vValue;
+            MD.Common.CommonFunctions.SetProperty(this, typeof(MD.LED.LEDTime), "BackColor", vOptions.ColorNumberBackground.Value, null);
 
             lblTeamNameLeft.ForeColor = vOptions.ColorTeam1Name.Value;
             lblTeamNameRight.ForeColor = vOptions.ColorTeam2Name.Value;
@@ -1682,13 +1651,7 @@ namespace Water_Polo_Scoreboard_Pro
             vcolSpecialSubControls.Add(cdTopDisplayContent);
             vcolSpecialSubControls.Add(lblTeamNameLeft);
             vcolSpecialSubControls.Add(lblTeamNameRight);
-            vContainer = this;
-            vControlType = typeof(Label);
-            vPropertyName = "ForeColor";
-            vColorOption = vOptions.ColorTextAndBorders;
-            vValue = vColorOption.Value;
-            MD.Common.CommonFunctions.SetProperty(ref vContainer, ref vControlType, ref vPropertyName, ref vValue, ref vcolSpecialSubControls);
-            vColorOption.Value = vValue == null ? default(Color) : (Color)vValue;
+            MD.Common.CommonFunctions.SetProperty(this, typeof(Label), "ForeColor", vOptions.ColorTextAndBorders.Value, vcolSpecialSubControls);
 
             cdTopDisplayContent.ForeColor = vOptions.ColorTextAndBorders.Value;
 
@@ -1795,8 +1758,7 @@ namespace Water_Polo_Scoreboard_Pro
             ledtShotClock.Visible = vvisible;
             picScoreboardLogo.Visible = !vvisible;
 
-            vNoSpecialSubControls = null;
-            MD.Common.CommonFunctions.SetDigitType(this, vOptions.DigitType.Value, ref vNoSpecialSubControls);
+            MD.Common.CommonFunctions.SetDigitType(this, vOptions.DigitType.Value, null);
 
             m_oMainClockHandler.ClearKey = vOptions.KeyClearValue.Value;
             m_oShotClockTimeHandler.ClearKey = vOptions.KeyClearValue.Value;
@@ -1902,8 +1864,7 @@ namespace Water_Polo_Scoreboard_Pro
                 m_oCover.Cover();
 
                 BackColor = Color.Gray;
-                Collection vNoExcludedControls = null;
-                m_oStretch.StretchProps(ref vNoExcludedControls);
+                m_oStretch.StretchProps(null);
                 UpdateMainClockBorder();
                 RefreshTextAutoSizes();
 
@@ -1943,9 +1904,7 @@ namespace Water_Polo_Scoreboard_Pro
         {
             if (ShapeContainer1 is not null)
             {
-                var vShapeContainer1 = ShapeContainer1;
-                MD.Common.CommonFunctions.ScaleShapes(ref vShapeContainer1, factor, BoundsSpecified.All);
-                ShapeContainer1 = vShapeContainer1;
+                MD.Common.CommonFunctions.ScaleShapes(ShapeContainer1, factor, BoundsSpecified.All);
             }
 
             base.ScaleControl(factor, specified);

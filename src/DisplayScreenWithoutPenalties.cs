@@ -75,55 +75,36 @@ namespace Water_Polo_Scoreboard_Pro
             InitializeComponent();
             m_oScoreboard = TheScoreboard;
             m_oScoreboard.RegisterWeakReference(this);
-            Control argStretchControl = this;
-            Collection argStretchExclude = null;
             // Stretch receives the control after InitializeComponent so that RecordProps captures
             // the designed 960x540 layout as the base for later stretching.
-            m_oStretch = new MD.Stretch.Stretch(ref argStretchControl, ref argStretchExclude);
+            m_oStretch = new MD.Stretch.Stretch(this, null);
             m_oStretch.RecordProps();
-            Control argCoverControl = this;
-            m_oCover = new RedrawCover(ref argCoverControl);
+            m_oCover = new RedrawCover(this);
             m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
             m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
             m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
             // Selects which of the three sources created above drives the main clock, using the
             // scoreboard's current setting.
             m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
-            // The LED is passed by ref and then written back through the property. The property
-            // setter detaches and reattaches the Enter and Leave highlight handlers.
-            LEDTime argLedTime = ledtMainClock;
-            m_oMainClockHandler.AddLEDTime(ref argLedTime);
-            ledtMainClock = argLedTime;
+            m_oMainClockHandler.AddLEDTime(ledtMainClock);
             m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
             m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
-            argLedTime = ledtShotClock;
-            m_oShotClockTimeHandler.AddLEDTime(ref argLedTime);
-            ledtShotClock = argLedTime;
+            m_oShotClockTimeHandler.AddLEDTime(ledtShotClock);
             m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
             m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
-            LEDNumber argLedNumber = lednLeftScore;
-            m_oLeftScoreHandler.AddLEDNumber(ref argLedNumber);
-            lednLeftScore = argLedNumber;
+            m_oLeftScoreHandler.AddLEDNumber(lednLeftScore);
             m_oLeftTOLHandler.Source = m_oScoreboard.Team1TolFormatted;
             m_oLeftTOLHandler.Controller = m_oScoreboard.Team1TolController;
-            argLedNumber = lednLeftTOL;
-            m_oLeftTOLHandler.AddLEDNumber(ref argLedNumber);
-            lednLeftTOL = argLedNumber;
+            m_oLeftTOLHandler.AddLEDNumber(lednLeftTOL);
             m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
             m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
-            argLedNumber = lednRightScore;
-            m_oRightScoreHandler.AddLEDNumber(ref argLedNumber);
-            lednRightScore = argLedNumber;
+            m_oRightScoreHandler.AddLEDNumber(lednRightScore);
             m_oRightTOLHandler.Source = m_oScoreboard.Team2TolFormatted;
             m_oRightTOLHandler.Controller = m_oScoreboard.Team2TolController;
-            argLedNumber = lednRightTOL;
-            m_oRightTOLHandler.AddLEDNumber(ref argLedNumber);
-            lednRightTOL = argLedNumber;
+            m_oRightTOLHandler.AddLEDNumber(lednRightTOL);
             m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
             m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
-            argLedNumber = lednPeriod;
-            m_oPeriodHandler.AddLEDNumber(ref argLedNumber);
-            lednPeriod = argLedNumber;
+            m_oPeriodHandler.AddLEDNumber(lednPeriod);
 
             // Assigning the source makes lblCreatedBy follow CreatedBy through
             // m_oCreatedByWatcher_DataChanged.
@@ -151,8 +132,8 @@ namespace Water_Polo_Scoreboard_Pro
             PenaltyHandlerInfo PenaltyHandlerInfo = new PenaltyHandlerInfo();
             PenaltyHandlerInfo.PlayerNumberHandler = new StringHandler();
             PenaltyHandlerInfo.PenaltyTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-            PenaltyHandlerInfo.PlayerNumberHandler.AddLEDNumber(ref PlayerNumberLed);
-            PenaltyHandlerInfo.PenaltyTimeHandler.AddLEDTime(ref PenaltyTimeLed);
+            PenaltyHandlerInfo.PlayerNumberHandler.AddLEDNumber(PlayerNumberLed);
+            PenaltyHandlerInfo.PenaltyTimeHandler.AddLEDTime(PenaltyTimeLed);
             PenaltyHandlers.Add(PenaltyHandlerInfo);
             // Ties both handlers to the penalty slot at PenaltyIndex, one for the player number
             // and one for the time.
@@ -195,20 +176,8 @@ namespace Water_Polo_Scoreboard_Pro
                 lblShotClock.Text = Options.TextShotClock.Value;
                 lblLeftTOL.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
                 lblRightTOL.Text = UIHelper.GetTimeoutsText(m_oScoreboard.Options);
-                Control argv0 = this;
-                Type argType0 = typeof(LEDNumber);
-                string argName0 = "BackColor";
-                object argNewValue0 = Options.ColorNumberBackground.Value;
-                Collection argarguments0 = null;
-                CommonFunctions.SetProperty(ref argv0, ref argType0, ref argName0, ref argNewValue0, ref argarguments0);
-                Options.ColorNumberBackground.Value = argNewValue0 == null ? default(Color) : (Color)argNewValue0;
-                Control argv01 = this;
-                Type argType01 = typeof(LEDTime);
-                string argName01 = "BackColor";
-                object argNewValue01 = Options.ColorNumberBackground.Value;
-                Collection argarguments01 = null;
-                CommonFunctions.SetProperty(ref argv01, ref argType01, ref argName01, ref argNewValue01, ref argarguments01);
-                Options.ColorNumberBackground.Value = argNewValue01 == null ? default(Color) : (Color)argNewValue01;
+                CommonFunctions.SetProperty(this, typeof(LEDNumber), "BackColor", Options.ColorNumberBackground.Value, null);
+                CommonFunctions.SetProperty(this, typeof(LEDTime), "BackColor", Options.ColorNumberBackground.Value, null);
                 lblTeamNameLeft.ForeColor = Options.ColorTeam1Name.Value;
                 lblTeamNameRight.ForeColor = Options.ColorTeam2Name.Value;
                 {
@@ -220,12 +189,7 @@ namespace Water_Polo_Scoreboard_Pro
                     ControlsToExclude.Add(lblTeamNameRight);
                 }
 
-                Control argv06 = this;
-                Type argType06 = typeof(Label);
-                string argName06 = "ForeColor";
-                object argNewValue06 = Options.ColorTextAndBorders.Value;
-                CommonFunctions.SetProperty(ref argv06, ref argType06, ref argName06, ref argNewValue06, ref ControlsToExclude);
-                Options.ColorTextAndBorders.Value = argNewValue06 == null ? default(Color) : (Color)argNewValue06;
+                CommonFunctions.SetProperty(this, typeof(Label), "ForeColor", Options.ColorTextAndBorders.Value, ControlsToExclude);
                 cdTopDisplayContent.ForeColor = Options.ColorTextAndBorders.Value;
                 shpMainClockBorder.BorderColor = Options.ColorTextAndBorders.Value;
                 ledtMainClock.ForeColor = Options.ColorPeriodClock.Value;
@@ -269,8 +233,7 @@ namespace Water_Polo_Scoreboard_Pro
                 lblShotClock.Visible = ShowShotClock;
                 ledtShotClock.Visible = ShowShotClock;
                 picScoreboardLogo.Visible = !ShowShotClock;
-                Collection argTheScreensToExclude08 = null;
-                CommonFunctions.SetDigitType(this, Options.DigitType.Value, ref argTheScreensToExclude08);
+                CommonFunctions.SetDigitType(this, Options.DigitType.Value, null);
                 m_oMainClockHandler.ClearKey = Options.KeyClearValue.Value;
                 m_oShotClockTimeHandler.ClearKey = Options.KeyClearValue.Value;
                 m_oLeftScoreHandler.ClearKey = Options.KeyClearValue.Value;
@@ -372,8 +335,7 @@ namespace Water_Polo_Scoreboard_Pro
                 // is set back to Transparent before uncovering.
                 m_oCover.Cover();
                 BackColor = Color.Gray;
-                Collection argControlsToExclude = null;
-                m_oStretch.StretchProps(ref argControlsToExclude);
+                m_oStretch.StretchProps(null);
                 // The border depends on the clock's new bounds, so it is recomputed after
                 // StretchProps has moved the controls.
                 UpdateMainClockBorder();
@@ -416,9 +378,7 @@ namespace Water_Polo_Scoreboard_Pro
             // ShapeContainer1 is null when this is reached before InitializeComponent assigns it.
             if (ShapeContainer1 is object)
             {
-                ShapeContainer argShapeContainer = ShapeContainer1;
-                CommonFunctions.ScaleShapes(ref argShapeContainer, factor, BoundsSpecified.All);
-                ShapeContainer1 = argShapeContainer;
+                CommonFunctions.ScaleShapes(ShapeContainer1, factor, BoundsSpecified.All);
             }
 
             base.ScaleControl(factor, specified);

@@ -2377,43 +2377,39 @@ namespace Water_Polo_Scoreboard_Pro {
 			m_oScoreboard.RegisterWeakReference(this);
 			{
 				// The exclusion lists lay out their own contents as they are resized.
-				Control ThisControl = this;
 				Collection PenaltyListContents = new Collection();
 				foreach (Control TheChild in ctlLeftPenaltyList.Controls)
 					PenaltyListContents.Add(TheChild);
 				foreach (Control TheChild in ctlRightPenaltyList.Controls)
 					PenaltyListContents.Add(TheChild);
-				m_oStretch = new Stretch(ref ThisControl, ref PenaltyListContents);
+				m_oStretch = new Stretch(this, PenaltyListContents);
 				m_oStretch.RecordProps();
-				m_oCover = new RedrawCover(ref ThisControl);
+				m_oCover = new RedrawCover(this);
 			}
 			m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Period Time", m_oScoreboard.PeriodTime));
 			m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
 			m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
 			m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 			{
-				// The LEDs are properties, so they are handed over by reference through locals.
-				LEDTime MainClockLED = ledtMainClock, ShotClockLED = ledtShotClock;
-				LEDNumber LeftScoreLED = lednLeftScore, LeftTolLED = lednLeftTol, RightScoreLED = lednRightScore, RightTolLED = lednRightTol, PeriodLED = lednPeriod;
-				m_oMainClockHandler.AddLEDTime(ref MainClockLED);
+				m_oMainClockHandler.AddLEDTime(ledtMainClock);
 				m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
 				m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
-				m_oShotClockTimeHandler.AddLEDTime(ref ShotClockLED);
+				m_oShotClockTimeHandler.AddLEDTime(ledtShotClock);
 				m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
 				m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
-				m_oLeftScoreHandler.AddLEDNumber(ref LeftScoreLED);
+				m_oLeftScoreHandler.AddLEDNumber(lednLeftScore);
 				m_oLeftTolHandler.Source = m_oScoreboard.Team1TolFormatted;
 				m_oLeftTolHandler.Controller = m_oScoreboard.Team1TolController;
-				m_oLeftTolHandler.AddLEDNumber(ref LeftTolLED);
+				m_oLeftTolHandler.AddLEDNumber(lednLeftTol);
 				m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
 				m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
-				m_oRightScoreHandler.AddLEDNumber(ref RightScoreLED);
+				m_oRightScoreHandler.AddLEDNumber(lednRightScore);
 				m_oRightTolHandler.Source = m_oScoreboard.Team2TolFormatted;
 				m_oRightTolHandler.Controller = m_oScoreboard.Team2TolController;
-				m_oRightTolHandler.AddLEDNumber(ref RightTolLED);
+				m_oRightTolHandler.AddLEDNumber(lednRightTol);
 				m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
 				m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
-				m_oPeriodHandler.AddLEDNumber(ref PeriodLED);
+				m_oPeriodHandler.AddLEDNumber(lednPeriod);
 			}
 			m_oShotClockTime = m_oScoreboard.ShotClockTime;
 			UpdateShotClockRunningDisplay();
@@ -2558,12 +2554,7 @@ namespace Water_Polo_Scoreboard_Pro {
             lblExclusions.Visible = UIHelper.ExclusionsShown(m_oScoreboard.Options);
             btnAllPenaltiesStart.Visible = UIHelper.ExclusionsShown(m_oScoreboard.Options);
             btnAllPenaltiesStop.Visible = UIHelper.ExclusionsShown(m_oScoreboard.Options);
-            {
-                // SetDigitType takes a by-ref collection; passing null here applies the type to
-                // the form's digit controls without supplying a property list.
-                Collection argDigitProps = null;
-                CommonFunctions.SetDigitType(this, options.DigitType.Value, ref argDigitProps);
-            }
+            CommonFunctions.SetDigitType(this, options.DigitType.Value, null);
             // Penalty list LEDs are set separately from the form-wide digit type so both lists
             // match the chosen digit style.
             ctlLeftPenaltyList.LedDigitType = options.DigitType.Value;
@@ -2796,11 +2787,7 @@ namespace Water_Polo_Scoreboard_Pro {
 			//  containing them are resized.
 			if (m_oStretch != null) {
 				m_oCover.Cover();
-				{
-					var withBlock = m_oStretch;
-					Collection argProps = null;
-					withBlock.StretchProps(ref argProps);
-				}
+				m_oStretch.StretchProps(null);
 				if (m_oAutoSizeTeamNames != null) {
 					m_oAutoSizeTeamNames.RefreshFont();
 				}

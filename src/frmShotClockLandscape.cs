@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using MD.Common;
 using MD.OptionsModularUI;
 using MD.ScoreboardComponentsGeneric;
@@ -37,20 +36,16 @@ namespace Water_Polo_Scoreboard_Pro
 
             m_oMainClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             m_oMainClockHandler.Source = m_oScoreboard.PeriodTimeFormatted;
-            var oLEDTime = ledtMainClock;
-            m_oMainClockHandler.AddLEDTime(ref oLEDTime);
+            m_oMainClockHandler.AddLEDTime(ledtMainClock);
             m_oShotClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             m_oShotClockHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
-            oLEDTime = ledtShotClock;
-            m_oShotClockHandler.AddLEDTime(ref oLEDTime);
+            m_oShotClockHandler.AddLEDTime(ledtShotClock);
             m_oCreatedByWatcher = new SourceGenericWatcher<string>();
             m_oCreatedByWatcher.DataChanged += (sender, NewData) => lblCreatedBy.Text = NewData;
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
             m_oBackgroundPictureApplier = new FileOptionApplier(m_oScoreboard.Options.PictureBackgroundPictureShotClockScreen, FileOptionApplier.CreateApplyCallbackForBackgroundImage(this));
 
-            Control ThisControl = this;
-            Collection NoExclusions = null;
-            m_oStretch = new MD.Stretch.Stretch(ref ThisControl, ref NoExclusions);
+            m_oStretch = new MD.Stretch.Stretch(this, null);
             m_oStretch.RecordProps();
 
             ApplyOptions();
@@ -78,8 +73,7 @@ namespace Water_Polo_Scoreboard_Pro
             ledtShotClock.SeparatorColor = Options.ColorShotClock.Value;
             lblCreatedBy.ForeColor = Options.ColorTextAndBorders.Value;
             shpShotClockBorder.BorderColor = Options.ColorShotClockExpirationBorder.Value;
-            Collection NoExclusions = null;
-            CommonFunctions.SetDigitType(this, Options.DigitType.Value, ref NoExclusions);
+            CommonFunctions.SetDigitType(this, Options.DigitType.Value, null);
             UpdateExpirationBorder();
         }
 
@@ -141,8 +135,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void StretchContents()
         {
-            Collection NoExclusions = null;
-            m_oStretch.StretchProps(ref NoExclusions);
+            m_oStretch.StretchProps(null);
         }
 
         /// <summary>The border is scaled with the controls, so it keeps framing the clocks under auto scaling.</summary>
@@ -150,8 +143,7 @@ namespace Water_Polo_Scoreboard_Pro
         {
             if (ShapeContainer1 != null)
             {
-                var TheShapeContainer = ShapeContainer1;
-                CommonFunctions.ScaleShapes(ref TheShapeContainer, factor, BoundsSpecified.All);
+                CommonFunctions.ScaleShapes(ShapeContainer1, factor, BoundsSpecified.All);
             }
             base.ScaleControl(factor, specified);
         }

@@ -22,7 +22,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
         private static TimeHandler NewTimeHandler(TimeHandler.TimeModeEnum Mode, TimeHandler.TimeChangeUnitEnum Unit, Clock TheClock, LEDTime TheLED)
         {
             var oHandler = new TimeHandler(Mode, Unit, TimeHandler.TimeChangeEntryModeEnum.MultiDigit) { Source = TheClock, Controller = new TimeController(TheClock), ClearKey = Keys.Delete };
-            oHandler.AddLEDTime(ref TheLED);
+            oHandler.AddLEDTime(TheLED);
             return oHandler;
         }
 
@@ -53,7 +53,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             var oSource = new NumberSource(3);
             var oLED = new LEDNumber { MaxValue = 99 };
             var oHandler = new NumberHandler(true, false) { Source = oSource, Controller = new NumberController(oSource, 0, 20), ClearKey = Keys.Delete };
-            oHandler.AddLEDNumber(ref oLED);
+            oHandler.AddLEDNumber(oLED);
             Assert.Equal("3", oLED.Text);
             Press(oLED, Keys.D2, Keys.D5);
             Assert.Equal(20, oSource.Data);
@@ -73,9 +73,9 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             var oNumberLED = new LEDNumber();
             var oTimeLED = new LEDTime { Parts = new long[] { 99 } };
             var oNumberHandler = new MD.StringComponents.StringHandler();
-            oNumberHandler.AddLEDNumber(ref oNumberLED);
+            oNumberHandler.AddLEDNumber(oNumberLED);
             var oTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-            oTimeHandler.AddLEDTime(ref oTimeLED);
+            oTimeHandler.AddLEDTime(oTimeLED);
             oHandler[1] = oNumberHandler;
             oHandler.set_PenaltyTimeHandler(1, oTimeHandler);
             var oFirst = oList.Controller.AddPenalty("4", TimeSpan.FromSeconds(20));

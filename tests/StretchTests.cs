@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
 using Xunit;
 
@@ -20,12 +19,11 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             Box.Controls.Add(Inner);
             Screen.Controls.Add(Box);
             Screen.Controls.Add(Shapes);
-            Collection NoExclusions = null;
-            var Stretcher = new MD.Stretch.Stretch(ref Screen, ref NoExclusions);
+            var Stretcher = new MD.Stretch.Stretch(Screen, null);
             Stretcher.RecordProps();
 
             Screen.Size = new Size(200, 300);
-            Stretcher.StretchProps(ref NoExclusions);
+            Stretcher.StretchProps(null);
 
             Assert.Equal(new Rectangle(20, 60, 100, 120), Box.Bounds);
             Assert.Equal(new Rectangle(10, 15, 40, 30), Inner.Bounds);
@@ -34,7 +32,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
 
             // Back to the designed size: everything returns to where it was designed.
             Screen.Size = new Size(100, 100);
-            Stretcher.StretchProps(ref NoExclusions);
+            Stretcher.StretchProps(null);
             Assert.Equal(new Rectangle(10, 20, 50, 40), Box.Bounds);
             Assert.Equal(10f, Inner.Font.Size, 2);
         }

@@ -9,7 +9,7 @@ namespace MD.Common
         /// <summary>
         /// Sets DigitType on every LED control below Container, leaving out the controls in Exclude and what they hold.
         /// </summary>
-        public static void SetDigitType(Control Container, LEDTypeEnum DigitType, ref Collection Exclude)
+        public static void SetDigitType(Control Container, LEDTypeEnum DigitType, Collection Exclude)
         {
             foreach (Control Child in Container.Controls)
             {
@@ -18,7 +18,7 @@ namespace MD.Common
                 LEDBase TheLED = Child as LEDBase;
                 if (TheLED != null)
                     TheLED.DigitType = DigitType;
-                SetDigitType(Child, DigitType, ref Exclude);
+                SetDigitType(Child, DigitType, Exclude);
             }
         }
     }

@@ -45,7 +45,7 @@ namespace MD.Common
         /// Scales the shapes of TheContainer by Factor, as Windows Forms scales controls: the location when Specified
         /// holds Location (or X, Y), the size when it holds Size (or Width, Height).
         /// </summary>
-        public static void ScaleShapes(ref ShapeContainer TheContainer, SizeF Factor, BoundsSpecified Specified)
+        public static void ScaleShapes(ShapeContainer TheContainer, SizeF Factor, BoundsSpecified Specified)
         {
             foreach (var TheShape in TheContainer.Shapes)
             {
@@ -66,7 +66,7 @@ namespace MD.Common
         /// Sets the property PropertyName to Value on every control of ControlType below Container. Controls in
         /// Exclude, and everything inside them, are left as they are.
         /// </summary>
-        public static void SetProperty(ref Control Container, ref Type ControlType, ref string PropertyName, ref object Value, ref Collection Exclude)
+        public static void SetProperty(Control Container, Type ControlType, string PropertyName, object Value, Collection Exclude)
         {
             foreach (Control Child in Container.Controls)
             {
@@ -74,8 +74,7 @@ namespace MD.Common
                     continue;
                 if (ControlType.IsInstanceOfType(Child))
                     TypeDescriptor.GetProperties(Child)[PropertyName].SetValue(Child, Value);
-                var SubContainer = Child;
-                SetProperty(ref SubContainer, ref ControlType, ref PropertyName, ref Value, ref Exclude);
+                SetProperty(Child, ControlType, PropertyName, Value, Exclude);
             }
         }
 

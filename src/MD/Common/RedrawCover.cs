@@ -15,7 +15,7 @@ namespace MD.Common
         private Control m_oCover;
         private int m_CoverCount;
 
-        public RedrawCover(ref Control TheControl)
+        public RedrawCover(Control TheControl)
         {
             m_oControl = TheControl;
         }

@@ -31,7 +31,7 @@ namespace MD.NumberComponents
 
         protected override bool HasController => Controller != null && m_AllowKeyChanges;
 
-        public void AddLEDNumber(ref LEDNumber TheLED)
+        public void AddLEDNumber(LEDNumber TheLED)
         {
             AddLED(TheLED);
         }

@@ -263,8 +263,8 @@ namespace MD.PenaltyComponents
                 TheLED.KeyDown += (sender, e) => Row_KeyDown(Index, e);
                 m_oRowsPanel.Controls.Add(TheLED);
             }
-            TheRow.PlayerNumberHandler.AddLEDNumber(ref TheRow.PlayerNumberLED);
-            TheRow.PenaltyTimeHandler.AddLEDTime(ref TheRow.PenaltyTimeLED);
+            TheRow.PlayerNumberHandler.AddLEDNumber(TheRow.PlayerNumberLED);
+            TheRow.PenaltyTimeHandler.AddLEDTime(TheRow.PenaltyTimeLED);
             m_oRows.Add(TheRow);
             m_oListHandler[Index] = TheRow.PlayerNumberHandler;
             m_oListHandler.set_PenaltyTimeHandler(Index, TheRow.PenaltyTimeHandler);

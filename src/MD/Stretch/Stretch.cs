@@ -35,7 +35,7 @@ namespace MD.Stretch
         /// TheContainer is the control whose contents are stretched; the controls and shapes in Exclude (may be null)
         /// are neither recorded nor stretched, nor is anything inside them.
         /// </summary>
-        public Stretch(ref Control TheContainer, ref Collection Exclude)
+        public Stretch(Control TheContainer, Collection Exclude)
         {
             m_oContainer = TheContainer;
             m_oExclude = Exclude;
@@ -71,7 +71,7 @@ namespace MD.Stretch
         /// controls and shapes in Exclude (may be null) keep their present layout this time. Fonts scale by the
         /// smaller of the two ratios, so text keeps its shape, in the family and style the control has now.
         /// </summary>
-        public void StretchProps(ref Collection Exclude)
+        public void StretchProps(Collection Exclude)
         {
             if (m_RecordedSize.Width <= 0 || m_RecordedSize.Height <= 0)
                 return;

@@ -20,7 +20,7 @@ namespace MD.StringComponents
 
         protected override bool HasController => Controller != null;
 
-        public void AddLEDNumber(ref LEDNumber TheLED)
+        public void AddLEDNumber(LEDNumber TheLED)
         {
             AddLED(TheLED);
         }

@@ -53,7 +53,7 @@ namespace MD.TimeComponents
 
         protected override bool HasController => Controller != null;
 
-        public void AddLEDTime(ref LEDTime TheLED)
+        public void AddLEDTime(LEDTime TheLED)
         {
             AddLED(TheLED);
         }
