@@ -479,7 +479,7 @@ namespace Water_Polo_Scoreboard_Pro
         public SourceGeneric<bool> CanStartAllPenalties { get; } = new SourceGeneric<bool>();
         public SourceGeneric<bool> CanStopAllPenalties { get; } = new SourceGeneric<bool>();
         public SourceGeneric<bool> CanToggleTimeOfDay { get; } = new SourceGeneric<bool>();
-        /// <summary>Whether a scoreboard screen can be shown; the screens' part of the scoreboard keeps it.</summary>
+        /// <summary>Whether a scoreboard screen can be shown; UpdateCanShowScoreboard keeps it.</summary>
         public SourceGeneric<bool> CanShowScoreboard { get; } = new SourceGeneric<bool>(true);
         /// <summary>The credit line the display screens show.</summary>
         public SourceGeneric<string> CreatedBy { get; } = new SourceGeneric<string>("Water Polo Scoreboard Pro");
@@ -688,7 +688,7 @@ namespace Water_Polo_Scoreboard_Pro
         }
         #endregion
 
-        #region Screens, dialogs and start-up (the screens' issues)
+        #region Screens, dialogs and start-up
         public const string PROGRAM_NAME = "Water Polo Scoreboard Pro";
         private const int INTRO_SCREEN_MILLISECONDS = 3000;
         private readonly List<BaseScoreboardForm> m_oScreens = new List<BaseScoreboardForm>();
