@@ -877,7 +877,7 @@ namespace Water_Polo_Scoreboard_Pro
         /// <summary>The screens of ScoreboardOptions.Screens, in the order they open.</summary>
         public static readonly ProfileScreenTypeGroup[] ProfileScreenTypeGroups = { DisplayScreenGroup, ControlScreenGroup, ShotClockScreenGroup };
 
-        /// <summary>The options dialog's list of screens while the dialog is open, else Nothing.</summary>
+        /// <summary>The options dialog's list of screens while the dialog is open, else null.</summary>
         public MD.NetworkScoreboard.ProfileScreenSelector ProfileScreenSelector
         {
             get { return m_oOptionsForm?.pssScreens; }
@@ -914,7 +914,7 @@ namespace Water_Polo_Scoreboard_Pro
                 ApplyScreens(OldScreens);
         }
 
-        /// <summary>The open screen of TheGroup, or Nothing.</summary>
+        /// <summary>The open screen of TheGroup, or null.</summary>
         private BaseScoreboardForm GetOpenScreen(ProfileScreenTypeGroup TheGroup)
         {
             if (TheGroup == DisplayScreenGroup)
@@ -1071,7 +1071,7 @@ namespace Water_Polo_Scoreboard_Pro
         private static readonly List<IOptionsUpgrader> OptionsUpgraders = new List<IOptionsUpgrader> { new OptionsUpgraderWaterPoloProV2() };
 
         /// <summary>
-        /// Offers to import an earlier version's options and returns the importer when the user agrees; Nothing when
+        /// Offers to import an earlier version's options and returns the importer when the user agrees; null when
         /// the user declines or (telling the user) when no earlier version's options were found.
         /// </summary>
         public IOptionsUpgrader PromptToUpgradeOptions(OptionsUpgradePrompt.UpgradeModeEnum UpgradeMode, IWin32Window Owner)
