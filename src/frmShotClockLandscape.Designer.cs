@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Water_Polo_Scoreboard_Pro
 {
@@ -43,7 +42,7 @@ namespace Water_Polo_Scoreboard_Pro
 			//
 			this.ledtMainClock.BackColor = System.Drawing.Color.Black;
 			this.ledtMainClock.DigitType = MD.LED.LEDTypeEnum.Segments;
-			this.ledtMainClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.ledtMainClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.ledtMainClock.FontSize = 125;
 			this.ledtMainClock.ForeColor = System.Drawing.Color.Red;
 			this.ledtMainClock.Location = new System.Drawing.Point(25, 102);
@@ -64,7 +63,7 @@ namespace Water_Polo_Scoreboard_Pro
 			//
 			this.ledtShotClock.BackColor = System.Drawing.Color.Black;
 			this.ledtShotClock.DigitType = MD.LED.LEDTypeEnum.Segments;
-			this.ledtShotClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.ledtShotClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.ledtShotClock.FontSize = 253;
 			this.ledtShotClock.ForeColor = System.Drawing.Color.Red;
 			this.ledtShotClock.Location = new System.Drawing.Point(425, 25);
