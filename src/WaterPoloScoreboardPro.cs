@@ -479,7 +479,7 @@ namespace Water_Polo_Scoreboard_Pro
         public SourceGeneric<bool> CanStartAllPenalties { get; } = new SourceGeneric<bool>();
         public SourceGeneric<bool> CanStopAllPenalties { get; } = new SourceGeneric<bool>();
         public SourceGeneric<bool> CanToggleTimeOfDay { get; } = new SourceGeneric<bool>();
-        /// <summary>Whether a scoreboard screen can be shown; the screens' part of the scoreboard keeps it.</summary>
+        /// <summary>Whether a scoreboard screen can be shown; UpdateCanShowScoreboard keeps it.</summary>
         public SourceGeneric<bool> CanShowScoreboard { get; } = new SourceGeneric<bool>(true);
         /// <summary>The credit line the display screens show.</summary>
         public SourceGeneric<string> CreatedBy { get; } = new SourceGeneric<string>("Water Polo Scoreboard Pro");
@@ -688,7 +688,7 @@ namespace Water_Polo_Scoreboard_Pro
         }
         #endregion
 
-        #region Screens, dialogs and start-up (the screens' issues)
+        #region Screens, dialogs and start-up
         public const string PROGRAM_NAME = "Water Polo Scoreboard Pro";
         private const int INTRO_SCREEN_MILLISECONDS = 3000;
         private readonly List<BaseScoreboardForm> m_oScreens = new List<BaseScoreboardForm>();
@@ -877,7 +877,7 @@ namespace Water_Polo_Scoreboard_Pro
         /// <summary>The screens of ScoreboardOptions.Screens, in the order they open.</summary>
         public static readonly ProfileScreenTypeGroup[] ProfileScreenTypeGroups = { DisplayScreenGroup, ControlScreenGroup, ShotClockScreenGroup };
 
-        /// <summary>The options dialog's list of screens while the dialog is open, else Nothing.</summary>
+        /// <summary>The options dialog's list of screens while the dialog is open, else null.</summary>
         public MD.NetworkScoreboard.ProfileScreenSelector ProfileScreenSelector
         {
             get { return m_oOptionsForm?.pssScreens; }
@@ -914,7 +914,7 @@ namespace Water_Polo_Scoreboard_Pro
                 ApplyScreens(OldScreens);
         }
 
-        /// <summary>The open screen of TheGroup, or Nothing.</summary>
+        /// <summary>The open screen of TheGroup, or null.</summary>
         private BaseScoreboardForm GetOpenScreen(ProfileScreenTypeGroup TheGroup)
         {
             if (TheGroup == DisplayScreenGroup)
@@ -1071,7 +1071,7 @@ namespace Water_Polo_Scoreboard_Pro
         private static readonly List<IOptionsUpgrader> OptionsUpgraders = new List<IOptionsUpgrader> { new OptionsUpgraderWaterPoloProV2() };
 
         /// <summary>
-        /// Offers to import an earlier version's options and returns the importer when the user agrees; Nothing when
+        /// Offers to import an earlier version's options and returns the importer when the user agrees; null when
         /// the user declines or (telling the user) when no earlier version's options were found.
         /// </summary>
         public IOptionsUpgrader PromptToUpgradeOptions(OptionsUpgradePrompt.UpgradeModeEnum UpgradeMode, IWin32Window Owner)
