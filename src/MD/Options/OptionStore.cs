@@ -71,7 +71,7 @@ namespace MD.Options
         private object ReadKey(string Text)
         {
             Keys TheKey = (Keys)int.Parse(Text, CultureInfo.InvariantCulture);
-            return m_oDisallowedKeys.Contains(TheKey) ? null : (object)TheKey;
+            return m_oDisallowedKeys.Contains(TheKey) ? null : TheKey;
         }
 
         /// <summary>Reads the added options that ProgramName saved over their defaults.</summary>

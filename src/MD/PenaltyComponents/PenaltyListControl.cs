@@ -358,7 +358,7 @@ namespace MD.PenaltyComponents
             decimal Maximum = TimeSelectMaxMinutes * 60 + TimeSelectMaxSeconds;
             if (Maximum > 0 && Seconds > Maximum)
                 Seconds = Maximum;
-            return Seconds > 0 ? TimeSpan.FromTicks((long)(Seconds * TimeSpan.TicksPerSecond)) : (TimeSpan?)null;
+            return Seconds > 0 ? TimeSpan.FromTicks((long)(Seconds * TimeSpan.TicksPerSecond)) : null;
         }
 
         private void InputBox_KeyDown(object sender, KeyEventArgs e)
