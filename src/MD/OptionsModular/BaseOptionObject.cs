@@ -81,8 +81,7 @@ namespace MD.OptionsModular
         /// </summary>
         public void SaveToFile(string ThePath)
         {
-            string TheFolder = Path.GetDirectoryName(Path.GetFullPath(ThePath));
-            Directory.CreateDirectory(TheFolder);
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(ThePath)));
             SerializeToDictionary().SaveToFile(ThePath, GetType().Name);
         }
 

@@ -83,8 +83,7 @@ namespace MD.TimeComponents
             long TicksPerTenth = TimeSpan.TicksPerSecond / 10;
             long Tenths = RoundUp ? (Value.Ticks + TicksPerTenth - 1) / TicksPerTenth : Value.Ticks / TicksPerTenth;
             long Seconds = RoundUp ? (Value.Ticks + TimeSpan.TicksPerSecond - 1) / TimeSpan.TicksPerSecond : Value.Ticks / TimeSpan.TicksPerSecond;
-            bool Tenth = TheSource.ShowTenths && (m_lTimeMode == TimeModeEnum.SecondsDecimals || Tenths < 600);
-            if (Tenth)
+            if (TheSource.ShowTenths && (m_lTimeMode == TimeModeEnum.SecondsDecimals || Tenths < 600))
                 return Tenths / 10 + "." + Tenths % 10;
             if (m_lTimeMode == TimeModeEnum.SecondsDecimals)
                 return Seconds.ToString();
