@@ -26,7 +26,7 @@ namespace MD.Common
             m_oEnabled.ValueChanged += (sender, NewValue) => { if (!NewValue) Stop(); };
         }
 
-        /// <summary>The file playing, Nothing when none plays.</summary>
+        /// <summary>The file playing, null when none plays.</summary>
         public string PlayingFile
         {
             get { return m_oPlayingFiles == null ? null : m_oPlayingFiles[m_PlayingIndex]; }
@@ -52,7 +52,7 @@ namespace MD.Common
             OnPlayingChanged();
         }
 
-        /// <summary>Goes to the queue's next video; after the last one the queue ends. Nothing when none plays.</summary>
+        /// <summary>Goes to the queue's next video; after the last one the queue ends. Does nothing when none plays.</summary>
         public void Next()
         {
             if (m_oPlayingFiles == null)

@@ -12,7 +12,7 @@ namespace MD.Common
     /// </summary>
     public static class WindowState
     {
-        /// <summary>The saved state of WindowName, or Nothing when ProgramName saved none; values missing or unreadable stay at their defaults.</summary>
+        /// <summary>The saved state of WindowName, or null when ProgramName saved none; values missing or unreadable stay at their defaults.</summary>
         public static WindowStateOption GetWindowStateNormalForm(string ProgramName, string WindowName)
         {
             using (RegistryKey TheKey = Registry.CurrentUser.OpenSubKey(OptionStore.RegistryPath + ProgramName + "\\" + WindowName))

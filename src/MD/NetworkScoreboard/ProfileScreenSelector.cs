@@ -244,7 +244,7 @@ namespace MD.NetworkScoreboard
             }
         }
 
-        /// <summary>Tells the user when a required group's screen is off, and then returns False.</summary>
+        /// <summary>Tells the user when a required group's screen is off, and then returns false.</summary>
         public bool CheckScreensValid(IWin32Window Owner)
         {
             foreach (ProfileScreenTypeGroup TheGroup in m_oOptions.Groups)

@@ -90,7 +90,7 @@ namespace MD.Options
 
         /// <summary>
         /// Takes TheKey as the user's choice. Returns why KeyOption's group refuses it (the key
-        /// then stays as it was), or Nothing when it was taken.
+        /// then stays as it was), or null when it was taken.
         /// </summary>
         internal string PressKey(Keys TheKey)
         {

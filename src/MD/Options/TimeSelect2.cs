@@ -182,7 +182,7 @@ namespace MD.Options
         }
 
         /// <summary>
-        /// The time in the boxes, or Nothing when a box shown does not hold a number within its
+        /// The time in the boxes, or null when a box shown does not hold a number within its
         /// limits.
         /// </summary>
         private TimeSpan? ReadTypedTime()

@@ -87,7 +87,7 @@ namespace MD.OptionsModular
 
         /// <summary>
         /// Loads the options saved by SaveToFile. A missing or unreadable file, or one saved by another
-        /// type (its root element is not this type's name), changes nothing and returns False.
+        /// type (its root element is not this type's name), changes nothing and returns false.
         /// </summary>
         public bool LoadFromFile(string ThePath)
         {

@@ -48,7 +48,7 @@ namespace MD.OptionsModular
         }
 
         /// <summary>
-        /// The KeyOption other than Excluding that holds TheKey, or Nothing. Keys.None is never
+        /// The KeyOption other than Excluding that holds TheKey, or null. Keys.None is never
         /// counted as held.
         /// </summary>
         public KeyOption GetKeyOptionUsingKey(Keys TheKey, KeyOption Excluding)

@@ -33,7 +33,7 @@ namespace MD.OptionsModular
         }
 
         /// <summary>
-        /// The other KeyOption of the group that holds TheKey, or Nothing.
+        /// The other KeyOption of the group that holds TheKey, or null.
         /// </summary>
         public KeyOption GetKeyOptionUsingKeyExcludingSelf(Keys TheKey)
         {

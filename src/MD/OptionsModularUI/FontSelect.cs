@@ -24,7 +24,7 @@ namespace MD.OptionsModularUI
         }
 
         /// <summary>
-        /// The option shown and edited; Nothing for none.
+        /// The option shown and edited; null for none.
         /// </summary>
         public FontOption Options
         {

@@ -32,7 +32,7 @@ namespace MD.PenaltyComponents
         }
 
         /// <summary>
-        /// The option shown and edited; Nothing for none.
+        /// The option shown and edited; null for none.
         /// </summary>
         public CommonPenaltyLengthOption Options
         {
