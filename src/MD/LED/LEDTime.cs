@@ -80,8 +80,8 @@ namespace MD.LED
 			int iParts = m_aParts.Length + iExtra;
 			for (int j = 0; j < iParts; j++)
 			{
-				int f = j - (iParts - asFields.Length);
-				char cSeparator = f >= 1 ? oSeparators[f - 1] : ' ';
+				int iField = j - (iParts - asFields.Length);
+				char cSeparator = iField >= 1 ? oSeparators[iField - 1] : ' ';
 				string sPart = j < iExtra ? new string('D', Math.Max(1, asFields[j].Length)) : DigitLayout(m_aParts[j - iExtra]);
 				if (j > 0)
 				{
@@ -89,7 +89,7 @@ namespace MD.LED
 					oContent.Append(cSeparator);
 				}
 				oLayout.Append(sPart);
-				oContent.Append(Fit(f >= 0 ? asFields[f] : "", sPart.Length, cSeparator != '.'));
+				oContent.Append(Fit(iField >= 0 ? asFields[iField] : "", sPart.Length, cSeparator != '.'));
 			}
 			Layout = oLayout.ToString();
 			Content = oContent.ToString();
