@@ -81,14 +81,13 @@ namespace MD.OptionsModular
         /// </summary>
         public void SaveToFile(string ThePath)
         {
-            string TheFolder = Path.GetDirectoryName(Path.GetFullPath(ThePath));
-            Directory.CreateDirectory(TheFolder);
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(ThePath)));
             SerializeToDictionary().SaveToFile(ThePath, GetType().Name);
         }
 
         /// <summary>
         /// Loads the options saved by SaveToFile. A missing or unreadable file, or one saved by another
-        /// type (its root element is not this type's name), changes nothing and returns False.
+        /// type (its root element is not this type's name), changes nothing and returns false.
         /// </summary>
         public bool LoadFromFile(string ThePath)
         {

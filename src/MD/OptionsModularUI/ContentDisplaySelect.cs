@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MD.Options;
@@ -29,7 +28,7 @@ namespace MD.OptionsModularUI
         }
 
         /// <summary>
-        /// The option shown and edited; Nothing for none.
+        /// The option shown and edited; null for none.
         /// </summary>
         public ContentDisplayOption Options
         {
