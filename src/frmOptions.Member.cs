@@ -29,15 +29,14 @@ namespace Water_Polo_Scoreboard_Pro
                 // before the new one is stored, then added to the new one. So a control never gets
                 // the handler twice, and a replaced control stops raising it. A null value leaves
                 // nothing hooked.
-                EventHandler __EventHandler = new EventHandler(btnResetScoreBannerWindowState_Click);
                 if (_btnResetScoreBannerWindowState != null)
                 {
-                    _btnResetScoreBannerWindowState.Click -= __EventHandler;
+                    _btnResetScoreBannerWindowState.Click -= btnResetScoreBannerWindowState_Click;
                 }
                 _btnResetScoreBannerWindowState = value;
                 if (_btnResetScoreBannerWindowState != null)
                 {
-                    _btnResetScoreBannerWindowState.Click += __EventHandler;
+                    _btnResetScoreBannerWindowState.Click += btnResetScoreBannerWindowState_Click;
                 }
             }
         }
@@ -134,15 +133,14 @@ namespace Water_Polo_Scoreboard_Pro
             {
                 // Same pattern as the button: the link handler follows whichever label is
                 // assigned, and it is never added twice.
-                LinkLabelLinkClickedEventHandler __LinkLabelLinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(lblKeepSoundCardActive_LinkClicked);
                 if (_lblKeepSoundCardActive != null)
                 {
-                    _lblKeepSoundCardActive.LinkClicked -= __LinkLabelLinkClickedEventHandler;
+                    _lblKeepSoundCardActive.LinkClicked -= lblKeepSoundCardActive_LinkClicked;
                 }
                 _lblKeepSoundCardActive = value;
                 if (_lblKeepSoundCardActive != null)
                 {
-                    _lblKeepSoundCardActive.LinkClicked += __LinkLabelLinkClickedEventHandler;
+                    _lblKeepSoundCardActive.LinkClicked += lblKeepSoundCardActive_LinkClicked;
                 }
             }
         }
@@ -176,15 +174,14 @@ namespace Water_Polo_Scoreboard_Pro
             {
                 // The RunningChanging handler follows the assigned manager. Without the unhook, a
                 // replaced manager could still cancel starts through this form.
-                RunningChangingEventHandler __RunningChangingEventHandler = new RunningChangingEventHandler(m_oWebRemoteSelectManager_RunningChanging);
                 if (_m_oWebRemoteSelectManager != null)
                 {
-                    _m_oWebRemoteSelectManager.RunningChanging -= __RunningChangingEventHandler;
+                    _m_oWebRemoteSelectManager.RunningChanging -= m_oWebRemoteSelectManager_RunningChanging;
                 }
                 _m_oWebRemoteSelectManager = value;
                 if (_m_oWebRemoteSelectManager != null)
                 {
-                    _m_oWebRemoteSelectManager.RunningChanging += __RunningChangingEventHandler;
+                    _m_oWebRemoteSelectManager.RunningChanging += m_oWebRemoteSelectManager_RunningChanging;
                 }
             }
         }
@@ -198,15 +195,14 @@ namespace Water_Polo_Scoreboard_Pro
                 // Option objects are rewired the same way. Assigning a new option object moves the
                 // ValueChanged handler and does not raise it, so the matching UpdateFor method has
                 // to be called separately to sync the controls.
-                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oTimeout1WarningSoundEnabled_ValueChanged);
                 if (_m_oTimeout1WarningSoundEnabled != null)
                 {
-                    _m_oTimeout1WarningSoundEnabled.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oTimeout1WarningSoundEnabled.ValueChanged -= m_oTimeout1WarningSoundEnabled_ValueChanged;
                 }
                 _m_oTimeout1WarningSoundEnabled = value;
                 if (_m_oTimeout1WarningSoundEnabled != null)
                 {
-                    _m_oTimeout1WarningSoundEnabled.ValueChanged += __ValueChangedEventHandler;
+                    _m_oTimeout1WarningSoundEnabled.ValueChanged += m_oTimeout1WarningSoundEnabled_ValueChanged;
                 }
             }
         }
@@ -217,15 +213,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oTimeout2WarningSoundEnabled_ValueChanged);
                 if (_m_oTimeout2WarningSoundEnabled != null)
                 {
-                    _m_oTimeout2WarningSoundEnabled.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oTimeout2WarningSoundEnabled.ValueChanged -= m_oTimeout2WarningSoundEnabled_ValueChanged;
                 }
                 _m_oTimeout2WarningSoundEnabled = value;
                 if (_m_oTimeout2WarningSoundEnabled != null)
                 {
-                    _m_oTimeout2WarningSoundEnabled.ValueChanged += __ValueChangedEventHandler;
+                    _m_oTimeout2WarningSoundEnabled.ValueChanged += m_oTimeout2WarningSoundEnabled_ValueChanged;
                 }
             }
         }
@@ -236,15 +231,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oUseShotClock_ValueChanged);
                 if (_m_oUseShotClock != null)
                 {
-                    _m_oUseShotClock.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oUseShotClock.ValueChanged -= m_oUseShotClock_ValueChanged;
                 }
                 _m_oUseShotClock = value;
                 if (_m_oUseShotClock != null)
                 {
-                    _m_oUseShotClock.ValueChanged += __ValueChangedEventHandler;
+                    _m_oUseShotClock.ValueChanged += m_oUseShotClock_ValueChanged;
                 }
             }
         }
@@ -255,15 +249,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oSelectedElementDisplayScreenEnabled_ValueChanged);
                 if (_m_oSelectedElementDisplayScreenEnabled != null)
                 {
-                    _m_oSelectedElementDisplayScreenEnabled.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oSelectedElementDisplayScreenEnabled.ValueChanged -= m_oSelectedElementDisplayScreenEnabled_ValueChanged;
                 }
                 _m_oSelectedElementDisplayScreenEnabled = value;
                 if (_m_oSelectedElementDisplayScreenEnabled != null)
                 {
-                    _m_oSelectedElementDisplayScreenEnabled.ValueChanged += __ValueChangedEventHandler;
+                    _m_oSelectedElementDisplayScreenEnabled.ValueChanged += m_oSelectedElementDisplayScreenEnabled_ValueChanged;
                 }
             }
         }
@@ -274,15 +267,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<ScoreboardOptions.ScoreboardLayoutEnum>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<ScoreboardOptions.ScoreboardLayoutEnum>.ValueChangedEventHandler(m_oScoreboardLayout_ValueChanged);
                 if (_m_oScoreboardLayout != null)
                 {
-                    _m_oScoreboardLayout.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oScoreboardLayout.ValueChanged -= m_oScoreboardLayout_ValueChanged;
                 }
                 _m_oScoreboardLayout = value;
                 if (_m_oScoreboardLayout != null)
                 {
-                    _m_oScoreboardLayout.ValueChanged += __ValueChangedEventHandler;
+                    _m_oScoreboardLayout.ValueChanged += m_oScoreboardLayout_ValueChanged;
                 }
             }
         }
@@ -293,15 +285,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oDataOutputEnabled_ValueChanged);
                 if (_m_oDataOutputEnabled != null)
                 {
-                    _m_oDataOutputEnabled.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oDataOutputEnabled.ValueChanged -= m_oDataOutputEnabled_ValueChanged;
                 }
                 _m_oDataOutputEnabled = value;
                 if (_m_oDataOutputEnabled != null)
                 {
-                    _m_oDataOutputEnabled.ValueChanged += __ValueChangedEventHandler;
+                    _m_oDataOutputEnabled.ValueChanged += m_oDataOutputEnabled_ValueChanged;
                 }
             }
         }
@@ -312,15 +303,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oShowScoreBanner_ValueChanged);
                 if (_m_oShowScoreBanner != null)
                 {
-                    _m_oShowScoreBanner.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oShowScoreBanner.ValueChanged -= m_oShowScoreBanner_ValueChanged;
                 }
                 _m_oShowScoreBanner = value;
                 if (_m_oShowScoreBanner != null)
                 {
-                    _m_oShowScoreBanner.ValueChanged += __ValueChangedEventHandler;
+                    _m_oShowScoreBanner.ValueChanged += m_oShowScoreBanner_ValueChanged;
                 }
             }
         }
@@ -331,15 +321,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<bool>.ValueChangedEventHandler(m_oVideosEnabled_ValueChanged);
                 if (_m_oVideosEnabled != null)
                 {
-                    _m_oVideosEnabled.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oVideosEnabled.ValueChanged -= m_oVideosEnabled_ValueChanged;
                 }
                 _m_oVideosEnabled = value;
                 if (_m_oVideosEnabled != null)
                 {
-                    _m_oVideosEnabled.ValueChanged += __ValueChangedEventHandler;
+                    _m_oVideosEnabled.ValueChanged += m_oVideosEnabled_ValueChanged;
                 }
             }
         }
@@ -350,15 +339,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler(m_oPictureTopLeftPicture_ValueChanged);
                 if (_m_oPictureTopLeftPicture != null)
                 {
-                    _m_oPictureTopLeftPicture.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oPictureTopLeftPicture.ValueChanged -= m_oPictureTopLeftPicture_ValueChanged;
                 }
                 _m_oPictureTopLeftPicture = value;
                 if (_m_oPictureTopLeftPicture != null)
                 {
-                    _m_oPictureTopLeftPicture.ValueChanged += __ValueChangedEventHandler;
+                    _m_oPictureTopLeftPicture.ValueChanged += m_oPictureTopLeftPicture_ValueChanged;
                 }
             }
         }
@@ -369,15 +357,14 @@ namespace Water_Polo_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler __ValueChangedEventHandler = new MD.OptionsModular.BaseOptionValue<string>.ValueChangedEventHandler(m_oPictureTopRightPicture_ValueChanged);
                 if (_m_oPictureTopRightPicture != null)
                 {
-                    _m_oPictureTopRightPicture.ValueChanged -= __ValueChangedEventHandler;
+                    _m_oPictureTopRightPicture.ValueChanged -= m_oPictureTopRightPicture_ValueChanged;
                 }
                 _m_oPictureTopRightPicture = value;
                 if (_m_oPictureTopRightPicture != null)
                 {
-                    _m_oPictureTopRightPicture.ValueChanged += __ValueChangedEventHandler;
+                    _m_oPictureTopRightPicture.ValueChanged += m_oPictureTopRightPicture_ValueChanged;
                 }
             }
         }
