@@ -7,10 +7,6 @@ namespace Water_Polo_Scoreboard_Pro
 {
 	internal partial class frmOptions : System.Windows.Forms.Form
 	{
-		#region Properties
-
-		#endregion
-
 		private class ScoreboardLayoutBinding : MD.OptionsModularUI.RadioButtonBinding<ScoreboardOptions.ScoreboardLayoutEnum, MD.OptionsModular.EnumOption<ScoreboardOptions.ScoreboardLayoutEnum>>
 		{
 			public ScoreboardLayoutBinding(MD.OptionsModular.EnumOption<ScoreboardOptions.ScoreboardLayoutEnum> TheOption, MD.OptionsModularUI.RadioButtonBinding<ScoreboardOptions.ScoreboardLayoutEnum, MD.OptionsModular.EnumOption<ScoreboardOptions.ScoreboardLayoutEnum>>.ValueRadioButtonPair[] TheValueRadioButtonPairs) : base(TheOption, TheValueRadioButtonPairs)
