@@ -943,11 +943,8 @@ namespace Water_Polo_Scoreboard_Pro
             // have finished.
             Activate();
 
-            {
-                ref var withBlock = ref oShowOptionsInfo;
-                withBlock.ShowImportCompletedMessageProgramName = oOptionsUpgrader.PreviousVersionProgramName;
-                withBlock.ShowImportReviewMessage = true;
-            }
+            oShowOptionsInfo.ShowImportCompletedMessageProgramName = oOptionsUpgrader.PreviousVersionProgramName;
+            oShowOptionsInfo.ShowImportReviewMessage = true;
 
             ShowMessages(oShowOptionsInfo);
         }
