@@ -581,19 +581,18 @@ namespace Water_Polo_Scoreboard_Pro
 			}
 
 			// Set override values
-			ReplaceProfileScreen NS = NewScreen;
-			NS.Enabled = ScreenEnabled;
-			NS.ScreenTypeId = ScreenTypeId; // name should be the same in v2, just the type that should have changed - since there was no real connection between the screen and the config name
-			NS.FormStateMode = MD.Scoreboard.FormState.FormStateModeEnum.Interactive; // should always be "Interactive" since resizing wasn't supported in the V2.x series
+			NewScreen.Enabled = ScreenEnabled;
+			NewScreen.ScreenTypeId = ScreenTypeId; // name should be the same in v2, just the type that should have changed - since there was no real connection between the screen and the config name
+			NewScreen.FormStateMode = MD.Scoreboard.FormState.FormStateModeEnum.Interactive; // should always be "Interactive" since resizing wasn't supported in the V2.x series
 			// When no window state was read, the maximized, full-screen and bounds values are left
 			// at the ReplaceProfileScreen defaults.
 			if (WindowState != null)
 			{
 				// Set saved values if any
-				NS.IsMaximized = WindowState.Maximized.Value;
-				NS.IsFullScreen = WindowState.FullScreen.Value;
+				NewScreen.IsMaximized = WindowState.Maximized.Value;
+				NewScreen.IsFullScreen = WindowState.FullScreen.Value;
 				// The rectangle is built from the left, top, width and height values as stored.
-				NS.CurrentBounds = new Rectangle(WindowState.WindowLeft.Value, WindowState.WindowTop.Value, WindowState.WindowWidth.Value, WindowState.WindowHeight.Value);
+				NewScreen.CurrentBounds = new Rectangle(WindowState.WindowLeft.Value, WindowState.WindowTop.Value, WindowState.WindowWidth.Value, WindowState.WindowHeight.Value);
 			}
 
 			// Save the screen in the array
