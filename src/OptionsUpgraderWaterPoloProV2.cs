@@ -334,7 +334,7 @@ namespace Water_Polo_Scoreboard_Pro
 
 
 			// Load scoreboard picture from registry
-			((MD.OptionsModular.FileOption)V3.PictureScoreboardLogo).Value = V2Options.get_Picture(cPScoreboard);
+			V3.PictureScoreboardLogo.Value = V2Options.get_Picture(cPScoreboard);
 
 			// Performance Tweaks On/Off - not supported in v3
 
@@ -359,9 +359,9 @@ namespace Water_Polo_Scoreboard_Pro
 
 			// Load team related options
 			V3.Team1.Name.Value = V2Options.get_Text(cTTeamNameHome);
-			((MD.OptionsModular.FileOption)V3.Team1.Logo).Value = V2Options.get_Picture(cPTeamLogoHome);
+			V3.Team1.Logo.Value = V2Options.get_Picture(cPTeamLogoHome);
 			V3.Team2.Name.Value = V2Options.get_Text(cTTeamNameVisitor);
-			((MD.OptionsModular.FileOption)V3.Team2.Logo).Value = V2Options.get_Picture(cPTeamLogoVisitor);
+			V3.Team2.Logo.Value = V2Options.get_Picture(cPTeamLogoVisitor);
 
 			// Set confirmation options to defaults since we don't upgrade these
 			V3.ConfirmNewGame.Value = true;
