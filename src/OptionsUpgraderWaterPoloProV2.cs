@@ -65,7 +65,7 @@ namespace Water_Polo_Scoreboard_Pro
 		private const string cTTeamNameHome = "TeamNameHome";
 		private const string cTTeamNameVisitor = "TeamNameVisitor";
 		private const string cTTitle = "Title";
-		private const string CTPeriodHalf = "PeriodHalf";
+		private const string cTPeriodHalf = "PeriodHalf";
 		private const string cTShotClock = "ShotClock";
 		private const string cTTOL = "TOL";
 
@@ -302,7 +302,7 @@ namespace Water_Polo_Scoreboard_Pro
 				V3.SelectedElementDisplayScreenThickness.Value = 3;
 
 			// Load text from the registry
-			V3.TextPeriod.Value = V2Options.get_Text(CTPeriodHalf);
+			V3.TextPeriod.Value = V2Options.get_Text(cTPeriodHalf);
 			V3.TextShotClock.Value = V2Options.get_Text(cTShotClock);
 			V3.TextTimeoutsLeft.Value = V2Options.get_Text(cTTOL);
 
@@ -432,7 +432,7 @@ namespace Water_Polo_Scoreboard_Pro
 			V2OptionStore.TextAdd(cTShowShotClockScreen, 0.ToString(), "");
 			V2OptionStore.TextAdd(cTTOLsPerGame, "3", "");
 			V2OptionStore.TextAdd(cTTitle, "Field Name", "");
-			V2OptionStore.TextAdd(CTPeriodHalf, "Period", "");
+			V2OptionStore.TextAdd(cTPeriodHalf, "Period", "");
 			V2OptionStore.TextAdd(cTShotClock, cTDShotClock, "");
 			V2OptionStore.TextAdd(cTTOL, cTDTOL, "");
 			V2OptionStore.TextAdd(cTStopPeriodClockUponShotClockExpire, 0.ToString(), "");
