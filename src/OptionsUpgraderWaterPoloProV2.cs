@@ -413,7 +413,7 @@ namespace Water_Polo_Scoreboard_Pro
 			V2OptionStore.ColorAdd(cCSelectedElement, Color.Orange, "");
 			// A default of "0" means "not set", which turns the selected-element outline off and
 			// gives the thickness of 3 further down.
-			V2OptionStore.TextAdd(cTSelectedThickness, 0.ToString(), "");
+			V2OptionStore.TextAdd(cTSelectedThickness, "0", "");
 			V2OptionStore.TextAdd(cTTeamNameHome, "Home Team", "");
 			V2OptionStore.TextAdd(cTTeamNameVisitor, "Visitor Team", "");
 			V2OptionStore.PictureAdd(cPTeamLogoHome, "", "");
@@ -428,16 +428,16 @@ namespace Water_Polo_Scoreboard_Pro
 			V2OptionStore.TimeAdd(cTShotClockLength2, new TimeSpan(0, 0, 20), "");
 			V2OptionStore.TimeAdd(cTTimeOutLength, new TimeSpan(0, 0, 30), "");
 			V2OptionStore.TimeAdd(cTTimeOut2Length, new TimeSpan(0, 1, 0), "");
-			V2OptionStore.TextAdd(cTShowControlScreen, 1.ToString(), "");
-			V2OptionStore.TextAdd(cTShowShotClockScreen, 0.ToString(), "");
+			V2OptionStore.TextAdd(cTShowControlScreen, "1", "");
+			V2OptionStore.TextAdd(cTShowShotClockScreen, "0", "");
 			V2OptionStore.TextAdd(cTTOLsPerGame, "3", "");
 			V2OptionStore.TextAdd(cTTitle, "Field Name", "");
 			V2OptionStore.TextAdd(cTPeriodHalf, "Period", "");
 			V2OptionStore.TextAdd(cTShotClock, cTDShotClock, "");
 			V2OptionStore.TextAdd(cTTOL, cTDTOL, "");
-			V2OptionStore.TextAdd(cTStopPeriodClockUponShotClockExpire, 0.ToString(), "");
-			V2OptionStore.TextAdd(cTShowHelpAfterSplash, 1.ToString(), "");
-			V2OptionStore.TextAdd(cTSaveWindowState, 1.ToString(), "");
+			V2OptionStore.TextAdd(cTStopPeriodClockUponShotClockExpire, "0", "");
+			V2OptionStore.TextAdd(cTShowHelpAfterSplash, "1", "");
+			V2OptionStore.TextAdd(cTSaveWindowState, "1", "");
 			V2OptionStore.DigitTypeAdd(cDDigitType, MD.LED.LEDTypeEnum.Segments, "");
 			V2OptionStore.ClockDirectionAdd(cDClockDirection, MD.Timing.TimeKeeper.CountDirectionEnum.Down, "");
 
