@@ -4,7 +4,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static MD.HttpRemote2.HttpRemoteServerSelectManager;
 
 namespace Water_Polo_Scoreboard_Pro
 {
