@@ -65,7 +65,7 @@ namespace Water_Polo_Scoreboard_Pro
 		private const string cTTeamNameHome = "TeamNameHome";
 		private const string cTTeamNameVisitor = "TeamNameVisitor";
 		private const string cTTitle = "Title";
-		private const string CTPeriodHalf = "PeriodHalf";
+		private const string cTPeriodHalf = "PeriodHalf";
 		private const string cTShotClock = "ShotClock";
 		private const string cTTOL = "TOL";
 
@@ -302,7 +302,7 @@ namespace Water_Polo_Scoreboard_Pro
 				V3.SelectedElementDisplayScreenThickness.Value = 3;
 
 			// Load text from the registry
-			V3.TextPeriod.Value = V2Options.get_Text(CTPeriodHalf);
+			V3.TextPeriod.Value = V2Options.get_Text(cTPeriodHalf);
 			V3.TextShotClock.Value = V2Options.get_Text(cTShotClock);
 			V3.TextTimeoutsLeft.Value = V2Options.get_Text(cTTOL);
 
@@ -334,7 +334,7 @@ namespace Water_Polo_Scoreboard_Pro
 
 
 			// Load scoreboard picture from registry
-			((MD.OptionsModular.FileOption)V3.PictureScoreboardLogo).Value = V2Options.get_Picture(cPScoreboard);
+			V3.PictureScoreboardLogo.Value = V2Options.get_Picture(cPScoreboard);
 
 			// Performance Tweaks On/Off - not supported in v3
 
@@ -359,9 +359,9 @@ namespace Water_Polo_Scoreboard_Pro
 
 			// Load team related options
 			V3.Team1.Name.Value = V2Options.get_Text(cTTeamNameHome);
-			((MD.OptionsModular.FileOption)V3.Team1.Logo).Value = V2Options.get_Picture(cPTeamLogoHome);
+			V3.Team1.Logo.Value = V2Options.get_Picture(cPTeamLogoHome);
 			V3.Team2.Name.Value = V2Options.get_Text(cTTeamNameVisitor);
-			((MD.OptionsModular.FileOption)V3.Team2.Logo).Value = V2Options.get_Picture(cPTeamLogoVisitor);
+			V3.Team2.Logo.Value = V2Options.get_Picture(cPTeamLogoVisitor);
 
 			// Set confirmation options to defaults since we don't upgrade these
 			V3.ConfirmNewGame.Value = true;
@@ -413,7 +413,7 @@ namespace Water_Polo_Scoreboard_Pro
 			V2OptionStore.ColorAdd(cCSelectedElement, Color.Orange, "");
 			// A default of "0" means "not set", which turns the selected-element outline off and
 			// gives the thickness of 3 further down.
-			V2OptionStore.TextAdd(cTSelectedThickness, 0.ToString(), "");
+			V2OptionStore.TextAdd(cTSelectedThickness, "0", "");
 			V2OptionStore.TextAdd(cTTeamNameHome, "Home Team", "");
 			V2OptionStore.TextAdd(cTTeamNameVisitor, "Visitor Team", "");
 			V2OptionStore.PictureAdd(cPTeamLogoHome, "", "");
@@ -428,16 +428,16 @@ namespace Water_Polo_Scoreboard_Pro
 			V2OptionStore.TimeAdd(cTShotClockLength2, new TimeSpan(0, 0, 20), "");
 			V2OptionStore.TimeAdd(cTTimeOutLength, new TimeSpan(0, 0, 30), "");
 			V2OptionStore.TimeAdd(cTTimeOut2Length, new TimeSpan(0, 1, 0), "");
-			V2OptionStore.TextAdd(cTShowControlScreen, 1.ToString(), "");
-			V2OptionStore.TextAdd(cTShowShotClockScreen, 0.ToString(), "");
+			V2OptionStore.TextAdd(cTShowControlScreen, "1", "");
+			V2OptionStore.TextAdd(cTShowShotClockScreen, "0", "");
 			V2OptionStore.TextAdd(cTTOLsPerGame, "3", "");
 			V2OptionStore.TextAdd(cTTitle, "Field Name", "");
-			V2OptionStore.TextAdd(CTPeriodHalf, "Period", "");
+			V2OptionStore.TextAdd(cTPeriodHalf, "Period", "");
 			V2OptionStore.TextAdd(cTShotClock, cTDShotClock, "");
 			V2OptionStore.TextAdd(cTTOL, cTDTOL, "");
-			V2OptionStore.TextAdd(cTStopPeriodClockUponShotClockExpire, 0.ToString(), "");
-			V2OptionStore.TextAdd(cTShowHelpAfterSplash, 1.ToString(), "");
-			V2OptionStore.TextAdd(cTSaveWindowState, 1.ToString(), "");
+			V2OptionStore.TextAdd(cTStopPeriodClockUponShotClockExpire, "0", "");
+			V2OptionStore.TextAdd(cTShowHelpAfterSplash, "1", "");
+			V2OptionStore.TextAdd(cTSaveWindowState, "1", "");
 			V2OptionStore.DigitTypeAdd(cDDigitType, MD.LED.LEDTypeEnum.Segments, "");
 			V2OptionStore.ClockDirectionAdd(cDClockDirection, MD.Timing.TimeKeeper.CountDirectionEnum.Down, "");
 
@@ -581,19 +581,18 @@ namespace Water_Polo_Scoreboard_Pro
 			}
 
 			// Set override values
-			ReplaceProfileScreen NS = NewScreen;
-			NS.Enabled = ScreenEnabled;
-			NS.ScreenTypeId = ScreenTypeId; // name should be the same in v2, just the type that should have changed - since there was no real connection between the screen and the config name
-			NS.FormStateMode = MD.Scoreboard.FormState.FormStateModeEnum.Interactive; // should always be "Interactive" since resizing wasn't supported in the V2.x series
+			NewScreen.Enabled = ScreenEnabled;
+			NewScreen.ScreenTypeId = ScreenTypeId; // name should be the same in v2, just the type that should have changed - since there was no real connection between the screen and the config name
+			NewScreen.FormStateMode = MD.Scoreboard.FormState.FormStateModeEnum.Interactive; // should always be "Interactive" since resizing wasn't supported in the V2.x series
 			// When no window state was read, the maximized, full-screen and bounds values are left
 			// at the ReplaceProfileScreen defaults.
 			if (WindowState != null)
 			{
 				// Set saved values if any
-				NS.IsMaximized = WindowState.Maximized.Value;
-				NS.IsFullScreen = WindowState.FullScreen.Value;
+				NewScreen.IsMaximized = WindowState.Maximized.Value;
+				NewScreen.IsFullScreen = WindowState.FullScreen.Value;
 				// The rectangle is built from the left, top, width and height values as stored.
-				NS.CurrentBounds = new Rectangle(WindowState.WindowLeft.Value, WindowState.WindowTop.Value, WindowState.WindowWidth.Value, WindowState.WindowHeight.Value);
+				NewScreen.CurrentBounds = new Rectangle(WindowState.WindowLeft.Value, WindowState.WindowTop.Value, WindowState.WindowWidth.Value, WindowState.WindowHeight.Value);
 			}
 
 			// Save the screen in the array
