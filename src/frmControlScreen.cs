@@ -2498,11 +2498,9 @@ namespace Water_Polo_Scoreboard_Pro {
                     // FormClosing takes the cancel flag by ref, so it is copied out of the event
                     // args and written back; without the write-back a refusal from the scoreboard
                     // would be lost and the form would close anyway.
-                    var withBlock = m_oScoreboard;
-                    var argCancel = e;
-                    bool Cancel = argCancel.Cancel;
-                    withBlock.FormClosing(ref Cancel, withBlock.Options.ConfirmCloseScoreboard.Value);
-                    argCancel.Cancel = Cancel;
+                    bool Cancel = e.Cancel;
+                    m_oScoreboard.FormClosing(ref Cancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
+                    e.Cancel = Cancel;
                 }
             }
         }
