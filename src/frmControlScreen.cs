@@ -2931,23 +2931,21 @@ namespace Water_Polo_Scoreboard_Pro {
 		/// of either turns transparent.
 		/// </summary>
 		private void UpdateStartButton(Button TheButton, bool CanUse) {
-			Button tmpButton = TheButton;
 			if (CanUse) {
-				tmpButton.Enabled = true;
-				tmpButton.BackColor = Color.Lime;
+				TheButton.Enabled = true;
+				TheButton.BackColor = Color.Lime;
 			} else {
-				tmpButton.Enabled = false;
-				tmpButton.BackColor = Color.Transparent;
+				TheButton.Enabled = false;
+				TheButton.BackColor = Color.Transparent;
 			}
 		}
         private void UpdateStopButton(Button TheButton, bool CanUse) {
-			Button tmpButton = TheButton;
 			if (CanUse) {
-				tmpButton.Enabled = true;
-				tmpButton.BackColor = Color.FromArgb(255, 75, 75);
+				TheButton.Enabled = true;
+				TheButton.BackColor = Color.FromArgb(255, 75, 75);
 			} else {
-				tmpButton.Enabled = false;
-				tmpButton.BackColor = Color.Transparent;
+				TheButton.Enabled = false;
+				TheButton.BackColor = Color.Transparent;
 			}
 		}
         private void m_oTimeoutTypeWatcher_DataChanged(SourceGenericWatcher<WaterPoloScoreboardPro.TimeoutTypeEnum> sender, WaterPoloScoreboardPro.TimeoutTypeEnum NewData) {
