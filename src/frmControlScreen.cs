@@ -2615,8 +2615,7 @@ namespace Water_Polo_Scoreboard_Pro {
                 if (m_oTimeoutTypeWatcher.Source == null) {
                     return;
                 }
-                WaterPoloScoreboardPro.TimeoutTypeEnum theData = m_oTimeoutTypeWatcher.Source.Data;
-                if (theData == TheTimeoutType) {
+                if (m_oTimeoutTypeWatcher.Source.Data == TheTimeoutType) {
                     TheButton.Text = "Cancel Timeout";
                 }
                 else {
