@@ -2778,7 +2778,7 @@ namespace Water_Polo_Scoreboard_Pro {
 		/// are ignored.
 		/// </summary>
 		private void StretchContents() {
-			// This sub is only needed if a control contains controls set to _
+			// This method is only needed if a control contains controls set to
 			//  AnchorStyle by the Windows Forms Designer. Since these have fixed
 			//  ratios, they need additional manipulation when the control 
 			//  containing them are resized.
