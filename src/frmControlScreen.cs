@@ -2498,11 +2498,9 @@ namespace Water_Polo_Scoreboard_Pro {
                     // FormClosing takes the cancel flag by ref, so it is copied out of the event
                     // args and written back; without the write-back a refusal from the scoreboard
                     // would be lost and the form would close anyway.
-                    var withBlock = m_oScoreboard;
-                    var argCancel = e;
-                    bool Cancel = argCancel.Cancel;
-                    withBlock.FormClosing(ref Cancel, withBlock.Options.ConfirmCloseScoreboard.Value);
-                    argCancel.Cancel = Cancel;
+                    bool Cancel = e.Cancel;
+                    m_oScoreboard.FormClosing(ref Cancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
+                    e.Cancel = Cancel;
                 }
             }
         }
@@ -2617,8 +2615,7 @@ namespace Water_Polo_Scoreboard_Pro {
                 if (m_oTimeoutTypeWatcher.Source == null) {
                     return;
                 }
-                WaterPoloScoreboardPro.TimeoutTypeEnum theData = m_oTimeoutTypeWatcher.Source.Data;
-                if (theData == TheTimeoutType) {
+                if (m_oTimeoutTypeWatcher.Source.Data == TheTimeoutType) {
                     TheButton.Text = "Cancel Timeout";
                 }
                 else {
@@ -2781,7 +2778,7 @@ namespace Water_Polo_Scoreboard_Pro {
 		/// are ignored.
 		/// </summary>
 		private void StretchContents() {
-			// This sub is only needed if a control contains controls set to _
+			// This method is only needed if a control contains controls set to
 			//  AnchorStyle by the Windows Forms Designer. Since these have fixed
 			//  ratios, they need additional manipulation when the control 
 			//  containing them are resized.
@@ -2933,23 +2930,21 @@ namespace Water_Polo_Scoreboard_Pro {
 		/// of either turns transparent.
 		/// </summary>
 		private void UpdateStartButton(Button TheButton, bool CanUse) {
-			Button tmpButton = TheButton;
 			if (CanUse) {
-				tmpButton.Enabled = true;
-				tmpButton.BackColor = Color.Lime;
+				TheButton.Enabled = true;
+				TheButton.BackColor = Color.Lime;
 			} else {
-				tmpButton.Enabled = false;
-				tmpButton.BackColor = Color.Transparent;
+				TheButton.Enabled = false;
+				TheButton.BackColor = Color.Transparent;
 			}
 		}
         private void UpdateStopButton(Button TheButton, bool CanUse) {
-			Button tmpButton = TheButton;
 			if (CanUse) {
-				tmpButton.Enabled = true;
-				tmpButton.BackColor = Color.FromArgb(255, 75, 75);
+				TheButton.Enabled = true;
+				TheButton.BackColor = Color.FromArgb(255, 75, 75);
 			} else {
-				tmpButton.Enabled = false;
-				tmpButton.BackColor = Color.Transparent;
+				TheButton.Enabled = false;
+				TheButton.BackColor = Color.Transparent;
 			}
 		}
         private void m_oTimeoutTypeWatcher_DataChanged(SourceGenericWatcher<WaterPoloScoreboardPro.TimeoutTypeEnum> sender, WaterPoloScoreboardPro.TimeoutTypeEnum NewData) {
