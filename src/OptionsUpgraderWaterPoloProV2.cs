@@ -264,47 +264,47 @@ namespace Water_Polo_Scoreboard_Pro
 			InsertKey(V3.KeyTeam2ClearExclusions, Keys.None);
 
 			// Load times
-			V3.TimePeriodLength.Value = V2Options.get_Time(cTPeriodLength);
-			V3.TimeTimeout1.Value = V2Options.get_Time(cTTimeOutLength);
-			V3.TimeTimeout2.Value = V2Options.get_Time(cTTimeOut2Length);
-			V3.TimeShotClockLength1.Value = V2Options.get_Time(cTShotClockLength1);
-			V3.TimeShotClockLength2.Value = V2Options.get_Time(cTShotClockLength2);
+			V3.TimePeriodLength.Value = V2Options.GetTime(cTPeriodLength);
+			V3.TimeTimeout1.Value = V2Options.GetTime(cTTimeOutLength);
+			V3.TimeTimeout2.Value = V2Options.GetTime(cTTimeOut2Length);
+			V3.TimeShotClockLength1.Value = V2Options.GetTime(cTShotClockLength1);
+			V3.TimeShotClockLength2.Value = V2Options.GetTime(cTShotClockLength2);
 
 			// Load colors from the registry
-			V3.ColorBackground.Value = V2Options.get_Color(cCFormBackground);
-			V3.ColorNumberBackground.Value = V2Options.get_Color(cCNumberBackground);
+			V3.ColorBackground.Value = V2Options.GetColor(cCFormBackground);
+			V3.ColorNumberBackground.Value = V2Options.GetColor(cCNumberBackground);
 			// V2 kept a single text colour, so both team names and the text and borders all take
 			// it.
-			V3.ColorTeam1Name.Value = V2Options.get_Color(cCText);
-			V3.ColorTeam2Name.Value = V2Options.get_Color(cCText);
-			V3.ColorTextAndBorders.Value = V2Options.get_Color(cCText);
-			V3.ColorPeriodClock.Value = V2Options.get_Color(cCPeriodTime);
-			V3.ColorShotClock.Value = V2Options.get_Color(cCShotClock);
+			V3.ColorTeam1Name.Value = V2Options.GetColor(cCText);
+			V3.ColorTeam2Name.Value = V2Options.GetColor(cCText);
+			V3.ColorTextAndBorders.Value = V2Options.GetColor(cCText);
+			V3.ColorPeriodClock.Value = V2Options.GetColor(cCPeriodTime);
+			V3.ColorShotClock.Value = V2Options.GetColor(cCShotClock);
 			// V2 had one shot-clock colour, so the expiration border uses it as well.
-			V3.ColorShotClockExpirationBorder.Value = V2Options.get_Color(cCShotClock);
-			V3.ColorScores.Value = V2Options.get_Color(cCScores);
-			V3.ColorPeriod.Value = V2Options.get_Color(cCPeriod);
+			V3.ColorShotClockExpirationBorder.Value = V2Options.GetColor(cCShotClock);
+			V3.ColorScores.Value = V2Options.GetColor(cCScores);
+			V3.ColorPeriod.Value = V2Options.GetColor(cCPeriod);
 			// Timeouts and penalty times share the V2 period colour, and player numbers share the
 			// scores colour, because V2 had no separate settings for them.
-			V3.ColorTimeouts.Value = V2Options.get_Color(cCPeriod);
-			V3.ColorPlayerNumber.Value = V2Options.get_Color(cCScores);
-			V3.ColorPenaltyTime.Value = V2Options.get_Color(cCPeriod);
+			V3.ColorTimeouts.Value = V2Options.GetColor(cCPeriod);
+			V3.ColorPlayerNumber.Value = V2Options.GetColor(cCScores);
+			V3.ColorPenaltyTime.Value = V2Options.GetColor(cCPeriod);
 
 			// Load text colors and thicknesses from the registry
-			V3.SelectedElementDisplayScreenEnabled.Value = Conversion.Val(V2Options.get_Text(cTSelectedThickness)) > 0;
-			V3.SelectedElementDisplayScreenColor.Value = V2Options.get_Color(cCSelectedElement);
+			V3.SelectedElementDisplayScreenEnabled.Value = Conversion.Val(V2Options.GetText(cTSelectedThickness)) > 0;
+			V3.SelectedElementDisplayScreenColor.Value = V2Options.GetColor(cCSelectedElement);
 			// Values of zero or below, or text that Conversion.Val cannot read (which gives 0),
 			// fall back to a thickness of 3; anything above is capped at 3, so a stored "5"
 			// becomes 3 and "2.6" rounds to 3.
-			if (Conversion.Val(V2Options.get_Text(cTSelectedThickness)) > 0) // may not of been set
-				V3.SelectedElementDisplayScreenThickness.Value = (int)Math.Round(Math.Min(Conversion.Val(V2Options.get_Text(cTSelectedThickness)), 3));
+			if (Conversion.Val(V2Options.GetText(cTSelectedThickness)) > 0) // may not of been set
+				V3.SelectedElementDisplayScreenThickness.Value = (int)Math.Round(Math.Min(Conversion.Val(V2Options.GetText(cTSelectedThickness)), 3));
 			else
 				V3.SelectedElementDisplayScreenThickness.Value = 3;
 
 			// Load text from the registry
-			V3.TextPeriod.Value = V2Options.get_Text(cTPeriodHalf);
-			V3.TextShotClock.Value = V2Options.get_Text(cTShotClock);
-			V3.TextTimeoutsLeft.Value = V2Options.get_Text(cTTOL);
+			V3.TextPeriod.Value = V2Options.GetText(cTPeriodHalf);
+			V3.TextShotClock.Value = V2Options.GetText(cTShotClock);
+			V3.TextTimeoutsLeft.Value = V2Options.GetText(cTTOL);
 
 			// No sounds in v2
 
@@ -320,48 +320,48 @@ namespace Water_Polo_Scoreboard_Pro
 			V3.StartShotClockWhenPeriodClockStarts.Value = true;
 			// The stored text must be exactly "1" in an ordinal comparison; any other value,
 			// including "1.0", leaves the period clock running when the shot clock expires.
-			V3.StopTimesWhenShotClockExpires.Value = (Operators.CompareString(V2Options.get_Text(cTStopPeriodClockUponShotClockExpire), "1", false) == 0);
+			V3.StopTimesWhenShotClockExpires.Value = (Operators.CompareString(V2Options.GetText(cTStopPeriodClockUponShotClockExpire), "1", false) == 0);
 			V3.TimesToStopWhenShotClockExpires.Value = ScoreboardOptions.TimesToStopWhenShotClockExpiresEnum.AllTimes;
 			V3.ShowTenthsOfSecondOnShotClock.Value = false;
 			V3.ShotClockScreenExpirationBorderPeriodTimeExpires.Value = false;
 			V3.ShotClockScreenExpirationBorderShotClockExpires.Value = true;
 			// Conversion.Val reads the leading number, so "3" gives 3 and non-numeric text gives 0
 			// timeouts.
-			V3.TimeoutsPerGame.Value = (int)Math.Round(Conversion.Val(V2Options.get_Text(cTTOLsPerGame)));
+			V3.TimeoutsPerGame.Value = (int)Math.Round(Conversion.Val(V2Options.GetText(cTTOLsPerGame)));
 			V3.TimeoutsDisplayMode.Value = ScoreboardOptions.TimeoutsDisplayModeEnum.TimeoutsLeft;
 			V3.SyncPenaltiesToPeriodTime.Value = false;
 			V3.ScoreboardLayout.Value = ScoreboardOptions.ScoreboardLayoutEnum.WithoutPenalties;
 
 
 			// Load scoreboard picture from registry
-			V3.PictureScoreboardLogo.Value = V2Options.get_Picture(cPScoreboard);
+			V3.PictureScoreboardLogo.Value = V2Options.GetPicture(cPScoreboard);
 
 			// Performance Tweaks On/Off - not supported in v3
 
 			// Period clock direction from registry
-			V3.PeriodClockDirection.Value = V2Options.get_ClockDirection(cDClockDirection);
+			V3.PeriodClockDirection.Value = V2Options.GetClockDirection(cDClockDirection);
 
 			// Load the digit type setting
 			foreach (MD.LED.LEDTypeEnum e in UIHelper.AllowedDigitTypes)
 			{
 				// Only digit types found in UIHelper.AllowedDigitTypes are copied; any other
 				// stored value leaves V3.DigitType unchanged.
-				if (V2Options.get_DigitType(cDDigitType) == e)
+				if (V2Options.GetDigitType(cDDigitType) == e)
 				{
-					V3.DigitType.Value = V2Options.get_DigitType(cDDigitType);
+					V3.DigitType.Value = V2Options.GetDigitType(cDDigitType);
 					break;
 				}
 			}
 
 			// Load scoreboard text settings from the registry
-			V3.TopDisplayContent.Message.Value = V2Options.get_Text(cTTitle);
+			V3.TopDisplayContent.Message.Value = V2Options.GetText(cTTitle);
 			V3.TopDisplayContent.ShowContentItem.Value = MD.OptionsModular.ContentDisplayOption.ContentItemEnum.Message;
 
 			// Load team related options
-			V3.Team1.Name.Value = V2Options.get_Text(cTTeamNameHome);
-			V3.Team1.Logo.Value = V2Options.get_Picture(cPTeamLogoHome);
-			V3.Team2.Name.Value = V2Options.get_Text(cTTeamNameVisitor);
-			V3.Team2.Logo.Value = V2Options.get_Picture(cPTeamLogoVisitor);
+			V3.Team1.Name.Value = V2Options.GetText(cTTeamNameHome);
+			V3.Team1.Logo.Value = V2Options.GetPicture(cPTeamLogoHome);
+			V3.Team2.Name.Value = V2Options.GetText(cTTeamNameVisitor);
+			V3.Team2.Logo.Value = V2Options.GetPicture(cPTeamLogoVisitor);
 
 			// Set confirmation options to defaults since we don't upgrade these
 			V3.ConfirmNewGame.Value = true;
@@ -533,13 +533,13 @@ namespace Water_Polo_Scoreboard_Pro
 			bool HaveScreenEnabled = false; // Hanle the situation where we have loaded option from a prior version screen that had the screen disabled
 
 			// Whether or not to save window state and size
-			bool SaveWindowState = (Conversion.Val(V2ScoreboardOptions.get_Text(cTSaveWindowState)) == 0) == false;
+			bool SaveWindowState = (Conversion.Val(V2ScoreboardOptions.GetText(cTSaveWindowState)) == 0) == false;
 
 			// Create the three V2 scoreboard screens
 			ReplaceProfileScreen ScoreboardScreen = InsertV2ScoreboardNormalScreen("Scoreboard", "display", true, SaveWindowState, ReplaceProfileScreens, ref HaveScreenEnabled);
 
 			// Control screen enabled?
-			bool ControlScreenEnabled = (Conversion.Val(V2ScoreboardOptions.get_Text(cTShowControlScreen)) == 1);
+			bool ControlScreenEnabled = (Conversion.Val(V2ScoreboardOptions.GetText(cTShowControlScreen)) == 1);
 
 			// V2 registrations may have enabled the extra screen option as an upgrade option, so enable if it was saved with the control screen being shown as registered
 			// Doing the check below may block the user from showing the control screen on a fresh install where there were no upgrade options
@@ -551,7 +551,7 @@ namespace Water_Polo_Scoreboard_Pro
 			// The creation order display, control, shot clock is the order in which the screens
 			// are added to ReplaceProfileScreens.
 			InsertV2ScoreboardNormalScreen("Control", "control2", ControlScreenEnabled, SaveWindowState, ReplaceProfileScreens, ref HaveScreenEnabled);
-			InsertV2ScoreboardNormalScreen(cTDShotClock, "shot-clock-portrait", Conversion.Val(V2ScoreboardOptions.get_Text(cTShowShotClockScreen)) == 1, SaveWindowState, ReplaceProfileScreens, ref HaveScreenEnabled);
+			InsertV2ScoreboardNormalScreen(cTDShotClock, "shot-clock-portrait", Conversion.Val(V2ScoreboardOptions.GetText(cTShowShotClockScreen)) == 1, SaveWindowState, ReplaceProfileScreens, ref HaveScreenEnabled);
 
 			// Just in case the v2 registration disabled the scoreboard screen via an upgrade registration
 			if (HaveScreenEnabled == false)

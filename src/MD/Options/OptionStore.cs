@@ -103,11 +103,11 @@ namespace MD.Options
         }
 
         public Keys this[string Name] => (Keys)m_oSections[cKeys][Name];
-        public string get_Text(string Name) => (string)m_oSections[cText][Name];
-        public Color get_Color(string Name) => (Color)m_oSections[cColors][Name];
-        public TimeSpan get_Time(string Name) => (TimeSpan)m_oSections[cTimes][Name];
-        public string get_Picture(string Name) => (string)m_oSections[cPictures][Name];
-        public LEDTypeEnum get_DigitType(string Name) => (LEDTypeEnum)m_oSections[cDigitType][Name];
-        public TimeKeeper.CountDirectionEnum get_ClockDirection(string Name) => (TimeKeeper.CountDirectionEnum)m_oSections[cClockDirection][Name];
+        public string GetText(string Name) => (string)m_oSections[cText][Name];
+        public Color GetColor(string Name) => (Color)m_oSections[cColors][Name];
+        public TimeSpan GetTime(string Name) => (TimeSpan)m_oSections[cTimes][Name];
+        public string GetPicture(string Name) => (string)m_oSections[cPictures][Name];
+        public LEDTypeEnum GetDigitType(string Name) => (LEDTypeEnum)m_oSections[cDigitType][Name];
+        public TimeKeeper.CountDirectionEnum GetClockDirection(string Name) => (TimeKeeper.CountDirectionEnum)m_oSections[cClockDirection][Name];
     }
 }
