@@ -46,10 +46,10 @@ namespace Water_Polo_Scoreboard_Pro
 
         public DisplayScreenWith2Penalties(WaterPoloScoreboardPro TheScoreboard) : base(TheScoreboard)
         {
-            Disposed += DisplayScreenHockey_Disposed;
-            SizeChanged += DisplayScreenHockey_SizeChanged;
-            CodeResizingChanged += DisplayScreenHockey_CodeResizingChanged;
-            IsFormActiveChanged += DisplayScreenHockey_IsFormActiveChanged;
+            Disposed += DisplayScreenWith2Penalties_Disposed;
+            SizeChanged += DisplayScreenWith2Penalties_SizeChanged;
+            CodeResizingChanged += DisplayScreenWith2Penalties_CodeResizingChanged;
+            IsFormActiveChanged += DisplayScreenWith2Penalties_IsFormActiveChanged;
             m_oMainClockSourceSelector = new SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
             m_oMainClockHandler = new TimeHandler(TimeHandler.TimeModeEnum.MinutesSeconds, TimeHandler.TimeChangeUnitEnum.Minutes, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             m_oShotClockTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
@@ -435,7 +435,7 @@ namespace Water_Polo_Scoreboard_Pro
             ctlHighlight.SelectedElement(null, false);
         }
 
-        private void DisplayScreenHockey_Disposed(object sender, EventArgs e)
+        private void DisplayScreenWith2Penalties_Disposed(object sender, EventArgs e)
         {
             // Each handler is disposed so it stops watching the scoreboard data. The scoreboard
             // reference is cleared last, and the key handlers check for that null.
@@ -454,7 +454,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = null;
         }
 
-        private void DisplayScreenHockey_SizeChanged(object sender, EventArgs e)
+        private void DisplayScreenWith2Penalties_SizeChanged(object sender, EventArgs e)
         {
             // While the base class is resizing the screen in code, stretching waits. The
             // CodeResizingChanged handler stretches once at the end if the client size really
@@ -464,7 +464,7 @@ namespace Water_Polo_Scoreboard_Pro
             StretchContents();
         }
 
-        private void DisplayScreenHockey_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
+        private void DisplayScreenWith2Penalties_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
         {
             if (IsCodeResizing)
             {
@@ -560,7 +560,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         #endregion
 
-        private void DisplayScreenHockey_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
+        private void DisplayScreenWith2Penalties_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
         {
             UpdateHighlightVisible();
         }

@@ -1482,10 +1482,10 @@ namespace Water_Polo_Scoreboard_Pro
 
         public DisplayScreenWith3Penalties(WaterPoloScoreboardPro TheScoreboard) : base(TheScoreboard)
         {
-            Disposed += DisplayScreenHockey_Disposed;
-            SizeChanged += DisplayScreenHockey_SizeChanged;
-            CodeResizingChanged += DisplayScreenHockey_CodeResizingChanged;
-            IsFormActiveChanged += DisplayScreenHockey_IsFormActiveChanged;
+            Disposed += DisplayScreenWith3Penalties_Disposed;
+            SizeChanged += DisplayScreenWith3Penalties_SizeChanged;
+            CodeResizingChanged += DisplayScreenWith3Penalties_CodeResizingChanged;
+            IsFormActiveChanged += DisplayScreenWith3Penalties_IsFormActiveChanged;
 
             m_oMainClockSourceSelector = new MD.ScoreboardComponentsGeneric.SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(MainClockSourceChanged);
             m_oMainClockHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
@@ -1809,7 +1809,7 @@ namespace Water_Polo_Scoreboard_Pro
             ctlHighlight.SelectedElement(null, false);
         }
 
-        private void DisplayScreenHockey_Disposed(object sender, EventArgs e)
+        private void DisplayScreenWith3Penalties_Disposed(object sender, EventArgs e)
         {
             m_oMainClockSourceSelector.Dispose();
 
@@ -1833,7 +1833,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = null;
         }
 
-        private void DisplayScreenHockey_SizeChanged(object sender, EventArgs e)
+        private void DisplayScreenWith3Penalties_SizeChanged(object sender, EventArgs e)
         {
             if (CodeResizing)
                 return;
@@ -1841,7 +1841,7 @@ namespace Water_Polo_Scoreboard_Pro
             StretchContents();
         }
 
-        private void DisplayScreenHockey_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
+        private void DisplayScreenWith3Penalties_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
         {
             if (IsCodeResizing)
             {
@@ -1910,7 +1910,7 @@ namespace Water_Polo_Scoreboard_Pro
             base.ScaleControl(factor, specified);
         }
 
-        private void DisplayScreenHockey_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
+        private void DisplayScreenWith3Penalties_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
         {
             UpdateHighlightVisible();
         }
