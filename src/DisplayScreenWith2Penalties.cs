@@ -81,75 +81,53 @@ namespace Water_Polo_Scoreboard_Pro
                 m_oCover = new RedrawCover(this);
             }
 
-            {
-                var withBlock = m_oMainClockSourceSelector;
-                withBlock.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-                withBlock.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-                withBlock.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
-                // Setting the current source calls SetMainClockSource, so the sources must already
-                // exist before this line.
-                withBlock.CurrentSourceSource = m_oScoreboard.MainClockSource;
-            }
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
+            // Setting the current source calls SetMainClockSource, so the sources must already
+            // exist before this line.
+            m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 
             m_oMainClockHandler.AddLEDTime(ledtMainClock);
 
-            {
-                var withBlock1 = m_oShotClockTimeHandler;
-                withBlock1.Source = m_oScoreboard.ShotClockTimeFormatted;
-                withBlock1.Controller = m_oScoreboard.ShotClockTimeController;
-                withBlock1.AddLEDTime(ledtShotClock);
-            }
+            m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
+            m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
+            m_oShotClockTimeHandler.AddLEDTime(ledtShotClock);
 
-            {
-                var withBlock2 = m_oLeftScoreHandler;
-                withBlock2.Source = m_oScoreboard.Team1ScoreFormatted;
-                withBlock2.Controller = m_oScoreboard.Team1ScoreController;
-                withBlock2.AddLEDNumber(lednLeftScore);
-            }
-            {
-                var withBlock3 = m_oLeftTOLHandler;
-                withBlock3.Source = m_oScoreboard.Team1TolFormatted;
-                withBlock3.Controller = m_oScoreboard.Team1TolController;
-                withBlock3.AddLEDNumber(lednLeftTOL);
-            }
+            m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+            m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
+            m_oLeftScoreHandler.AddLEDNumber(lednLeftScore);
+
+            m_oLeftTOLHandler.Source = m_oScoreboard.Team1TolFormatted;
+            m_oLeftTOLHandler.Controller = m_oScoreboard.Team1TolController;
+            m_oLeftTOLHandler.AddLEDNumber(lednLeftTOL);
             
             m_oLeftPenaltiesHandler.PenaltyListController = m_oScoreboard.Team1PenaltiesController;
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 0, lednLeftPlayerNumber1, ledtLeftPenaltyTime1);
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 1, lednLeftPlayerNumber2, ledtLeftPenaltyTime2);
 
-            {
-                var withBlock4 = m_oRightScoreHandler;
-                withBlock4.Source = m_oScoreboard.Team2ScoreFormatted;
-                withBlock4.Controller = m_oScoreboard.Team2ScoreController;
-                withBlock4.AddLEDNumber(lednRightScore);
-            }
-            {
-                var withBlock5 = m_oRightTOLHandler;
-                withBlock5.Source = m_oScoreboard.Team2TolFormatted;
-                withBlock5.Controller = m_oScoreboard.Team2TolController;
-                withBlock5.AddLEDNumber(lednRightTOL);
-            }
+            m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+            m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
+            m_oRightScoreHandler.AddLEDNumber(lednRightScore);
+
+            m_oRightTOLHandler.Source = m_oScoreboard.Team2TolFormatted;
+            m_oRightTOLHandler.Controller = m_oScoreboard.Team2TolController;
+            m_oRightTOLHandler.AddLEDNumber(lednRightTOL);
             m_oRightPenaltiesHandler.PenaltyListController = m_oScoreboard.Team2PenaltiesController;
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 0, lednRightPlayerNumber1, ledtRightPenaltyTime1);
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 1, lednRightPlayerNumber2, ledtRightPenaltyTime2);
 
-            {
-                var withBlock6 = m_oPeriodHandler;
-                withBlock6.Source = m_oScoreboard.PeriodFormatted;
-                withBlock6.Controller = m_oScoreboard.PeriodController;
-                withBlock6.AddLEDNumber(lednPeriod);
-            }
+            m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+            m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
+            m_oPeriodHandler.AddLEDNumber(lednPeriod);
 
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 
-            {
-                var withBlock7 = m_oFileOptionAppliers;
-                withBlock7.Add(new FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-                withBlock7.Add(new FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-                withBlock7.Add(new FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-                withBlock7.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
-                withBlock7.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
-            }
+            m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+            m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+            m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+            m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
+            m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
 
             m_oAutoSizeTeamNames = new TextAutoSize(false, new Control[] { lblTeamNameLeft, lblTeamNameRight });
             m_oAutoSizeShotClockPeriodShotsOnGoal = new TextAutoSize(false, new Control[] { lblShotClock, lblPeriod });
@@ -179,22 +157,16 @@ namespace Water_Polo_Scoreboard_Pro
         {
             var PenaltyHandler = new PenaltyHandlerInfo();
 
-            {
-                var withBlock = PenaltyHandler;
-                withBlock.PlayerNumberHandler = new StringHandler();
-                withBlock.PenaltyTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-                withBlock.PlayerNumberHandler.AddLEDNumber(PlayerNumberLed);
-                withBlock.PenaltyTimeHandler.AddLEDTime(PenaltyTimeLed);
-            }
+            PenaltyHandler.PlayerNumberHandler = new StringHandler();
+            PenaltyHandler.PenaltyTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+            PenaltyHandler.PlayerNumberHandler.AddLEDNumber(PlayerNumberLed);
+            PenaltyHandler.PenaltyTimeHandler.AddLEDTime(PenaltyTimeLed);
             PenaltyHandlers.Add(PenaltyHandler);
 
-            {
-                var withBlock1 = PenaltyListHandler;
-                // The player number handler is stored through the indexer, while the time handler
-                // needs its own indexed setter.
-                withBlock1[PenaltyIndex] = PenaltyHandler.PlayerNumberHandler;
-                withBlock1.set_PenaltyTimeHandler(PenaltyIndex, PenaltyHandler.PenaltyTimeHandler);
-            }
+            // The player number handler is stored through the indexer, while the time handler
+            // needs its own indexed setter.
+            PenaltyListHandler[PenaltyIndex] = PenaltyHandler.PlayerNumberHandler;
+            PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, PenaltyHandler.PenaltyTimeHandler);
         }
 
         private FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(PictureBox ThePictureBox)
@@ -287,70 +259,59 @@ namespace Water_Polo_Scoreboard_Pro
             // Fonts
 
             {
-                var withBlock = lblTeamNameLeft;
-                var TheFont = withBlock.Font;
+                var TheFont = lblTeamNameLeft.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontTeam1.Value);
-                withBlock.Font = TheFont;
+                lblTeamNameLeft.Font = TheFont;
             }
             {
-                var withBlock1 = lblTeamNameRight;
-                var TheFont = withBlock1.Font;
+                var TheFont = lblTeamNameRight.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontTeam2.Value);
-                withBlock1.Font = TheFont;
+                lblTeamNameRight.Font = TheFont;
             }
             {
-                var withBlock2 = cdTopDisplayContent;
-                var TheFont = withBlock2.MessageFont;
+                var TheFont = cdTopDisplayContent.MessageFont;
                 UIHelper.AdjustFont(ref TheFont, Options.FontScoreboardTitle.Value);
-                withBlock2.MessageFont = TheFont;
+                cdTopDisplayContent.MessageFont = TheFont;
             }
             {
-                var withBlock3 = lblShotClock;
-                var TheFont = withBlock3.Font;
+                var TheFont = lblShotClock.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock3.Font = TheFont;
+                lblShotClock.Font = TheFont;
             }
             {
-                var withBlock4 = lblPeriod;
-                var TheFont = withBlock4.Font;
+                var TheFont = lblPeriod.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock4.Font = TheFont;
+                lblPeriod.Font = TheFont;
             }
             {
-                var withBlock5 = lblLeftPlayerNumber;
-                var TheFont = withBlock5.Font;
+                var TheFont = lblLeftPlayerNumber.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock5.Font = TheFont;
+                lblLeftPlayerNumber.Font = TheFont;
             }
             {
-                var withBlock6 = lblLeftPenaltyTime;
-                var TheFont = withBlock6.Font;
+                var TheFont = lblLeftPenaltyTime.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock6.Font = TheFont;
+                lblLeftPenaltyTime.Font = TheFont;
             }
             {
-                var withBlock7 = lblLeftTOL;
-                var TheFont = withBlock7.Font;
+                var TheFont = lblLeftTOL.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock7.Font = TheFont;
+                lblLeftTOL.Font = TheFont;
             }
             {
-                var withBlock8 = lblRightPlayerNumber;
-                var TheFont = withBlock8.Font;
+                var TheFont = lblRightPlayerNumber.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock8.Font = TheFont;
+                lblRightPlayerNumber.Font = TheFont;
             }
             {
-                var withBlock9 = lblRightPenaltyTime;
-                var TheFont = withBlock9.Font;
+                var TheFont = lblRightPenaltyTime.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock9.Font = TheFont;
+                lblRightPenaltyTime.Font = TheFont;
             }
             {
-                var withBlock10 = lblRightTOL;
-                var TheFont = withBlock10.Font;
+                var TheFont = lblRightTOL.Font;
                 UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
-                withBlock10.Font = TheFont;
+                lblRightTOL.Font = TheFont;
             }
 
             // The fonts above set the base size. Auto-sizing then fits each group to its labels,
@@ -405,14 +366,8 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void ApplyOptionsPenaltyHandler(PenaltyHandlerInfo PenaltyHandler)
         {
-            {
-                var withBlock = PenaltyHandler.PlayerNumberHandler;
-                withBlock.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
-            }
-            {
-                var withBlock1 = PenaltyHandler.PenaltyTimeHandler;
-                withBlock1.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
-            }
+            PenaltyHandler.PlayerNumberHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+            PenaltyHandler.PenaltyTimeHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
         }
 
         private void UpdateActiveControl()
