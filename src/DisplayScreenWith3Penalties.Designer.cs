@@ -1510,54 +1510,46 @@ namespace Water_Polo_Scoreboard_Pro
 
             m_oCover = new MD.Common.RedrawCover(this);
 
-            MD.ScoreboardComponentsGeneric.SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption> vMainClockSourceSelector = m_oMainClockSourceSelector;
-            vMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-            vMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-            vMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
-            vMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
+            m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 
-            MD.TimeComponents.TimeHandler vMainClockHandler = m_oMainClockHandler;
-            vMainClockHandler.AddLEDTime(ledtMainClock);
+            m_oMainClockHandler.AddLEDTime(ledtMainClock);
 
-            MD.TimeComponents.TimeHandler vShotClockTimeHandler = m_oShotClockTimeHandler;
-            vShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
-            vShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
-            vShotClockTimeHandler.AddLEDTime(ledtShotClock);
+            m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
+            m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
+            m_oShotClockTimeHandler.AddLEDTime(ledtShotClock);
 
-            MD.NumberComponents.NumberHandler vLeftScoreHandler = m_oLeftScoreHandler;
-            vLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
-            vLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
-            vLeftScoreHandler.AddLEDNumber(lednLeftScore);
+            m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+            m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
+            m_oLeftScoreHandler.AddLEDNumber(lednLeftScore);
 
-            MD.NumberComponents.NumberHandler vLeftTOLHandler = m_oLeftTOLHandler;
-            vLeftTOLHandler.Source = m_oScoreboard.Team1TolFormatted;
-            vLeftTOLHandler.Controller = m_oScoreboard.Team1TolController;
-            vLeftTOLHandler.AddLEDNumber(lednLeftTOL);
+            m_oLeftTOLHandler.Source = m_oScoreboard.Team1TolFormatted;
+            m_oLeftTOLHandler.Controller = m_oScoreboard.Team1TolController;
+            m_oLeftTOLHandler.AddLEDNumber(lednLeftTOL);
 
             m_oLeftPenaltiesHandler.PenaltyListController = m_oScoreboard.Team1PenaltiesController;
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 0, lednLeftPlayerNumber1, ledtLeftPenaltyTime1);
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 1, lednLeftPlayerNumber2, ledtLeftPenaltyTime2);
             SetupPenaltyHandler(m_oLeftPenaltiesHandler, m_oLeftPenaltyHandlers, 2, lednLeftPlayerNumber3, ledtLeftPenaltyTime3);
 
-            MD.NumberComponents.NumberHandler vRightScoreHandler = m_oRightScoreHandler;
-            vRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
-            vRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
-            vRightScoreHandler.AddLEDNumber(lednRightScore);
+            m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+            m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
+            m_oRightScoreHandler.AddLEDNumber(lednRightScore);
 
-            MD.NumberComponents.NumberHandler vRightTOLHandler = m_oRightTOLHandler;
-            vRightTOLHandler.Source = m_oScoreboard.Team2TolFormatted;
-            vRightTOLHandler.Controller = m_oScoreboard.Team2TolController;
-            vRightTOLHandler.AddLEDNumber(lednRightTOL);
+            m_oRightTOLHandler.Source = m_oScoreboard.Team2TolFormatted;
+            m_oRightTOLHandler.Controller = m_oScoreboard.Team2TolController;
+            m_oRightTOLHandler.AddLEDNumber(lednRightTOL);
 
             m_oRightPenaltiesHandler.PenaltyListController = m_oScoreboard.Team2PenaltiesController;
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 0, lednRightPlayerNumber1, ledtRightPenaltyTime1);
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 1, lednRightPlayerNumber2, ledtRightPenaltyTime2);
             SetupPenaltyHandler(m_oRightPenaltiesHandler, m_oRightPenaltyHandlers, 2, lednRightPlayerNumber3, ledtRightPenaltyTime3);
 
-            MD.NumberComponents.NumberHandler vPeriodHandler = m_oPeriodHandler;
-            vPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
-            vPeriodHandler.Controller = m_oScoreboard.PeriodController;
-            vPeriodHandler.AddLEDNumber(lednPeriod);
+            m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+            m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
+            m_oPeriodHandler.AddLEDNumber(lednPeriod);
 
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
 
@@ -1585,16 +1577,13 @@ namespace Water_Polo_Scoreboard_Pro
             vPenaltyHandlerInfo.PlayerNumberHandler = new();
             vPenaltyHandlerInfo.PenaltyTimeHandler = new(MD.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
 
-            MD.StringComponents.StringHandler vPlayerNumberHandler = vPenaltyHandlerInfo.PlayerNumberHandler;
-            vPlayerNumberHandler.AddLEDNumber(PlayerNumberLed);
+            vPenaltyHandlerInfo.PlayerNumberHandler.AddLEDNumber(PlayerNumberLed);
 
-            MD.TimeComponents.TimeHandler vPenaltyTimeHandler = vPenaltyHandlerInfo.PenaltyTimeHandler;
-            vPenaltyTimeHandler.AddLEDTime(PenaltyTimeLed);
+            vPenaltyHandlerInfo.PenaltyTimeHandler.AddLEDTime(PenaltyTimeLed);
 
             PenaltyHandlers.Add(vPenaltyHandlerInfo);
-            MD.PenaltyComponents.PenaltyListHandler vPenaltyListHandler = PenaltyListHandler;
-            vPenaltyListHandler[PenaltyIndex] = vPenaltyHandlerInfo.PlayerNumberHandler;
-            vPenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, vPenaltyHandlerInfo.PenaltyTimeHandler);
+            PenaltyListHandler[PenaltyIndex] = vPenaltyHandlerInfo.PlayerNumberHandler;
+            PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, vPenaltyHandlerInfo.PenaltyTimeHandler);
         }
 
         private MD.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(PictureBox ThePictureBox)
@@ -1704,10 +1693,9 @@ namespace Water_Polo_Scoreboard_Pro
                 lblTeamNameRight.Font = vFont;
             }
             {
-                var vtemp = cdTopDisplayContent;
-                Font vFont = vtemp.MessageFont;
+                Font vFont = cdTopDisplayContent.MessageFont;
                 UIHelper.AdjustFont(ref vFont, vOptions.FontScoreboardTitle.Value);
-                vtemp.MessageFont = vFont;
+                cdTopDisplayContent.MessageFont = vFont;
             }
             {
                 Font vFont = lblShotClock.Font;
