@@ -39,7 +39,7 @@ namespace Water_Polo_Scoreboard_Pro
         private SourceGenericWatcher<string> m_oCreatedByWatcher;
         private FileOptionApplierList m_oFileOptionAppliers;
         private TextAutoSize m_oAutoSizeTeamNames;
-        private TextAutoSize m_oAutoSizeShotClockPeriodShotsOnGoal;
+        private TextAutoSize m_oAutoSizeShotClockPeriod;
         private TextAutoSize m_oAutoSizePlayerNumberPenaltyTime;
         private TextAutoSize m_oAutoSizeTOL;
         private Size m_CodeResizingSize;
@@ -130,7 +130,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
 
             m_oAutoSizeTeamNames = new TextAutoSize(false, new Control[] { lblTeamNameLeft, lblTeamNameRight });
-            m_oAutoSizeShotClockPeriodShotsOnGoal = new TextAutoSize(false, new Control[] { lblShotClock, lblPeriod });
+            m_oAutoSizeShotClockPeriod = new TextAutoSize(false, new Control[] { lblShotClock, lblPeriod });
             m_oAutoSizePlayerNumberPenaltyTime = new TextAutoSize(false, new Control[] { lblLeftPlayerNumber, lblLeftPenaltyTime, lblRightPlayerNumber, lblRightPenaltyTime });
             m_oAutoSizeTOL = new TextAutoSize(false, new Control[] { lblLeftTOL, lblRightTOL });
 
@@ -472,9 +472,9 @@ namespace Water_Polo_Scoreboard_Pro
             {
                 m_oAutoSizeTeamNames.RefreshFont();
             }
-            if (m_oAutoSizeShotClockPeriodShotsOnGoal != null)
+            if (m_oAutoSizeShotClockPeriod != null)
             {
-                m_oAutoSizeShotClockPeriodShotsOnGoal.RefreshFont();
+                m_oAutoSizeShotClockPeriod.RefreshFont();
             }
             if (m_oAutoSizePlayerNumberPenaltyTime != null)
             {
