@@ -1741,10 +1741,10 @@ namespace Water_Polo_Scoreboard_Pro
 
             cdTopDisplayContent.Options = vOptions.TopDisplayContent;
 
-            bool vvisible = vOptions.UseShotClock.Value && vOptions.ShotClockDisplayScreenShows.Value == ScoreboardOptions.ShotClockDisplayScreenShowsEnum.ShotClock;
-            lblShotClock.Visible = vvisible;
-            ledtShotClock.Visible = vvisible;
-            picScoreboardLogo.Visible = !vvisible;
+            bool ShowShotClock = vOptions.UseShotClock.Value && vOptions.ShotClockDisplayScreenShows.Value == ScoreboardOptions.ShotClockDisplayScreenShowsEnum.ShotClock;
+            lblShotClock.Visible = ShowShotClock;
+            ledtShotClock.Visible = ShowShotClock;
+            picScoreboardLogo.Visible = !ShowShotClock;
 
             MD.Common.CommonFunctions.SetDigitType(this, vOptions.DigitType.Value, null);
 
