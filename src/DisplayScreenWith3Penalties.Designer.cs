@@ -1487,7 +1487,7 @@ namespace Water_Polo_Scoreboard_Pro
             CodeResizingChanged += DisplayScreenWith3Penalties_CodeResizingChanged;
             IsFormActiveChanged += DisplayScreenWith3Penalties_IsFormActiveChanged;
 
-            m_oMainClockSourceSelector = new MD.ScoreboardComponentsGeneric.SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(MainClockSourceChanged);
+            m_oMainClockSourceSelector = new MD.ScoreboardComponentsGeneric.SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
             m_oMainClockHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             m_oShotClockTimeHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.SecondsDecimals, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Seconds, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             m_oLeftScoreHandler = new MD.NumberComponents.NumberHandler(true, false);
@@ -2020,7 +2020,7 @@ namespace Water_Polo_Scoreboard_Pro
                 PenaltyKeyDown(m_oScoreboard.Team2PenaltiesController, 2, e);
         }
 
-        private void MainClockSourceChanged(MainClockSourceOption SourceOption)
+        private void SetMainClockSource(MainClockSourceOption SourceOption)
         {
             m_oMainClockHandler.Source = SourceOption.Source;
             m_oMainClockHandler.Controller = SourceOption.Controller;
