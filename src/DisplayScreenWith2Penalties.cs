@@ -139,13 +139,10 @@ namespace Water_Polo_Scoreboard_Pro
             ApplyOptions();
             UpdateMainClockBorder();
 
-            {
-                PreviewKeyDownEventHandler PreviewKeyDownEvent = UIHelper.ArrowKeys_PreviewKeyDown;
-                // Arrow keys are marked as input keys on this control and all its children, so
-                // they reach the LED editors instead of moving focus. Forms and shapes are
-                // skipped.
-                CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(PreviewKeyDownEvent, this, new Type[] { typeof(Form), typeof(Shape), typeof(TriangleShape), typeof(ShapeList) }, null);
-            }
+            // Arrow keys are marked as input keys on this control and all its children, so
+            // they reach the LED editors instead of moving focus. Forms and shapes are
+            // skipped.
+            CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(UIHelper.ArrowKeys_PreviewKeyDown, this, new Type[] { typeof(Form), typeof(Shape), typeof(TriangleShape), typeof(ShapeList) }, null);
         }
 
         /// <summary>
@@ -174,12 +171,11 @@ namespace Water_Polo_Scoreboard_Pro
             var Applier = FileOptionApplier.CreateApplyCallbackForPictureBox(ThePictureBox, FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
             // Wraps the plain picture applier so that every change to either top picture file also
             // rechecks whether the pair should be visible.
-            FileOptionApplier.ApplyDelegate ApplierWithVisible = (sender, TheUseFilePath) =>
+            return (sender, TheUseFilePath) =>
             {
                 Applier(sender, TheUseFilePath);
                 UpdateTopContentVisible();
             };
-            return ApplierWithVisible;
         }
 
         private void UpdateTopContentVisible()
