@@ -1787,7 +1787,7 @@ namespace Water_Polo_Scoreboard_Pro
         {
             if (ActiveControl is not null && !ActiveControl.CanFocus)
             {
-                _ = SelectNextControl(ActiveControl, true, true, false, true);
+                SelectNextControl(ActiveControl, true, true, false, true);
             }
         }
 
@@ -1942,7 +1942,7 @@ namespace Water_Polo_Scoreboard_Pro
                 case var case2 when case2 == m_oScoreboard.Options.KeyRemovePenalty.Value:
                     {
                         if (UIHelper.RemovePenaltyConfirmationContinue(m_oScoreboard))
-                            _ = PenaltyListController.RemovePenalty(oPenalty);
+                            PenaltyListController.RemovePenalty(oPenalty);
                         break;
                     }
             }
