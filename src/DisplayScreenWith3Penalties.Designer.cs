@@ -1609,7 +1609,7 @@ namespace Water_Polo_Scoreboard_Pro
 
         protected override void ApplyOptions()
         {
-            Collection vcolSpecialSubControls = new Collection();
+            Collection ControlsToExclude = new Collection();
 
             m_oCover.Cover();
 
@@ -1636,11 +1636,11 @@ namespace Water_Polo_Scoreboard_Pro
             lblTeamNameLeft.ForeColor = vOptions.ColorTeam1Name.Value;
             lblTeamNameRight.ForeColor = vOptions.ColorTeam2Name.Value;
 
-            vcolSpecialSubControls.Clear();
-            vcolSpecialSubControls.Add(cdTopDisplayContent);
-            vcolSpecialSubControls.Add(lblTeamNameLeft);
-            vcolSpecialSubControls.Add(lblTeamNameRight);
-            MD.Common.CommonFunctions.SetProperty(this, typeof(Label), "ForeColor", vOptions.ColorTextAndBorders.Value, vcolSpecialSubControls);
+            ControlsToExclude.Clear();
+            ControlsToExclude.Add(cdTopDisplayContent);
+            ControlsToExclude.Add(lblTeamNameLeft);
+            ControlsToExclude.Add(lblTeamNameRight);
+            MD.Common.CommonFunctions.SetProperty(this, typeof(Label), "ForeColor", vOptions.ColorTextAndBorders.Value, ControlsToExclude);
 
             cdTopDisplayContent.ForeColor = vOptions.ColorTextAndBorders.Value;
 
