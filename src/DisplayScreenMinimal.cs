@@ -72,10 +72,10 @@ namespace Water_Polo_Scoreboard_Pro
 
 		public DisplayScreenMinimal(WaterPoloScoreboardPro TheScoreboard) : base(TheScoreboard)
         {
-            Disposed += DisplayScreenHockey_Disposed;
-            SizeChanged += DisplayScreenHockey_SizeChanged;
-            CodeResizingChanged += DisplayScreenHockey_CodeResizingChanged;
-            IsFormActiveChanged += DisplayScreenHockey_IsFormActiveChanged;
+            Disposed += DisplayScreenMinimal_Disposed;
+            SizeChanged += DisplayScreenMinimal_SizeChanged;
+            CodeResizingChanged += DisplayScreenMinimal_CodeResizingChanged;
+            IsFormActiveChanged += DisplayScreenMinimal_IsFormActiveChanged;
 
             // The selector calls SetMainClockSource whenever the current source changes, which
             // points the main clock handler at the new source and controller.
@@ -338,7 +338,7 @@ namespace Water_Polo_Scoreboard_Pro
 
 		#region Event Handling
 
-		private void DisplayScreenHockey_Disposed(object sender, EventArgs e)
+		private void DisplayScreenMinimal_Disposed(object sender, EventArgs e)
         {
             // The handlers and watchers are released on dispose and the scoreboard reference is
             // cleared. The penalty key handlers check this reference before use.
@@ -355,7 +355,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = null;
         }
 
-		private void DisplayScreenHockey_SizeChanged(object sender, EventArgs e)
+		private void DisplayScreenMinimal_SizeChanged(object sender, EventArgs e)
         {
             // While code is resizing the screen, stretching is deferred; the CodeResizingChanged
             // handler stretches once at the end if the size differs.
@@ -364,7 +364,7 @@ namespace Water_Polo_Scoreboard_Pro
             StretchContents();
         }
 
-		private void DisplayScreenHockey_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
+		private void DisplayScreenMinimal_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
 		{
             if (IsCodeResizing)
             {
@@ -431,7 +431,7 @@ namespace Water_Polo_Scoreboard_Pro
             base.ScaleControl(factor, specified);
         }
 
-		private void DisplayScreenHockey_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
+		private void DisplayScreenMinimal_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
 		{
 			UpdateHighlightVisible();
 		}

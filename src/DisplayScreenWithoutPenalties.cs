@@ -62,10 +62,10 @@ namespace Water_Polo_Scoreboard_Pro
 
         public DisplayScreenWithoutPenalties(WaterPoloScoreboardPro TheScoreboard) : base(TheScoreboard)
         {
-            Disposed += DisplayScreenHockey_Disposed;
-            SizeChanged += DisplayScreenHockey_SizeChanged;
-            CodeResizingChanged += DisplayScreenHockey_CodeResizingChanged;
-            IsFormActiveChanged += DisplayScreenHockey_IsFormActiveChanged;
+            Disposed += DisplayScreenWithoutPenalties_Disposed;
+            SizeChanged += DisplayScreenWithoutPenalties_SizeChanged;
+            CodeResizingChanged += DisplayScreenWithoutPenalties_CodeResizingChanged;
+            IsFormActiveChanged += DisplayScreenWithoutPenalties_IsFormActiveChanged;
             // The selector is given SetMainClockSource as its callback. It is created before
             // InitializeComponent, while the main clock LED is still unset.
             m_oMainClockSourceSelector = new SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
@@ -283,7 +283,7 @@ namespace Water_Polo_Scoreboard_Pro
             ctlHighlight.SelectedElement(null, false);
         }
 
-        private void DisplayScreenHockey_Disposed(object sender, EventArgs e)
+        private void DisplayScreenWithoutPenalties_Disposed(object sender, EventArgs e)
         {
             // Releases every handler, watcher and applier that this control created in its
             // constructor.
@@ -301,7 +301,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = null;
         }
 
-        private void DisplayScreenHockey_SizeChanged(object sender, EventArgs e)
+        private void DisplayScreenWithoutPenalties_SizeChanged(object sender, EventArgs e)
         {
             // While code is resizing, SizeChanged is ignored. The CodeResizingChanged handler
             // stretches once when the resize finishes.
@@ -310,7 +310,7 @@ namespace Water_Polo_Scoreboard_Pro
             StretchContents();
         }
 
-        private void DisplayScreenHockey_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
+        private void DisplayScreenWithoutPenalties_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
         {
             if (IsCodeResizing)
             {
@@ -384,7 +384,7 @@ namespace Water_Polo_Scoreboard_Pro
             base.ScaleControl(factor, specified);
         }
 
-        private void DisplayScreenHockey_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
+        private void DisplayScreenWithoutPenalties_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
         {
             UpdateHighlightVisible();
         }
