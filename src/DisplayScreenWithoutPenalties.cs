@@ -259,10 +259,8 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void ApplyOptionsPenaltyHandler(PenaltyHandlerInfo PenaltyHandler)
         {
-            var argObj = PenaltyHandler.PlayerNumberHandler;
-            argObj.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
-            var argObj1 = PenaltyHandler.PenaltyTimeHandler;
-            argObj1.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+            PenaltyHandler.PlayerNumberHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+            PenaltyHandler.PenaltyTimeHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
         }
 
         private void UpdateActiveControl()
@@ -275,10 +273,9 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void UpdateHighlightVisible()
         {
-            var argobj = ctlHighlight;
             // The highlight is visible only when the option is enabled and the form is active.
             // Both operands are evaluated because & is used rather than &&.
-            argobj.HideHighlight = !(m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value & IsFormActive);
+            ctlHighlight.HideHighlight = !(m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value & IsFormActive);
             // Places the highlight again over the selected element after its visibility or style changes.
             ctlHighlight.SelectedElement(null, false);
         }
@@ -396,12 +393,11 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void UpdateMainClockBorder()
         {
-            var argobj = shpMainClockBorder;
             // Grows the border so it keeps the same margin on every side of the main clock. With
             // the designed layout the clock sits at 334,83 and the border at 326,75, an 8-pixel
             // margin, giving 292 + 2*8 = 308 by 110 + 2*8 = 126. This matches the designed border
             // size.
-            argobj.Size = new Size(ledtMainClock.Width + 2 * (ledtMainClock.Left - shpMainClockBorder.Left), ledtMainClock.Height + 2 * (ledtMainClock.Top - shpMainClockBorder.Top));
+            shpMainClockBorder.Size = new Size(ledtMainClock.Width + 2 * (ledtMainClock.Left - shpMainClockBorder.Left), ledtMainClock.Height + 2 * (ledtMainClock.Top - shpMainClockBorder.Top));
         }
 
         private void PenaltyKeyDown(MD.PenaltyComponents.PenaltyList.ExternalController PenaltyListController, int PenaltyIndex, KeyEventArgs e)
