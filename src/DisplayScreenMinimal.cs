@@ -105,63 +105,39 @@ namespace Water_Polo_Scoreboard_Pro
             m_oCover = new RedrawCover(this);
 
             // Update the main clock source selector
-            {
-                var oSelector = m_oMainClockSourceSelector;
-                // Force an update of the selector so that the LEDTime controls are set up correctly
-                oSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
-                // Only the game clock gets a controller. The timeout and time of day sources are
-                // passed a null controller, so the main clock handler has nothing to drive while
-                // they are shown.
-                oSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
-                oSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
-                // Setting the current source after all sources are created triggers the first
-                // SetMainClockSource call for the scoreboard's chosen source.
-                oSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
-            }
+            // Force an update of the selector so that the LEDTime controls are set up correctly
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
+            // Only the game clock gets a controller. The timeout and time of day sources are
+            // passed a null controller, so the main clock handler has nothing to drive while
+            // they are shown.
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
+            // Setting the current source after all sources are created triggers the first
+            // SetMainClockSource call for the scoreboard's chosen source.
+            m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 
             // Configure other main clock and shot clock text
-            {
-                var withBlock = m_oMainClockHandler;
-                withBlock.AddLEDTime(ledtMainClock);
-            }
-            {
-                var withBlock1 = m_oShotClockTimeHandler;
-                withBlock1.Source = m_oScoreboard.ShotClockTimeFormatted;
-                withBlock1.Controller = m_oScoreboard.ShotClockTimeController;
-                withBlock1.AddLEDTime(ledtShotClock);
-            }
+            m_oMainClockHandler.AddLEDTime(ledtMainClock);
+            m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
+            m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
+            m_oShotClockTimeHandler.AddLEDTime(ledtShotClock);
 
             // Configure scores, timeouts and period
-            {
-                var withBlock2 = m_oLeftScoreHandler;
-                withBlock2.Source = m_oScoreboard.Team1ScoreFormatted;
-                withBlock2.Controller = m_oScoreboard.Team1ScoreController;
-                withBlock2.AddLEDNumber(lednLeftScore);
-            }
-            {
-                var withBlock3 = m_oLeftTOLHandler;
-                withBlock3.Source = m_oScoreboard.Team1TolFormatted;
-                withBlock3.Controller = m_oScoreboard.Team1TolController;
-                withBlock3.AddLEDNumber(lednLeftTOL);
-            }
-            {
-                var withBlock4 = m_oRightScoreHandler;
-                withBlock4.Source = m_oScoreboard.Team2ScoreFormatted;
-                withBlock4.Controller = m_oScoreboard.Team2ScoreController;
-                withBlock4.AddLEDNumber(lednRightScore);
-            }
-            {
-                var withBlock5 = m_oRightTOLHandler;
-                withBlock5.Source = m_oScoreboard.Team2TolFormatted;
-                withBlock5.Controller = m_oScoreboard.Team2TolController;
-                withBlock5.AddLEDNumber(lednRightTOL);
-            }
-            {
-                var withBlock6 = m_oPeriodHandler;
-                withBlock6.Source = m_oScoreboard.PeriodFormatted;
-                withBlock6.Controller = m_oScoreboard.PeriodController;
-                withBlock6.AddLEDNumber(lednPeriod);
-            }
+            m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+            m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
+            m_oLeftScoreHandler.AddLEDNumber(lednLeftScore);
+            m_oLeftTOLHandler.Source = m_oScoreboard.Team1TolFormatted;
+            m_oLeftTOLHandler.Controller = m_oScoreboard.Team1TolController;
+            m_oLeftTOLHandler.AddLEDNumber(lednLeftTOL);
+            m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+            m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
+            m_oRightScoreHandler.AddLEDNumber(lednRightScore);
+            m_oRightTOLHandler.Source = m_oScoreboard.Team2TolFormatted;
+            m_oRightTOLHandler.Controller = m_oScoreboard.Team2TolController;
+            m_oRightTOLHandler.AddLEDNumber(lednRightTOL);
+            m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+            m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
+            m_oPeriodHandler.AddLEDNumber(lednPeriod);
 
             // Configure the created by label
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
