@@ -280,14 +280,8 @@ namespace Water_Polo_Scoreboard_Pro
 		private void ApplyOptionsPenaltyHandler(PenaltyHandlerInfo PenaltyHandler)
 		{
 			var oOpt = m_oScoreboard.Options;
-			{
-				var withBlock = PenaltyHandler.PlayerNumberHandler;
-				withBlock.ClearKey = oOpt.KeyClearValue.Value;
-			}
-			{
-				var withBlock1 = PenaltyHandler.PenaltyTimeHandler;
-				withBlock1.ClearKey = oOpt.KeyClearValue.Value;
-			}
+			PenaltyHandler.PlayerNumberHandler.ClearKey = oOpt.KeyClearValue.Value;
+			PenaltyHandler.PenaltyTimeHandler.ClearKey = oOpt.KeyClearValue.Value;
 		}
 
 		private void UpdateActiveControl()
