@@ -33,7 +33,7 @@ namespace Water_Polo_Scoreboard_Pro
         private SourceGenericWatcher<string> _m_oCreatedByWatcher;
         private FileOptionApplierList m_oFileOptionAppliers = new FileOptionApplierList();
         private TextAutoSize m_oAutoSizeTeamNames = default;
-        private TextAutoSize m_oAutoSizeShotClockPeriodShotsOnGoal = default;
+        private TextAutoSize m_oAutoSizeShotClockPeriod = default;
         private TextAutoSize m_oAutoSizePlayerNumberPenaltyTime = default;
         private Size m_CodeResizingSize;
 
@@ -115,7 +115,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
             m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
             m_oAutoSizeTeamNames = new TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
-            m_oAutoSizeShotClockPeriodShotsOnGoal = new TextAutoSize(false, lblShotClock, lblPeriod);
+            m_oAutoSizeShotClockPeriod = new TextAutoSize(false, lblShotClock, lblPeriod);
             m_oAutoSizePlayerNumberPenaltyTime = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
             // Options are applied only after every handler, applier and auto-size group exists,
             // because ApplyOptions touches all of them.
@@ -349,8 +349,8 @@ namespace Water_Polo_Scoreboard_Pro
         {
             if (m_oAutoSizeTeamNames is object)
                 m_oAutoSizeTeamNames.RefreshFont();
-            if (m_oAutoSizeShotClockPeriodShotsOnGoal is object)
-                m_oAutoSizeShotClockPeriodShotsOnGoal.RefreshFont();
+            if (m_oAutoSizeShotClockPeriod is object)
+                m_oAutoSizeShotClockPeriod.RefreshFont();
             if (m_oAutoSizePlayerNumberPenaltyTime is object)
                 m_oAutoSizePlayerNumberPenaltyTime.RefreshFont();
         }
