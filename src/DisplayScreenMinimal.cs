@@ -35,7 +35,7 @@ namespace Water_Polo_Scoreboard_Pro
         private FileOptionApplierList m_oFileOptionAppliers;
         private TextAutoSize m_oAutoSizeTeamNames;
         private TextAutoSize m_oAutoSizeShotClockPeriod;
-        private TextAutoSize m_oAutoSizePlayerNumberPenaltyTime;
+        private TextAutoSize m_oAutoSizeTOL;
         private Size m_CodeResizingSize;
 
         private class PenaltyHandlerInfo
@@ -148,7 +148,7 @@ namespace Water_Polo_Scoreboard_Pro
             // Configure the autosizers
             m_oAutoSizeTeamNames = new TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
             m_oAutoSizeShotClockPeriod = new TextAutoSize(false, lblShotClock, lblPeriod);
-            m_oAutoSizePlayerNumberPenaltyTime = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
+            m_oAutoSizeTOL = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
 
             // The options are applied before the border update, so colours and digit type are
             // already set when the border is first sized.
@@ -377,7 +377,7 @@ namespace Water_Polo_Scoreboard_Pro
 		{
 			m_oAutoSizeTeamNames?.RefreshFont();
 			m_oAutoSizeShotClockPeriod?.RefreshFont();
-			m_oAutoSizePlayerNumberPenaltyTime?.RefreshFont();
+			m_oAutoSizeTOL?.RefreshFont();
 		}
 
 		private void HighlightElement_Enter(object sender, EventArgs e)

@@ -34,7 +34,7 @@ namespace Water_Polo_Scoreboard_Pro
         private FileOptionApplierList m_oFileOptionAppliers = new FileOptionApplierList();
         private TextAutoSize m_oAutoSizeTeamNames = default;
         private TextAutoSize m_oAutoSizeShotClockPeriod = default;
-        private TextAutoSize m_oAutoSizePlayerNumberPenaltyTime = default;
+        private TextAutoSize m_oAutoSizeTOL = default;
         private Size m_CodeResizingSize;
 
         private SourceGenericWatcher<string> m_oCreatedByWatcher
@@ -116,7 +116,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
             m_oAutoSizeTeamNames = new TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
             m_oAutoSizeShotClockPeriod = new TextAutoSize(false, lblShotClock, lblPeriod);
-            m_oAutoSizePlayerNumberPenaltyTime = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
+            m_oAutoSizeTOL = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
             // Options are applied only after every handler, applier and auto-size group exists,
             // because ApplyOptions touches all of them.
             ApplyOptions();
@@ -351,8 +351,8 @@ namespace Water_Polo_Scoreboard_Pro
                 m_oAutoSizeTeamNames.RefreshFont();
             if (m_oAutoSizeShotClockPeriod is object)
                 m_oAutoSizeShotClockPeriod.RefreshFont();
-            if (m_oAutoSizePlayerNumberPenaltyTime is object)
-                m_oAutoSizePlayerNumberPenaltyTime.RefreshFont();
+            if (m_oAutoSizeTOL is object)
+                m_oAutoSizeTOL.RefreshFont();
         }
 
         /// <summary>
