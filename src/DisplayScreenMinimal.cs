@@ -263,7 +263,6 @@ namespace Water_Polo_Scoreboard_Pro
 			ctlHighlight.Thickness = oOpt.SelectedElementDisplayScreenThickness.Value;
             UpdateHighlightVisible();
 
-            oOpt = null;
             // Hiding the shot clock can leave it active, so focus moves on to the next control
             // that can take it.
             UpdateActiveControl();
