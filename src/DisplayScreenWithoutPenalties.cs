@@ -18,7 +18,7 @@ namespace Water_Polo_Scoreboard_Pro
     partial class DisplayScreenWithoutPenalties : ScoreboardScreenControlBase
     {
 
-        private WaterPoloScoreboardPro m_oScoreboard = default;
+        private WaterPoloScoreboardPro m_oScoreboard;
         private MD.Stretch.Stretch m_oStretch;
         private RedrawCover m_oCover;
 
@@ -32,9 +32,9 @@ namespace Water_Polo_Scoreboard_Pro
         private MD.NumberComponents.NumberHandler m_oPeriodHandler = new MD.NumberComponents.NumberHandler(true, false);
         private SourceGenericWatcher<string> _m_oCreatedByWatcher;
         private FileOptionApplierList m_oFileOptionAppliers = new FileOptionApplierList();
-        private TextAutoSize m_oAutoSizeTeamNames = default;
-        private TextAutoSize m_oAutoSizeShotClockPeriod = default;
-        private TextAutoSize m_oAutoSizeTOL = default;
+        private TextAutoSize m_oAutoSizeTeamNames;
+        private TextAutoSize m_oAutoSizeShotClockPeriod;
+        private TextAutoSize m_oAutoSizeTOL;
         private Size m_CodeResizingSize;
 
         private SourceGenericWatcher<string> m_oCreatedByWatcher
