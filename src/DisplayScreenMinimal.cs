@@ -35,7 +35,7 @@ namespace Water_Polo_Scoreboard_Pro
         private FileOptionApplierList m_oFileOptionAppliers;
         private TextAutoSize m_oAutoSizeTeamNames;
         private TextAutoSize m_oAutoSizeShotClockPeriod;
-        private TextAutoSize m_oAutoSizePlayerNumberPenaltyTime;
+        private TextAutoSize m_oAutoSizeTOL;
         private Size m_CodeResizingSize;
 
         private class PenaltyHandlerInfo
@@ -72,10 +72,10 @@ namespace Water_Polo_Scoreboard_Pro
 
 		public DisplayScreenMinimal(WaterPoloScoreboardPro TheScoreboard) : base(TheScoreboard)
         {
-            Disposed += DisplayScreenHockey_Disposed;
-            SizeChanged += DisplayScreenHockey_SizeChanged;
-            CodeResizingChanged += DisplayScreenHockey_CodeResizingChanged;
-            IsFormActiveChanged += DisplayScreenHockey_IsFormActiveChanged;
+            Disposed += DisplayScreenMinimal_Disposed;
+            SizeChanged += DisplayScreenMinimal_SizeChanged;
+            CodeResizingChanged += DisplayScreenMinimal_CodeResizingChanged;
+            IsFormActiveChanged += DisplayScreenMinimal_IsFormActiveChanged;
 
             // The selector calls SetMainClockSource whenever the current source changes, which
             // points the main clock handler at the new source and controller.
@@ -105,63 +105,39 @@ namespace Water_Polo_Scoreboard_Pro
             m_oCover = new RedrawCover(this);
 
             // Update the main clock source selector
-            {
-                var oSelector = m_oMainClockSourceSelector;
-                // Force an update of the selector so that the LEDTime controls are set up correctly
-                oSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
-                // Only the game clock gets a controller. The timeout and time of day sources are
-                // passed a null controller, so the main clock handler has nothing to drive while
-                // they are shown.
-                oSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
-                oSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
-                // Setting the current source after all sources are created triggers the first
-                // SetMainClockSource call for the scoreboard's chosen source.
-                oSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
-            }
+            // Force an update of the selector so that the LEDTime controls are set up correctly
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.PeriodTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Clock", m_oScoreboard.PeriodTime));
+            // Only the game clock gets a controller. The timeout and time of day sources are
+            // passed a null controller, so the main clock handler has nothing to drive while
+            // they are shown.
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime));
+            m_oMainClockSourceSelector.CreateSource(WaterPoloScoreboardPro.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day"));
+            // Setting the current source after all sources are created triggers the first
+            // SetMainClockSource call for the scoreboard's chosen source.
+            m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 
             // Configure other main clock and shot clock text
-            {
-                var withBlock = m_oMainClockHandler;
-                withBlock.AddLEDTime(ledtMainClock);
-            }
-            {
-                var withBlock1 = m_oShotClockTimeHandler;
-                withBlock1.Source = m_oScoreboard.ShotClockTimeFormatted;
-                withBlock1.Controller = m_oScoreboard.ShotClockTimeController;
-                withBlock1.AddLEDTime(ledtShotClock);
-            }
+            m_oMainClockHandler.AddLEDTime(ledtMainClock);
+            m_oShotClockTimeHandler.Source = m_oScoreboard.ShotClockTimeFormatted;
+            m_oShotClockTimeHandler.Controller = m_oScoreboard.ShotClockTimeController;
+            m_oShotClockTimeHandler.AddLEDTime(ledtShotClock);
 
             // Configure scores, timeouts and period
-            {
-                var withBlock2 = m_oLeftScoreHandler;
-                withBlock2.Source = m_oScoreboard.Team1ScoreFormatted;
-                withBlock2.Controller = m_oScoreboard.Team1ScoreController;
-                withBlock2.AddLEDNumber(lednLeftScore);
-            }
-            {
-                var withBlock3 = m_oLeftTOLHandler;
-                withBlock3.Source = m_oScoreboard.Team1TolFormatted;
-                withBlock3.Controller = m_oScoreboard.Team1TolController;
-                withBlock3.AddLEDNumber(lednLeftTOL);
-            }
-            {
-                var withBlock4 = m_oRightScoreHandler;
-                withBlock4.Source = m_oScoreboard.Team2ScoreFormatted;
-                withBlock4.Controller = m_oScoreboard.Team2ScoreController;
-                withBlock4.AddLEDNumber(lednRightScore);
-            }
-            {
-                var withBlock5 = m_oRightTOLHandler;
-                withBlock5.Source = m_oScoreboard.Team2TolFormatted;
-                withBlock5.Controller = m_oScoreboard.Team2TolController;
-                withBlock5.AddLEDNumber(lednRightTOL);
-            }
-            {
-                var withBlock6 = m_oPeriodHandler;
-                withBlock6.Source = m_oScoreboard.PeriodFormatted;
-                withBlock6.Controller = m_oScoreboard.PeriodController;
-                withBlock6.AddLEDNumber(lednPeriod);
-            }
+            m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+            m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
+            m_oLeftScoreHandler.AddLEDNumber(lednLeftScore);
+            m_oLeftTOLHandler.Source = m_oScoreboard.Team1TolFormatted;
+            m_oLeftTOLHandler.Controller = m_oScoreboard.Team1TolController;
+            m_oLeftTOLHandler.AddLEDNumber(lednLeftTOL);
+            m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+            m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
+            m_oRightScoreHandler.AddLEDNumber(lednRightScore);
+            m_oRightTOLHandler.Source = m_oScoreboard.Team2TolFormatted;
+            m_oRightTOLHandler.Controller = m_oScoreboard.Team2TolController;
+            m_oRightTOLHandler.AddLEDNumber(lednRightTOL);
+            m_oPeriodHandler.Source = m_oScoreboard.PeriodFormatted;
+            m_oPeriodHandler.Controller = m_oScoreboard.PeriodController;
+            m_oPeriodHandler.AddLEDNumber(lednPeriod);
 
             // Configure the created by label
             m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
@@ -172,7 +148,7 @@ namespace Water_Polo_Scoreboard_Pro
             // Configure the autosizers
             m_oAutoSizeTeamNames = new TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
             m_oAutoSizeShotClockPeriod = new TextAutoSize(false, lblShotClock, lblPeriod);
-            m_oAutoSizePlayerNumberPenaltyTime = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
+            m_oAutoSizeTOL = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
 
             // The options are applied before the border update, so colours and digit type are
             // already set when the border is first sized.
@@ -287,7 +263,6 @@ namespace Water_Polo_Scoreboard_Pro
 			ctlHighlight.Thickness = oOpt.SelectedElementDisplayScreenThickness.Value;
             UpdateHighlightVisible();
 
-            oOpt = null;
             // Hiding the shot clock can leave it active, so focus moves on to the next control
             // that can take it.
             UpdateActiveControl();
@@ -304,14 +279,8 @@ namespace Water_Polo_Scoreboard_Pro
 		private void ApplyOptionsPenaltyHandler(PenaltyHandlerInfo PenaltyHandler)
 		{
 			var oOpt = m_oScoreboard.Options;
-			{
-				var withBlock = PenaltyHandler.PlayerNumberHandler;
-				withBlock.ClearKey = oOpt.KeyClearValue.Value;
-			}
-			{
-				var withBlock1 = PenaltyHandler.PenaltyTimeHandler;
-				withBlock1.ClearKey = oOpt.KeyClearValue.Value;
-			}
+			PenaltyHandler.PlayerNumberHandler.ClearKey = oOpt.KeyClearValue.Value;
+			PenaltyHandler.PenaltyTimeHandler.ClearKey = oOpt.KeyClearValue.Value;
 		}
 
 		private void UpdateActiveControl()
@@ -338,7 +307,7 @@ namespace Water_Polo_Scoreboard_Pro
 
 		#region Event Handling
 
-		private void DisplayScreenHockey_Disposed(object sender, EventArgs e)
+		private void DisplayScreenMinimal_Disposed(object sender, EventArgs e)
         {
             // The handlers and watchers are released on dispose and the scoreboard reference is
             // cleared. The penalty key handlers check this reference before use.
@@ -355,7 +324,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = null;
         }
 
-		private void DisplayScreenHockey_SizeChanged(object sender, EventArgs e)
+		private void DisplayScreenMinimal_SizeChanged(object sender, EventArgs e)
         {
             // While code is resizing the screen, stretching is deferred; the CodeResizingChanged
             // handler stretches once at the end if the size differs.
@@ -364,7 +333,7 @@ namespace Water_Polo_Scoreboard_Pro
             StretchContents();
         }
 
-		private void DisplayScreenHockey_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
+		private void DisplayScreenMinimal_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
 		{
             if (IsCodeResizing)
             {
@@ -407,7 +376,7 @@ namespace Water_Polo_Scoreboard_Pro
 		{
 			m_oAutoSizeTeamNames?.RefreshFont();
 			m_oAutoSizeShotClockPeriod?.RefreshFont();
-			m_oAutoSizePlayerNumberPenaltyTime?.RefreshFont();
+			m_oAutoSizeTOL?.RefreshFont();
 		}
 
 		private void HighlightElement_Enter(object sender, EventArgs e)
@@ -431,7 +400,7 @@ namespace Water_Polo_Scoreboard_Pro
             base.ScaleControl(factor, specified);
         }
 
-		private void DisplayScreenHockey_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
+		private void DisplayScreenMinimal_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
 		{
 			UpdateHighlightVisible();
 		}

@@ -18,7 +18,7 @@ namespace Water_Polo_Scoreboard_Pro
     partial class DisplayScreenWithoutPenalties : ScoreboardScreenControlBase
     {
 
-        private WaterPoloScoreboardPro m_oScoreboard = default;
+        private WaterPoloScoreboardPro m_oScoreboard;
         private MD.Stretch.Stretch m_oStretch;
         private RedrawCover m_oCover;
 
@@ -32,9 +32,9 @@ namespace Water_Polo_Scoreboard_Pro
         private MD.NumberComponents.NumberHandler m_oPeriodHandler = new MD.NumberComponents.NumberHandler(true, false);
         private SourceGenericWatcher<string> _m_oCreatedByWatcher;
         private FileOptionApplierList m_oFileOptionAppliers = new FileOptionApplierList();
-        private TextAutoSize m_oAutoSizeTeamNames = default;
-        private TextAutoSize m_oAutoSizeShotClockPeriodShotsOnGoal = default;
-        private TextAutoSize m_oAutoSizePlayerNumberPenaltyTime = default;
+        private TextAutoSize m_oAutoSizeTeamNames;
+        private TextAutoSize m_oAutoSizeShotClockPeriod;
+        private TextAutoSize m_oAutoSizeTOL;
         private Size m_CodeResizingSize;
 
         private SourceGenericWatcher<string> m_oCreatedByWatcher
@@ -62,10 +62,10 @@ namespace Water_Polo_Scoreboard_Pro
 
         public DisplayScreenWithoutPenalties(WaterPoloScoreboardPro TheScoreboard) : base(TheScoreboard)
         {
-            Disposed += DisplayScreenHockey_Disposed;
-            SizeChanged += DisplayScreenHockey_SizeChanged;
-            CodeResizingChanged += DisplayScreenHockey_CodeResizingChanged;
-            IsFormActiveChanged += DisplayScreenHockey_IsFormActiveChanged;
+            Disposed += DisplayScreenWithoutPenalties_Disposed;
+            SizeChanged += DisplayScreenWithoutPenalties_SizeChanged;
+            CodeResizingChanged += DisplayScreenWithoutPenalties_CodeResizingChanged;
+            IsFormActiveChanged += DisplayScreenWithoutPenalties_IsFormActiveChanged;
             // The selector is given SetMainClockSource as its callback. It is created before
             // InitializeComponent, while the main clock LED is still unset.
             m_oMainClockSourceSelector = new SourceSelector<WaterPoloScoreboardPro.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSource);
@@ -115,8 +115,8 @@ namespace Water_Polo_Scoreboard_Pro
             m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
             m_oFileOptionAppliers.Add(new FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
             m_oAutoSizeTeamNames = new TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
-            m_oAutoSizeShotClockPeriodShotsOnGoal = new TextAutoSize(false, lblShotClock, lblPeriod);
-            m_oAutoSizePlayerNumberPenaltyTime = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
+            m_oAutoSizeShotClockPeriod = new TextAutoSize(false, lblShotClock, lblPeriod);
+            m_oAutoSizeTOL = new TextAutoSize(false, lblLeftTOL, lblRightTOL);
             // Options are applied only after every handler, applier and auto-size group exists,
             // because ApplyOptions touches all of them.
             ApplyOptions();
@@ -201,27 +201,27 @@ namespace Water_Polo_Scoreboard_Pro
                 lednRightScore.ForeColor = Options.ColorScores.Value;
                 lednRightTOL.ForeColor = Options.ColorTimeouts.Value;
                 lednPeriod.ForeColor = Options.ColorPeriod.Value;
-                Font argFont = lblTeamNameLeft.Font;
-                UIHelper.AdjustFont(ref argFont, Options.FontTeam1.Value);
-                lblTeamNameLeft.Font = argFont;
-                argFont = lblTeamNameRight.Font;
-                UIHelper.AdjustFont(ref argFont, Options.FontTeam2.Value);
-                lblTeamNameRight.Font = argFont;
-                argFont = cdTopDisplayContent.MessageFont;
-                UIHelper.AdjustFont(ref argFont, Options.FontScoreboardTitle.Value);
-                cdTopDisplayContent.MessageFont = argFont;
-                argFont = lblShotClock.Font;
-                UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
-                lblShotClock.Font = argFont;
-                argFont = lblPeriod.Font;
-                UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
-                lblPeriod.Font = argFont;
-                argFont = lblLeftTOL.Font;
-                UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
-                lblLeftTOL.Font = argFont;
-                argFont = lblRightTOL.Font;
-                UIHelper.AdjustFont(ref argFont, Options.FontOtherFieldHeaders.Value);
-                lblRightTOL.Font = argFont;
+                Font TheFont = lblTeamNameLeft.Font;
+                UIHelper.AdjustFont(ref TheFont, Options.FontTeam1.Value);
+                lblTeamNameLeft.Font = TheFont;
+                TheFont = lblTeamNameRight.Font;
+                UIHelper.AdjustFont(ref TheFont, Options.FontTeam2.Value);
+                lblTeamNameRight.Font = TheFont;
+                TheFont = cdTopDisplayContent.MessageFont;
+                UIHelper.AdjustFont(ref TheFont, Options.FontScoreboardTitle.Value);
+                cdTopDisplayContent.MessageFont = TheFont;
+                TheFont = lblShotClock.Font;
+                UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
+                lblShotClock.Font = TheFont;
+                TheFont = lblPeriod.Font;
+                UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
+                lblPeriod.Font = TheFont;
+                TheFont = lblLeftTOL.Font;
+                UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
+                lblLeftTOL.Font = TheFont;
+                TheFont = lblRightTOL.Font;
+                UIHelper.AdjustFont(ref TheFont, Options.FontOtherFieldHeaders.Value);
+                lblRightTOL.Font = TheFont;
                 // Fonts were just changed, so the auto-size groups must refit their text
                 // afterwards.
                 RefreshTextAutoSizes();
@@ -259,10 +259,8 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void ApplyOptionsPenaltyHandler(PenaltyHandlerInfo PenaltyHandler)
         {
-            var argObj = PenaltyHandler.PlayerNumberHandler;
-            argObj.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
-            var argObj1 = PenaltyHandler.PenaltyTimeHandler;
-            argObj1.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+            PenaltyHandler.PlayerNumberHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
+            PenaltyHandler.PenaltyTimeHandler.ClearKey = m_oScoreboard.Options.KeyClearValue.Value;
         }
 
         private void UpdateActiveControl()
@@ -275,15 +273,14 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void UpdateHighlightVisible()
         {
-            var argobj = ctlHighlight;
             // The highlight is visible only when the option is enabled and the form is active.
             // Both operands are evaluated because & is used rather than &&.
-            argobj.HideHighlight = !(m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value & IsFormActive);
+            ctlHighlight.HideHighlight = !(m_oScoreboard.Options.SelectedElementDisplayScreenEnabled.Value & IsFormActive);
             // Places the highlight again over the selected element after its visibility or style changes.
             ctlHighlight.SelectedElement(null, false);
         }
 
-        private void DisplayScreenHockey_Disposed(object sender, EventArgs e)
+        private void DisplayScreenWithoutPenalties_Disposed(object sender, EventArgs e)
         {
             // Releases every handler, watcher and applier that this control created in its
             // constructor.
@@ -301,7 +298,7 @@ namespace Water_Polo_Scoreboard_Pro
             m_oScoreboard = null;
         }
 
-        private void DisplayScreenHockey_SizeChanged(object sender, EventArgs e)
+        private void DisplayScreenWithoutPenalties_SizeChanged(object sender, EventArgs e)
         {
             // While code is resizing, SizeChanged is ignored. The CodeResizingChanged handler
             // stretches once when the resize finishes.
@@ -310,7 +307,7 @@ namespace Water_Polo_Scoreboard_Pro
             StretchContents();
         }
 
-        private void DisplayScreenHockey_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
+        private void DisplayScreenWithoutPenalties_CodeResizingChanged(ScoreboardScreenControlBase sender, bool IsCodeResizing)
         {
             if (IsCodeResizing)
             {
@@ -352,10 +349,10 @@ namespace Water_Polo_Scoreboard_Pro
         {
             if (m_oAutoSizeTeamNames is object)
                 m_oAutoSizeTeamNames.RefreshFont();
-            if (m_oAutoSizeShotClockPeriodShotsOnGoal is object)
-                m_oAutoSizeShotClockPeriodShotsOnGoal.RefreshFont();
-            if (m_oAutoSizePlayerNumberPenaltyTime is object)
-                m_oAutoSizePlayerNumberPenaltyTime.RefreshFont();
+            if (m_oAutoSizeShotClockPeriod is object)
+                m_oAutoSizeShotClockPeriod.RefreshFont();
+            if (m_oAutoSizeTOL is object)
+                m_oAutoSizeTOL.RefreshFont();
         }
 
         /// <summary>
@@ -384,7 +381,7 @@ namespace Water_Polo_Scoreboard_Pro
             base.ScaleControl(factor, specified);
         }
 
-        private void DisplayScreenHockey_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
+        private void DisplayScreenWithoutPenalties_IsFormActiveChanged(ScoreboardScreenControlBase sender, bool IsFormActive)
         {
             UpdateHighlightVisible();
         }
@@ -396,12 +393,11 @@ namespace Water_Polo_Scoreboard_Pro
 
         private void UpdateMainClockBorder()
         {
-            var argobj = shpMainClockBorder;
             // Grows the border so it keeps the same margin on every side of the main clock. With
             // the designed layout the clock sits at 334,83 and the border at 326,75, an 8-pixel
             // margin, giving 292 + 2*8 = 308 by 110 + 2*8 = 126. This matches the designed border
             // size.
-            argobj.Size = new Size(ledtMainClock.Width + 2 * (ledtMainClock.Left - shpMainClockBorder.Left), ledtMainClock.Height + 2 * (ledtMainClock.Top - shpMainClockBorder.Top));
+            shpMainClockBorder.Size = new Size(ledtMainClock.Width + 2 * (ledtMainClock.Left - shpMainClockBorder.Left), ledtMainClock.Height + 2 * (ledtMainClock.Top - shpMainClockBorder.Top));
         }
 
         private void PenaltyKeyDown(MD.PenaltyComponents.PenaltyList.ExternalController PenaltyListController, int PenaltyIndex, KeyEventArgs e)
