@@ -163,7 +163,7 @@ namespace Water_Polo_Scoreboard_Pro
             // The player number handler is stored through the indexer, while the time handler
             // needs its own indexed setter.
             PenaltyListHandler[PenaltyIndex] = PenaltyHandler.PlayerNumberHandler;
-            PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, PenaltyHandler.PenaltyTimeHandler);
+            PenaltyListHandler.SetPenaltyTimeHandler(PenaltyIndex, PenaltyHandler.PenaltyTimeHandler);
         }
 
         private FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(PictureBox ThePictureBox)

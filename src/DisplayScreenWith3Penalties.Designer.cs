@@ -1583,7 +1583,7 @@ namespace Water_Polo_Scoreboard_Pro
 
             PenaltyHandlers.Add(vPenaltyHandlerInfo);
             PenaltyListHandler[PenaltyIndex] = vPenaltyHandlerInfo.PlayerNumberHandler;
-            PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, vPenaltyHandlerInfo.PenaltyTimeHandler);
+            PenaltyListHandler.SetPenaltyTimeHandler(PenaltyIndex, vPenaltyHandlerInfo.PenaltyTimeHandler);
         }
 
         private MD.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(PictureBox ThePictureBox)

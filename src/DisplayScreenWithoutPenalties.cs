@@ -138,7 +138,7 @@ namespace Water_Polo_Scoreboard_Pro
             // Ties both handlers to the penalty slot at PenaltyIndex, one for the player number
             // and one for the time.
             PenaltyListHandler[PenaltyIndex] = PenaltyHandlerInfo.PlayerNumberHandler;
-            PenaltyListHandler.set_PenaltyTimeHandler(PenaltyIndex, PenaltyHandlerInfo.PenaltyTimeHandler);
+            PenaltyListHandler.SetPenaltyTimeHandler(PenaltyIndex, PenaltyHandlerInfo.PenaltyTimeHandler);
         }
 
         private FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(PictureBox ThePictureBox)

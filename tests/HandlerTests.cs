@@ -77,7 +77,7 @@ namespace Water_Polo_Scoreboard_Pro.Tests
             var oTimeHandler = new TimeHandler(TimeHandler.TimeModeEnum.SecondsDecimals, TimeHandler.TimeChangeUnitEnum.Seconds, TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
             oTimeHandler.AddLEDTime(oTimeLED);
             oHandler[1] = oNumberHandler;
-            oHandler.set_PenaltyTimeHandler(1, oTimeHandler);
+            oHandler.SetPenaltyTimeHandler(1, oTimeHandler);
             var oFirst = oList.Controller.AddPenalty("4", TimeSpan.FromSeconds(20));
             oList.Controller.AddPenalty("7", TimeSpan.FromSeconds(18));
             Assert.Equal("7", oNumberLED.Text);

@@ -267,7 +267,7 @@ namespace MD.PenaltyComponents
             TheRow.PenaltyTimeHandler.AddLEDTime(TheRow.PenaltyTimeLED);
             m_oRows.Add(TheRow);
             m_oListHandler[Index] = TheRow.PlayerNumberHandler;
-            m_oListHandler.set_PenaltyTimeHandler(Index, TheRow.PenaltyTimeHandler);
+            m_oListHandler.SetPenaltyTimeHandler(Index, TheRow.PenaltyTimeHandler);
             UpdateLook();
         }
 
@@ -277,7 +277,7 @@ namespace MD.PenaltyComponents
             for (int i = 0; i < m_oRows.Count; i++)
             {
                 m_oListHandler[i] = null;
-                m_oListHandler.set_PenaltyTimeHandler(i, null);
+                m_oListHandler.SetPenaltyTimeHandler(i, null);
                 m_oRows[i].PlayerNumberHandler.Dispose();
                 m_oRows[i].PenaltyTimeHandler.Dispose();
                 m_oRows[i].PlayerNumberLED.Dispose();

@@ -41,7 +41,7 @@ namespace MD.PenaltyComponents
         }
 
         /// <summary>Sets the penalty time handler of slot PenaltyIndex.</summary>
-        public void set_PenaltyTimeHandler(int PenaltyIndex, TimeHandler Value)
+        public void SetPenaltyTimeHandler(int PenaltyIndex, TimeHandler Value)
         {
             SetSlot(m_oPenaltyTimeHandlers, PenaltyIndex, Value);
             UpdateSlots();
