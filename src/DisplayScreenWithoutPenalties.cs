@@ -491,33 +491,33 @@ namespace Water_Polo_Scoreboard_Pro
         private class PenaltyHandlerInfo
         {
 
-            private StringHandler withEventsField__PlayerNumberHandler;
+            private StringHandler m_oPlayerNumberHandler;
 
             private StringHandler _PlayerNumberHandler
             {
                 get
                 {
-                    return withEventsField__PlayerNumberHandler;
+                    return m_oPlayerNumberHandler;
                 }
 
                 set
                 {
-                    withEventsField__PlayerNumberHandler = value;
+                    m_oPlayerNumberHandler = value;
                 }
             }
 
-            private TimeHandler withEventsField__PenaltyTimeHandler;
+            private TimeHandler m_oPenaltyTimeHandler;
 
             private TimeHandler _PenaltyTimeHandler
             {
                 get
                 {
-                    return withEventsField__PenaltyTimeHandler;
+                    return m_oPenaltyTimeHandler;
                 }
 
                 set
                 {
-                    withEventsField__PenaltyTimeHandler = value;
+                    m_oPenaltyTimeHandler = value;
                 }
             }
 
